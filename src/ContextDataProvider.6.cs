@@ -1,0 +1,320 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using OfflineCOMES;
+using System.Data;
+using log4net;
+using log4net.Appender;
+using log4net.Config;
+using System.Resources;
+using System.Data.Objects;
+using OfflineCOMES.Classes;
+using System.Windows.Forms;
+
+namespace OfflineCOMES
+{
+    public static partial class ContextDataProvider
+    {
+        public static List<vwTempExaminerMaster> GetTempExaminerMaster(string name, string paperCode)
+        {
+            List<vwTempExaminerMaster> list = new List<vwTempExaminerMaster>();
+            try
+            {
+                using (COMESEntities cOMESEntity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
+                {
+                    // Keeps examiners on the given paper whose surname contains name. The match is
+                    // a substring match, and Distinct removes rows whose projected fields are all
+                    // the same. StatusName is left empty here.
+                    list = cOMESEntity.ExaminerMasters.Where(e => e.Surname.ToString().Contains(name)
+                        && e.PaperCode == paperCode)
+                        .Select(e => new vwTempExaminerMaster()
+                        {
+                            ExaminerID = e.ExaminerID,
+                            Uniquecode = e.Uniquecode,
+                            Surname = e.Surname,
+                            FirstName = e.FirstName,
+                            OtherName = e.OtherName,
+                            TitleId = e.TitleId,
+                            RankCode = e.RankCode,
+                            DOB = e.DOB,
+                            ContactState = e.ContactState,
+                            ContactAddress = e.ContactAddress,
+                            Telephone = e.Telephone,
+                            QualCode = e.QualCode,
+                            JoinExamType = e.JoinExamType,
+                            JoinYear = e.JoinYear,
+                            NoOfMarking = e.NoOfMarking,
+                            MVCode = e.MVCode,
+                            PaperCode = e.PaperCode,
+                            FirstPromoExamType = e.FirstPromoExamType,
+                            FirstPromoYear = e.FirstPromoYear,
+                            AllocateSW = e.AllocateSW,
+                            MarkedPrevious = e.MarkedPrevious,
+                            EmailAddress = e.EmailAddress,
+                            ContactTown = e.ContactTown,
+                            StatusId = e.StatusId,
+                            StatusName = string.Empty
+
+                        }).Distinct().ToList();
+
+                }
+                return list;
+            }
+            catch (Exception exp)
+            {
+                // Only the message is passed on, so the original exception type, stack trace and
+                // inner exception are lost to callers.
+                throw new Exception(exp.Message);
+            }
+
+        }
+        /// <summary>
+        /// Swaps the teams and codes of two examiners on one paper in the database, then refreshes
+        /// the cached view.
+        /// </summary>
+        public static void ResetExaminerDetails(int ExaminerIDOnSwap, int ExaminerIDToSwap, string ExaminerCodeOnSwap,
+            string ExaminerCodeToSwap, string TeamOnSwap, string TeamToSwap, string PaperCode)
+        {
+            try
+            {
+                using (COMESEntities cOMESEntity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
+                {
+                    // The swap is written through SQLiteAccessor and not through this context. The
+                    // Refresh afterwards has the context reload vwTempExaminerMasters from the
+                    // store, so rows it holds are replaced by the stored values.
+                    SQLiteAccessor.SwapExaminerTeams(ExaminerIDOnSwap, ExaminerIDToSwap, ExaminerCodeOnSwap,
+                    ExaminerCodeToSwap, TeamOnSwap, TeamToSwap, PaperCode);
+                    cOMESEntity.Refresh(RefreshMode.StoreWins, cOMESEntity.vwTempExaminerMasters);
+                }
+
+            }
+            catch (Exception exp)
+            {
+                throw new Exception(exp.Message);
+            }
+        }
+        /// <summary>
+        /// Records a swap and applies it to the in-memory team list so the list stays in step with
+        /// the database swap.
+        /// </summary>
+        public static void SwapExaminersRepository(MoveSwapClass rec)
+        {
+            int transactionID = 0;
+            try
+            {
+                swapExaminerRepository.Add(rec);
+                // Both lookups take the first row for the examiner on this paper whose QualCode is
+                // not 2, so rows with QualCode 2 are never touched by the swap. If either examiner
+                // has no such row, FirstOrDefault gives null and the steps that read its fields
+                // throw, which leaves rec already added to swapExaminerRepository and the other
+                // row possibly removed.
+                vwTeamFinal teamExaminerON = examinerTeamReporsitory.Where(te => te.ExaminerId == rec.ExaminerIDOn
+                    && te.PaperCode == rec.PaperCode && te.QualCode != 2).FirstOrDefault();
+                vwTeamFinal teamExaminerTO = examinerTeamReporsitory.Where(tf => tf.ExaminerId == rec.ExaminerIDTo
+                    && tf.PaperCode == rec.PaperCode && tf.QualCode != 2).FirstOrDefault();
+                // Rows are taken out of the cached team list before they are edited and put back
+                // afterwards, so the list ends with one entry per examiner.
+                examinerTeamReporsitory.Remove(teamExaminerON);
+                examinerTeamReporsitory.Remove(teamExaminerTO);
+
+                // Team, code and acting rank of the first examiner are saved before they are
+                // overwritten, since the second examiner takes these saved values. The cast to int
+                // throws if ActingRankcode has no value.
+                var tempTeamON = teamExaminerON.Team;
+                var tempCodeON = teamExaminerON.ExaminerCode;
+                var tempRacodeON = (int)teamExaminerON.ActingRankcode;
+                var tempRankON = teamExaminerON.ActingRankName;
+                // The two examiners trade teams, examiner codes and acting ranks in the cache.
+                // Surname and the other personal fields stay with each examiner.
+                teamExaminerON.Team = rec.TeamTo;
+                teamExaminerON.ExaminerCode = rec.ExaminerCodeTo;
+                teamExaminerON.ActingRankcode = teamExaminerTO.ActingRankcode;
+                teamExaminerON.ActingRankName = teamExaminerTO.ActingRankName;
+                teamExaminerTO.Team = rec.TeamOn;
+                teamExaminerTO.ExaminerCode = rec.ExaminerCodeOn;
+                teamExaminerTO.ActingRankcode = tempRacodeON;
+                teamExaminerTO.ActingRankName = tempRankON;
+                examinerTeamReporsitory.Add(teamExaminerON);
+                examinerTeamReporsitory.Add(teamExaminerTO);
+            }
+            catch (Exception exp)
+            {
+                Console.WriteLine(exp.Message);
+                throw new Exception(exp.Message);
+            }
+        }
+        /// <summary>
+        /// Records a move and applies it to the in-memory team list.
+        /// </summary>
+        public static void MoveExaminersRepository(MoveSwapClass rec)
+        {
+            int transactionID = 0;
+            try
+            {
+                moveExaminerRepository.Add(rec);
+                // Same lookup rule as the swap: the first non QualCode 2 row for each examiner on
+                // this paper, and a missing row gives null and throws below after rec has already
+                // been logged.
+                vwTeamFinal teamExaminerMoveON = examinerTeamReporsitory.Where(tg => tg.ExaminerId == rec.ExaminerIDOn
+                    && tg.PaperCode == rec.PaperCode && tg.QualCode != 2).FirstOrDefault();
+                vwTeamFinal teamExaminerMoveTO = examinerTeamReporsitory.Where(th => th.ExaminerId == rec.ExaminerIDTo
+                    && th.PaperCode == rec.PaperCode && th.QualCode != 2).FirstOrDefault();
+                examinerTeamReporsitory.Remove(teamExaminerMoveON);
+                examinerTeamReporsitory.Remove(teamExaminerMoveTO);
+
+                // A move keeps the team slots where they are and moves the person. The slot given
+                // TeamTo and ExaminerCodeTo gets the moving examiner's id, marking count and
+                // contact details, and the id it held is kept here for the other slot.
+                var tempExaminerIdTO = teamExaminerMoveTO.ExaminerId;
+                teamExaminerMoveTO.Team = rec.TeamTo;
+                teamExaminerMoveTO.ExaminerCode = rec.ExaminerCodeTo;
+                teamExaminerMoveTO.ExaminerId = teamExaminerMoveON.ExaminerId;
+                teamExaminerMoveTO.NoOfMarking = teamExaminerMoveON.NoOfMarking;
+                teamExaminerMoveTO.Surname = teamExaminerMoveON.Surname;
+                teamExaminerMoveTO.FirstName = teamExaminerMoveON.FirstName;
+                teamExaminerMoveTO.OtherName = teamExaminerMoveON.OtherName;
+                teamExaminerMoveTO.EmailAddress = teamExaminerMoveON.EmailAddress;
+                teamExaminerMoveTO.ContactAddress = teamExaminerMoveON.ContactAddress;
+                teamExaminerMoveTO.Uniquecode = teamExaminerMoveON.Uniquecode;
+                teamExaminerMoveTO.Telephone = teamExaminerMoveON.Telephone;
+                // The slot given TeamOn and ExaminerCodeOn takes the other id with its personal
+                // fields blanked, NoOfMarking 0 and Uniquecode "0". ActingRankcode and
+                // ActingRankName are not changed on either slot.
+                teamExaminerMoveON.Team = rec.TeamOn;
+                teamExaminerMoveON.ExaminerCode = rec.ExaminerCodeOn;
+                teamExaminerMoveON.ExaminerId = tempExaminerIdTO;
+                teamExaminerMoveON.Surname = "";
+                teamExaminerMoveON.FirstName = "";
+                teamExaminerMoveON.OtherName = "";
+                teamExaminerMoveON.EmailAddress = "";
+                teamExaminerMoveON.ContactAddress = "";
+                teamExaminerMoveON.NoOfMarking = 0;
+                teamExaminerMoveON.Uniquecode = "0";
+                teamExaminerMoveON.Telephone = "";
+                examinerTeamReporsitory.Add(teamExaminerMoveON);
+                examinerTeamReporsitory.Add(teamExaminerMoveTO);
+
+            }
+            catch (Exception exp)
+            {
+                Console.WriteLine(exp.Message);
+                throw new Exception(exp.Message);
+            }
+        }
+        /// <summary>
+        /// Writes a swap to the database only. The cached team list is updated by
+        /// SwapExaminersRepository.
+        /// </summary>
+        public static void SwapExaminers(MoveSwapClass item)
+        {
+            try
+            {
+                SQLiteAccessor.SwapExaminerTeams(item.ExaminerIDOn, item.ExaminerIDTo, item.ExaminerCodeOn,
+                          item.ExaminerCodeTo, item.TeamOn, item.TeamTo, item.PaperCode);
+            }
+            catch (Exception exp)
+            {
+                throw new Exception(exp.Message);
+            }
+        }
+        public static void SwapExaminers(int ExaminerIDOnSwap, int ExaminerIDToSwap, string ExaminerCodeOnSwap,
+            string ExaminerCodeToSwap, string TeamOnSwap, string TeamToSwap, string PaperCode)
+        {
+            try
+            {
+                SQLiteAccessor.SwapExaminerTeams(ExaminerIDOnSwap, ExaminerIDToSwap, ExaminerCodeOnSwap,
+                ExaminerCodeToSwap, TeamOnSwap, TeamToSwap, PaperCode);
+            }
+            catch (Exception exp)
+            {
+                throw new Exception(exp.Message);
+            }
+        }
+        /// <summary>
+        /// Writes a move to the database only. The cached team list is updated by
+        /// MoveExaminersRepository.
+        /// </summary>
+        public static void MoveExaminerDetailsTo(int ExaminerIDOnMove, int ExaminerIDToMove, string ExaminerCodeOnSwap,
+                string ExaminerCodeToSwap, string TeamOnMove, string TeamToMove, string PaperCode)
+        {
+            try
+            {
+                SQLiteAccessor.MoveExaminerTeam(ExaminerIDOnMove, ExaminerIDToMove,
+                    ExaminerCodeOnSwap, ExaminerCodeToSwap, TeamOnMove, TeamToMove, PaperCode);
+
+            }
+            catch (Exception exp)
+            {
+                throw new Exception(exp.Message);
+            }
+        }
+        public static void MoveExaminerDetailsTo(MoveSwapClass item)
+        {
+            try
+            {
+                SQLiteAccessor.MoveExaminerTeam(item.ExaminerIDOn, item.ExaminerIDTo, item.ExaminerCodeOn,
+                   item.ExaminerCodeTo, item.TeamOn, item.TeamTo, item.PaperCode);
+
+            }
+            catch (Exception exp)
+            {
+                throw new Exception(exp.Message);
+            }
+        }
+        public static void MoveExaminerDetails(int ExaminerIDOnMove, int ExaminerIDToMove, string ExaminerCodeOnSwap,
+                string ExaminerCodeToSwap, string TeamOnMove, string TeamToMove, string PaperCode)
+        {
+            try
+            {
+                SQLiteAccessor.MoveExaminerTeam(ExaminerIDOnMove, ExaminerIDToMove,
+                    ExaminerCodeOnSwap, ExaminerCodeToSwap, TeamOnMove, TeamToMove, PaperCode);
+
+            }
+            catch (Exception exp)
+            {
+                throw new Exception(exp.Message);
+            }
+        }
+        /// <summary>
+        /// An examiner is returned if the surname contains name or if StatusId equals statusId, so
+        /// either match is enough. MVName and StatusName are left empty for the caller to fill in.
+        /// </summary>
+        public static List<vwInactiveExaminer> GetInactiveExaminersStatusOrName(string name, int statusId)
+        {
+            List<vwInactiveExaminer> list = new List<vwInactiveExaminer>();
+            try
+            {
+                using (COMESEntities cOMESEntity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
+                {
+                    list = cOMESEntity.ExaminerMasters.Where(e => e.Surname.ToString().Contains(name) ||
+                        e.StatusId == statusId).Select(e => new vwInactiveExaminer()
+                        {
+                            ExaminerID = e.ExaminerID,
+                            Uniquecode = e.Uniquecode,
+                            Surname = e.Surname,
+                            FirstName = e.FirstName,
+                            OtherName = e.OtherName,
+                            RankCode = e.RankCode,
+                            ContactAddress = e.ContactAddress,
+                            Telephone = e.Telephone,
+                            JoinYear = e.JoinYear,
+                            NoOfMarking = e.NoOfMarking,
+                            MVCode = e.MVCode,
+                            PaperCode = e.PaperCode,
+                            MVName = string.Empty,
+                            EmailAddress = e.EmailAddress,
+                            ContactTown = e.ContactTown,
+                            StatusId = e.StatusId,
+                            StatusName = string.Empty
+                        }).Distinct().ToList();
+                }
+                return list;
+            }
+            catch (Exception exp)
+            {
+                throw new Exception(exp.Message);
+            }
+        }
+    }
+
+}
