@@ -7,10 +7,10 @@ namespace OfflineCOMES
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="StaffProfile")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="StaffProfile")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class StaffProfile : global::System.Data.Objects.DataClasses.EntityObject
+    public class StaffProfile : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -32,7 +32,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 StaffId
         {
             get
@@ -44,7 +44,7 @@ namespace OfflineCOMES
                 if (_StaffId != value)
                 {
                     ReportPropertyChanging("StaffId");
-                    _StaffId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StaffId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StaffId");
                 }
             }
@@ -55,7 +55,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String FullName
         {
             get
@@ -65,7 +65,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("FullName");
-                _FullName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FullName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FullName");
             }
         }
@@ -75,7 +75,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Designation
         {
             get
@@ -85,7 +85,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("Designation");
-                _Designation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Designation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Designation");
             }
         }
@@ -95,7 +95,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Office
         {
             get
@@ -105,7 +105,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("Office");
-                _Office = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Office = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Office");
             }
         }
@@ -115,7 +115,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Phone
         {
             get
@@ -125,7 +125,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("Phone");
-                _Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Phone");
             }
         }
@@ -135,7 +135,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String EmailAddress
         {
             get
@@ -145,7 +145,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("EmailAddress");
-                _EmailAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EmailAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EmailAddress");
             }
         }
@@ -155,7 +155,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Username
         {
             get
@@ -165,7 +165,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("Username");
-                _Username = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Username = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Username");
             }
         }
@@ -175,17 +175,17 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Byte[] Password
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_Password);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_Password);
             }
             set
             {
                 ReportPropertyChanging("Password");
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Password");
             }
         }
@@ -195,7 +195,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Boolean> shouldLogin
         {
             get
@@ -205,7 +205,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("shouldLogin");
-                _shouldLogin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _shouldLogin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("shouldLogin");
             }
         }
@@ -215,7 +215,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Boolean> rememberPassword
         {
             get
@@ -225,7 +225,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("rememberPassword");
-                _rememberPassword = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _rememberPassword = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("rememberPassword");
             }
         }
@@ -235,7 +235,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int64> RoleID
         {
             get
@@ -245,7 +245,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("RoleID");
-                _RoleID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RoleID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RoleID");
             }
         }
@@ -255,7 +255,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int64> MvCode
         {
             get
@@ -265,7 +265,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("MvCode");
-                _MvCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MvCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MvCode");
             }
         }
@@ -275,7 +275,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String LPNo
         {
             get
@@ -285,7 +285,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("LPNo");
-                _LPNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LPNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LPNo");
             }
         }
@@ -300,18 +300,18 @@ namespace OfflineCOMES
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_AuditTrail_0", "AuditTrail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<AuditTrail> AuditTrails
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_AuditTrail_0", "AuditTrail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<AuditTrail> AuditTrails
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AuditTrail>("COMESModel.FK_AuditTrail_0", "AuditTrail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AuditTrail>("COMESModel.FK_AuditTrail_0", "AuditTrail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AuditTrail>("COMESModel.FK_AuditTrail_0", "AuditTrail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AuditTrail>("COMESModel.FK_AuditTrail_0", "AuditTrail", value);
                 }
             }
         }
@@ -322,18 +322,18 @@ namespace OfflineCOMES
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_AuditTrail_1", "AuditTrail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<AuditTrail> AuditTrails1
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_AuditTrail_1", "AuditTrail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<AuditTrail> AuditTrails1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AuditTrail>("COMESModel.FK_AuditTrail_1", "AuditTrail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AuditTrail>("COMESModel.FK_AuditTrail_1", "AuditTrail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AuditTrail>("COMESModel.FK_AuditTrail_1", "AuditTrail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AuditTrail>("COMESModel.FK_AuditTrail_1", "AuditTrail", value);
                 }
             }
         }
@@ -344,16 +344,16 @@ namespace OfflineCOMES
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_StaffProfile_0", "Role")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_StaffProfile_0", "Role")]
         public Role Role
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("COMESModel.FK_StaffProfile_0", "Role").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("COMESModel.FK_StaffProfile_0", "Role").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("COMESModel.FK_StaffProfile_0", "Role").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("COMESModel.FK_StaffProfile_0", "Role").Value = value;
             }
         }
         /// <summary>
@@ -361,17 +361,17 @@ namespace OfflineCOMES
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Role> RoleReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Role> RoleReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("COMESModel.FK_StaffProfile_0", "Role");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("COMESModel.FK_StaffProfile_0", "Role");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Role>("COMESModel.FK_StaffProfile_0", "Role", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Role>("COMESModel.FK_StaffProfile_0", "Role", value);
                 }
             }
         }
@@ -382,18 +382,18 @@ namespace OfflineCOMES
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_StaffSubjects_0", "StaffSubject")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<StaffSubject> StaffSubjects
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_StaffSubjects_0", "StaffSubject")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<StaffSubject> StaffSubjects
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<StaffSubject>("COMESModel.FK_StaffSubjects_0", "StaffSubject");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<StaffSubject>("COMESModel.FK_StaffSubjects_0", "StaffSubject");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<StaffSubject>("COMESModel.FK_StaffSubjects_0", "StaffSubject", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<StaffSubject>("COMESModel.FK_StaffSubjects_0", "StaffSubject", value);
                 }
             }
         }
@@ -404,16 +404,16 @@ namespace OfflineCOMES
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_StaffProfile_1", "MarkingVenue")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_StaffProfile_1", "MarkingVenue")]
         public MarkingVenue MarkingVenue
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_StaffProfile_1", "MarkingVenue").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_StaffProfile_1", "MarkingVenue").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_StaffProfile_1", "MarkingVenue").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_StaffProfile_1", "MarkingVenue").Value = value;
             }
         }
         /// <summary>
@@ -421,17 +421,17 @@ namespace OfflineCOMES
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MarkingVenue> MarkingVenueReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MarkingVenue> MarkingVenueReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_StaffProfile_1", "MarkingVenue");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_StaffProfile_1", "MarkingVenue");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MarkingVenue>("COMESModel.FK_StaffProfile_1", "MarkingVenue", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MarkingVenue>("COMESModel.FK_StaffProfile_1", "MarkingVenue", value);
                 }
             }
         }
@@ -442,18 +442,18 @@ namespace OfflineCOMES
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_0", "spdcOffence")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<spdcOffence> spdcOffences
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_0", "spdcOffence")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<spdcOffence> spdcOffences
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<spdcOffence>("COMESModel.FK_spdcOffences_0", "spdcOffence");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<spdcOffence>("COMESModel.FK_spdcOffences_0", "spdcOffence");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<spdcOffence>("COMESModel.FK_spdcOffences_0", "spdcOffence", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<spdcOffence>("COMESModel.FK_spdcOffences_0", "spdcOffence", value);
                 }
             }
         }
@@ -464,18 +464,18 @@ namespace OfflineCOMES
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_1", "spdcOffence")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<spdcOffence> spdcOffences1
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_1", "spdcOffence")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<spdcOffence> spdcOffences1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<spdcOffence>("COMESModel.FK_spdcOffences_1", "spdcOffence");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<spdcOffence>("COMESModel.FK_spdcOffences_1", "spdcOffence");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<spdcOffence>("COMESModel.FK_spdcOffences_1", "spdcOffence", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<spdcOffence>("COMESModel.FK_spdcOffences_1", "spdcOffence", value);
                 }
             }
         }
@@ -486,18 +486,18 @@ namespace OfflineCOMES
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_4", "spdcOffence")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<spdcOffence> spdcOffences2
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_4", "spdcOffence")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<spdcOffence> spdcOffences2
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<spdcOffence>("COMESModel.FK_spdcOffences_4", "spdcOffence");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<spdcOffence>("COMESModel.FK_spdcOffences_4", "spdcOffence");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<spdcOffence>("COMESModel.FK_spdcOffences_4", "spdcOffence", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<spdcOffence>("COMESModel.FK_spdcOffences_4", "spdcOffence", value);
                 }
             }
         }
@@ -508,10 +508,10 @@ namespace OfflineCOMES
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="StaffSubject")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="StaffSubject")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class StaffSubject : global::System.Data.Objects.DataClasses.EntityObject
+    public class StaffSubject : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -533,7 +533,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 ID
         {
             get
@@ -545,7 +545,7 @@ namespace OfflineCOMES
                 if (_ID != value)
                 {
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                 }
             }
@@ -556,7 +556,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int64> StaffId
         {
             get
@@ -566,7 +566,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("StaffId");
-                _StaffId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StaffId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StaffId");
             }
         }
@@ -576,7 +576,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String PaperCode
         {
             get
@@ -586,7 +586,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("PaperCode");
-                _PaperCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PaperCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PaperCode");
             }
         }
@@ -596,7 +596,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String MarkingYear
         {
             get
@@ -606,7 +606,7 @@ namespace OfflineCOMES
             set
             {
                 ReportPropertyChanging("MarkingYear");
-                _MarkingYear = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MarkingYear = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MarkingYear");
             }
         }
@@ -621,16 +621,16 @@ namespace OfflineCOMES
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_StaffSubjects_0", "StaffProfile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_StaffSubjects_0", "StaffProfile")]
         public StaffProfile StaffProfile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_StaffSubjects_0", "StaffProfile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_StaffSubjects_0", "StaffProfile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_StaffSubjects_0", "StaffProfile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_StaffSubjects_0", "StaffProfile").Value = value;
             }
         }
         /// <summary>
@@ -638,17 +638,17 @@ namespace OfflineCOMES
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<StaffProfile> StaffProfileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<StaffProfile> StaffProfileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_StaffSubjects_0", "StaffProfile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_StaffSubjects_0", "StaffProfile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<StaffProfile>("COMESModel.FK_StaffSubjects_0", "StaffProfile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<StaffProfile>("COMESModel.FK_StaffSubjects_0", "StaffProfile", value);
                 }
             }
         }
@@ -659,16 +659,16 @@ namespace OfflineCOMES
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_StaffSubjects_1", "Paper")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_StaffSubjects_1", "Paper")]
         public Paper Paper
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Paper>("COMESModel.FK_StaffSubjects_1", "Paper").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Paper>("COMESModel.FK_StaffSubjects_1", "Paper").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Paper>("COMESModel.FK_StaffSubjects_1", "Paper").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Paper>("COMESModel.FK_StaffSubjects_1", "Paper").Value = value;
             }
         }
         /// <summary>
@@ -676,17 +676,17 @@ namespace OfflineCOMES
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Paper> PaperReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Paper> PaperReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Paper>("COMESModel.FK_StaffSubjects_1", "Paper");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Paper>("COMESModel.FK_StaffSubjects_1", "Paper");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Paper>("COMESModel.FK_StaffSubjects_1", "Paper", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Paper>("COMESModel.FK_StaffSubjects_1", "Paper", value);
                 }
             }
         }

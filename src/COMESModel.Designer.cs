@@ -7,9 +7,9 @@ namespace OfflineCOMES {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="Paper")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="Paper")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Paper : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Paper : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Paper object.
         /// </summary>
@@ -24,7 +24,7 @@ namespace OfflineCOMES {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public string PaperCode {
             get {
                 return _PaperCode;
@@ -32,7 +32,7 @@ namespace OfflineCOMES {
             set {
                 if (_PaperCode != value) {
                     this.ReportPropertyChanging("PaperCode");
-                    _PaperCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _PaperCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("PaperCode");
                 }
             }
@@ -41,7 +41,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PaperName {
             get {
@@ -49,7 +49,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("PaperName");
-                _PaperName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PaperName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PaperName");
             }
         }
@@ -57,7 +57,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LongCode {
             get {
@@ -65,7 +65,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("LongCode");
-                _LongCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LongCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LongCode");
             }
         }
@@ -73,7 +73,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> MarkFee {
             get {
@@ -81,7 +81,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("MarkFee");
-                _MarkFee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MarkFee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MarkFee");
             }
         }
@@ -89,7 +89,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> IsPopular {
             get {
@@ -97,7 +97,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("IsPopular");
-                _IsPopular = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsPopular = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsPopular");
             }
         }
@@ -105,7 +105,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SubjectCode {
             get {
@@ -113,7 +113,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("SubjectCode");
-                _SubjectCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubjectCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SubjectCode");
             }
         }
@@ -121,7 +121,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> TLNopaper {
             get {
@@ -129,7 +129,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("TLNopaper");
-                _TLNopaper = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TLNopaper = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TLNopaper");
             }
         }
@@ -137,7 +137,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> AENopaper {
             get {
@@ -145,7 +145,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("AENopaper");
-                _AENopaper = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AENopaper = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AENopaper");
             }
         }
@@ -153,102 +153,102 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_CandidateMalpractice_3", "CandidateMalpractice")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_CandidateMalpractice_3", "CandidateMalpractice")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<CandidateMalpractice> CandidateMalpractices {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<CandidateMalpractice> CandidateMalpractices {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<CandidateMalpractice>("COMESModel.FK_CandidateMalpractice_3", "CandidateMalpractice");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<CandidateMalpractice>("COMESModel.FK_CandidateMalpractice_3", "CandidateMalpractice");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_CandidateMalpractice_3", "CandidateMalpractice", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_CandidateMalpractice_3", "CandidateMalpractice", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_finPaymentTemplate_3", "finPaymentTemplate")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_finPaymentTemplate_3", "finPaymentTemplate")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<finPaymentTemplate> finPaymentTemplates {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<finPaymentTemplate> finPaymentTemplates {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<finPaymentTemplate>("COMESModel.FK_finPaymentTemplate_3", "finPaymentTemplate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<finPaymentTemplate>("COMESModel.FK_finPaymentTemplate_3", "finPaymentTemplate");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_finPaymentTemplate_3", "finPaymentTemplate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_finPaymentTemplate_3", "finPaymentTemplate", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_StaffSubjects_1", "StaffSubject")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_StaffSubjects_1", "StaffSubject")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<StaffSubject> StaffSubjects {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<StaffSubject> StaffSubjects {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<StaffSubject>("COMESModel.FK_StaffSubjects_1", "StaffSubject");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<StaffSubject>("COMESModel.FK_StaffSubjects_1", "StaffSubject");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_StaffSubjects_1", "StaffSubject", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_StaffSubjects_1", "StaffSubject", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_Team_1", "Team")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_Team_1", "Team")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Team> Teams {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Team> Teams {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Team>("COMESModel.FK_Team_1", "Team");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Team>("COMESModel.FK_Team_1", "Team");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_Team_1", "Team", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_Team_1", "Team", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_TempExaminerMaster_5", "TempExaminerMaster")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_TempExaminerMaster_5", "TempExaminerMaster")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<TempExaminerMaster> TempExaminerMasters {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TempExaminerMaster> TempExaminerMasters {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_5", "TempExaminerMaster");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_5", "TempExaminerMaster");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_TempExaminerMaster_5", "TempExaminerMaster", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_TempExaminerMaster_5", "TempExaminerMaster", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_UploadPapers_0", "UploadPaper")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_UploadPapers_0", "UploadPaper")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<UploadPaper> UploadPapers {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<UploadPaper> UploadPapers {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<UploadPaper>("COMESModel.FK_UploadPapers_0", "UploadPaper");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<UploadPaper>("COMESModel.FK_UploadPapers_0", "UploadPaper");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_UploadPapers_0", "UploadPaper", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_UploadPapers_0", "UploadPaper", value);
                 }
             }
         }
@@ -259,8 +259,8 @@ namespace OfflineCOMES {
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="Qualification")]
-    public partial class Qualification : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="Qualification")]
+    public partial class Qualification : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Qualification object.
         /// </summary>
@@ -275,7 +275,7 @@ namespace OfflineCOMES {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public long QualCode {
             get {
                 return _QualCode;
@@ -283,7 +283,7 @@ namespace OfflineCOMES {
             set {
                 if ((_QualCode != value)) {
                     this.ReportPropertyChanging("QualCode");
-                    _QualCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _QualCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("QualCode");
                 }
             }
@@ -293,14 +293,14 @@ namespace OfflineCOMES {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string QualName {
             get {
                 return _QualName;
             }
             set {
                 this.ReportPropertyChanging("QualName");
-                _QualName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _QualName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("QualName");
             }
         }
@@ -308,51 +308,51 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_TempExaminerMaster_4", "TempExaminerMaster")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_TempExaminerMaster_4", "TempExaminerMaster")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<TempExaminerMaster> TempExaminerMasters {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TempExaminerMaster> TempExaminerMasters {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_4", "TempExaminerMaster");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_4", "TempExaminerMaster");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_TempExaminerMaster_4", "TempExaminerMaster", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_TempExaminerMaster_4", "TempExaminerMaster", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_TempExaminerQualificationListing_1", "TempExaminerQualificationListing")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_TempExaminerQualificationListing_1", "TempExaminerQualificationListing")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<TempExaminerQualificationListing> TempExaminerQualificationListings {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TempExaminerQualificationListing> TempExaminerQualificationListings {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<TempExaminerQualificationListing>("COMESModel.FK_TempExaminerQualificationListing_1", "TempExaminerQualificationListing");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<TempExaminerQualificationListing>("COMESModel.FK_TempExaminerQualificationListing_1", "TempExaminerQualificationListing");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_TempExaminerQualificationListing_1", "TempExaminerQualificationListing", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_TempExaminerQualificationListing_1", "TempExaminerQualificationListing", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_UploadedImages_1", "UploadedImage")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_UploadedImages_1", "UploadedImage")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<UploadedImage> UploadedImages {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<UploadedImage> UploadedImages {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<UploadedImage>("COMESModel.FK_UploadedImages_1", "UploadedImage");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<UploadedImage>("COMESModel.FK_UploadedImages_1", "UploadedImage");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_UploadedImages_1", "UploadedImage", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_UploadedImages_1", "UploadedImage", value);
                 }
             }
         }
@@ -362,9 +362,9 @@ namespace OfflineCOMES {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="QualityControlSample")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="QualityControlSample")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class QualityControlSample : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class QualityControlSample : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new QualityControlSample object.
         /// </summary>
@@ -378,7 +378,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long ID {
             get {
@@ -387,7 +387,7 @@ namespace OfflineCOMES {
             set {
                 if ((_ID != value)) {
                     this.ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                 }
             }
@@ -396,7 +396,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CandNo {
             get {
@@ -404,7 +404,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("CandNo");
-                _CandNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CandNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CandNo");
             }
         }
@@ -412,7 +412,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PaperCode {
             get {
@@ -420,7 +420,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("PaperCode");
-                _PaperCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PaperCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PaperCode");
             }
         }
@@ -428,7 +428,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> MVCode {
             get {
@@ -436,7 +436,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("MVCode");
-                _MVCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MVCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MVCode");
             }
         }
@@ -444,7 +444,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Score {
             get {
@@ -452,7 +452,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("Score");
-                _Score = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Score = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Score");
             }
         }
@@ -460,16 +460,16 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_QualityControlSample_0", "MarkingVenue")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_QualityControlSample_0", "MarkingVenue")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public MarkingVenue MarkingVenue {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_QualityControlSample_0", "MarkingVenue").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_QualityControlSample_0", "MarkingVenue").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_QualityControlSample_0", "MarkingVenue").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_QualityControlSample_0", "MarkingVenue").Value = value;
             }
         }
         /// <summary>
@@ -477,13 +477,13 @@ namespace OfflineCOMES {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<MarkingVenue> MarkingVenueReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MarkingVenue> MarkingVenueReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_QualityControlSample_0", "MarkingVenue");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_QualityControlSample_0", "MarkingVenue");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference("COMESModel.FK_QualityControlSample_0", "MarkingVenue", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference("COMESModel.FK_QualityControlSample_0", "MarkingVenue", value);
                 }
             }
         }
@@ -493,9 +493,9 @@ namespace OfflineCOMES {
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="Rank")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="Rank")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Rank : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Rank : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Rank object.
         /// </summary>
@@ -510,7 +510,7 @@ namespace OfflineCOMES {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public long RankCode {
             get {
                 return _RankCode;
@@ -518,7 +518,7 @@ namespace OfflineCOMES {
             set {
                 if ((_RankCode != value)) {
                     this.ReportPropertyChanging("RankCode");
-                    _RankCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RankCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RankCode");
                 }
             }
@@ -528,14 +528,14 @@ namespace OfflineCOMES {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string RankName {
             get {
                 return _RankName;
             }
             set {
                 this.ReportPropertyChanging("RankName");
-                _RankName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RankName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("RankName");
             }
         }
@@ -544,14 +544,14 @@ namespace OfflineCOMES {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<long> Level {
             get {
                 return _Level;
             }
             set {
                 this.ReportPropertyChanging("Level");
-                _Level = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Level = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Level");
             }
         }
@@ -560,14 +560,14 @@ namespace OfflineCOMES {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<long> MaxPaper {
             get {
                 return _MaxPaper;
             }
             set {
                 this.ReportPropertyChanging("MaxPaper");
-                _MaxPaper = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaxPaper = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MaxPaper");
             }
         }
@@ -575,7 +575,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> CoordFee {
             get {
@@ -583,7 +583,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("CoordFee");
-                _CoordFee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CoordFee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CoordFee");
             }
         }
@@ -591,7 +591,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> CoordFeeEng {
             get {
@@ -599,7 +599,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("CoordFeeEng");
-                _CoordFeeEng = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CoordFeeEng = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CoordFeeEng");
             }
         }
@@ -607,7 +607,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> AttendanceFee {
             get {
@@ -615,7 +615,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("AttendanceFee");
-                _AttendanceFee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AttendanceFee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AttendanceFee");
             }
         }
@@ -623,7 +623,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> VettingFee {
             get {
@@ -631,7 +631,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("VettingFee");
-                _VettingFee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _VettingFee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("VettingFee");
             }
         }
@@ -639,7 +639,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> ReportFee {
             get {
@@ -647,7 +647,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("ReportFee");
-                _ReportFee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReportFee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ReportFee");
             }
         }
@@ -655,7 +655,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> LumpSum {
             get {
@@ -663,7 +663,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("LumpSum");
-                _LumpSum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LumpSum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LumpSum");
             }
         }
@@ -671,34 +671,34 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_Team_0", "Team")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_Team_0", "Team")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Team> Teams {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Team> Teams {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Team>("COMESModel.FK_Team_0", "Team");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Team>("COMESModel.FK_Team_0", "Team");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_Team_0", "Team", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_Team_0", "Team", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_TempExaminerMaster_3", "TempExaminerMaster")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_TempExaminerMaster_3", "TempExaminerMaster")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<TempExaminerMaster> TempExaminerMasters {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TempExaminerMaster> TempExaminerMasters {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_3", "TempExaminerMaster");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_3", "TempExaminerMaster");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_TempExaminerMaster_3", "TempExaminerMaster", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_TempExaminerMaster_3", "TempExaminerMaster", value);
                 }
             }
         }
@@ -709,8 +709,8 @@ namespace OfflineCOMES {
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="ReportSource")]
-    public partial class ReportSource : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="ReportSource")]
+    public partial class ReportSource : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new ReportSource object.
         /// </summary>
@@ -726,7 +726,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SourceCode {
             get {
@@ -735,7 +735,7 @@ namespace OfflineCOMES {
             set {
                 if (_SourceCode != value) {
                     this.ReportPropertyChanging("SourceCode");
-                    _SourceCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _SourceCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("SourceCode");
                 }
             }
@@ -744,7 +744,7 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SourceDescription {
             get {
@@ -752,7 +752,7 @@ namespace OfflineCOMES {
             }
             set {
                 this.ReportPropertyChanging("SourceDescription");
-                _SourceDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SourceDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("SourceDescription");
             }
         }
@@ -760,34 +760,34 @@ namespace OfflineCOMES {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_MalpracticeCode_0", "MalpracticeCode")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_MalpracticeCode_0", "MalpracticeCode")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<MalpracticeCode> MalpracticeCodes {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<MalpracticeCode> MalpracticeCodes {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<MalpracticeCode>("COMESModel.FK_MalpracticeCode_0", "MalpracticeCode");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<MalpracticeCode>("COMESModel.FK_MalpracticeCode_0", "MalpracticeCode");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_MalpracticeCode_0", "MalpracticeCode", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_MalpracticeCode_0", "MalpracticeCode", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_CandidateMalpractice_1", "CandidateMalpractice")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_CandidateMalpractice_1", "CandidateMalpractice")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<CandidateMalpractice> CandidateMalpractices {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<CandidateMalpractice> CandidateMalpractices {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<CandidateMalpractice>("COMESModel.FK_CandidateMalpractice_1", "CandidateMalpractice");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<CandidateMalpractice>("COMESModel.FK_CandidateMalpractice_1", "CandidateMalpractice");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_CandidateMalpractice_1", "CandidateMalpractice", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection("COMESModel.FK_CandidateMalpractice_1", "CandidateMalpractice", value);
                 }
             }
         }

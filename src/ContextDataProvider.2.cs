@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Windows.Forms;
 
 namespace OfflineCOMES

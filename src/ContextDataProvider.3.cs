@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Linq;
 using OfflineCOMES;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 
 namespace OfflineCOMES

@@ -3,7 +3,7 @@ using OfflineCOMES.Classes;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.EntityClient;
 
 namespace OfflineCOMES
 {

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using OfflineCOMES;
 using System.Data;
-using log4net;
-using log4net.Appender;
-using log4net.Config;
 using System.Resources;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using OfflineCOMES.Classes;
 using System.Windows.Forms;
 

@@ -1,3 +1,4 @@
+namespace localhost.examinersvc {
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.ServiceModel.ServiceContractAttribute(Namespace="http://localhost/examinersvc", ConfigurationName="IUserService")]
 public interface IUserService {
@@ -41,4 +42,5 @@ public interface IUserService {
     System.IAsyncResult BeginAddNewStaffAtMV(NewUserDetails request, System.AsyncCallback callback, object asyncState);
     
     UserDetailsMessage EndAddNewStaffAtMV(System.IAsyncResult result);
+}
 }

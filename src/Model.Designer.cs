@@ -10,9 +10,9 @@ namespace OfflineCOMES
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="Setup")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="Setup")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Setup : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Setup : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Setup object.
@@ -36,7 +36,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 MvCode
         {
             get
@@ -49,7 +49,7 @@ namespace OfflineCOMES
                 {
                     OnMvCodeChanging(value);
                     ReportPropertyChanging("MvCode");
-                    _MvCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MvCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MvCode");
                     OnMvCodeChanged();
                 }
@@ -62,7 +62,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> OperatorId
         {
@@ -74,7 +74,7 @@ namespace OfflineCOMES
             {
                 OnOperatorIdChanging(value);
                 ReportPropertyChanging("OperatorId");
-                _OperatorId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OperatorId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OperatorId");
                 OnOperatorIdChanged();
             }
@@ -86,7 +86,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> ExamTypeId
         {
@@ -98,7 +98,7 @@ namespace OfflineCOMES
             {
                 OnExamTypeIdChanging(value);
                 ReportPropertyChanging("ExamTypeId");
-                _ExamTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExamTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExamTypeId");
                 OnExamTypeIdChanged();
             }
@@ -110,7 +110,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> MarkingYear
         {
@@ -122,7 +122,7 @@ namespace OfflineCOMES
             {
                 OnMarkingYearChanging(value);
                 ReportPropertyChanging("MarkingYear");
-                _MarkingYear = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MarkingYear = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MarkingYear");
                 OnMarkingYearChanged();
             }
@@ -134,7 +134,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> HeadofVenueId
         {
@@ -146,7 +146,7 @@ namespace OfflineCOMES
             {
                 OnHeadofVenueIdChanging(value);
                 ReportPropertyChanging("HeadofVenueId");
-                _HeadofVenueId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeadofVenueId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeadofVenueId");
                 OnHeadofVenueIdChanged();
             }
@@ -158,7 +158,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean ImportedVenueData
         {
@@ -170,7 +170,7 @@ namespace OfflineCOMES
             {
                 OnImportedVenueDataChanging(value);
                 ReportPropertyChanging("ImportedVenueData");
-                _ImportedVenueData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ImportedVenueData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ImportedVenueData");
                 OnImportedVenueDataChanged();
             }
@@ -182,7 +182,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean BackupCreated
         {
@@ -194,7 +194,7 @@ namespace OfflineCOMES
             {
                 OnBackupCreatedChanging(value);
                 ReportPropertyChanging("BackupCreated");
-                _BackupCreated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BackupCreated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BackupCreated");
                 OnBackupCreatedChanged();
             }
@@ -206,7 +206,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 SubjectOfficerId
         {
@@ -218,7 +218,7 @@ namespace OfflineCOMES
             {
                 OnSubjectOfficerIdChanging(value);
                 ReportPropertyChanging("SubjectOfficerId");
-                _SubjectOfficerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SubjectOfficerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SubjectOfficerId");
                 OnSubjectOfficerIdChanged();
             }
@@ -230,7 +230,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> MalpOfficerId
         {
@@ -242,7 +242,7 @@ namespace OfflineCOMES
             {
                 OnMalpOfficerIdChanging(value);
                 ReportPropertyChanging("MalpOfficerId");
-                _MalpOfficerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MalpOfficerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MalpOfficerId");
                 OnMalpOfficerIdChanged();
             }
@@ -254,7 +254,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> AccountOfficerId
         {
@@ -266,7 +266,7 @@ namespace OfflineCOMES
             {
                 OnAccountOfficerIdChanging(value);
                 ReportPropertyChanging("AccountOfficerId");
-                _AccountOfficerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AccountOfficerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AccountOfficerId");
                 OnAccountOfficerIdChanged();
             }
@@ -281,7 +281,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_Setup_1", "ExamType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_Setup_1", "ExamType")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -289,11 +289,11 @@ namespace OfflineCOMES
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExamType>("COMESModel.FK_Setup_1", "ExamType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExamType>("COMESModel.FK_Setup_1", "ExamType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExamType>("COMESModel.FK_Setup_1", "ExamType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExamType>("COMESModel.FK_Setup_1", "ExamType").Value = value;
             }
         }
         /// <summary>
@@ -301,17 +301,17 @@ namespace OfflineCOMES
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ExamType> ExamTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ExamType> ExamTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExamType>("COMESModel.FK_Setup_1", "ExamType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ExamType>("COMESModel.FK_Setup_1", "ExamType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ExamType>("COMESModel.FK_Setup_1", "ExamType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ExamType>("COMESModel.FK_Setup_1", "ExamType", value);
                 }
             }
         }
@@ -319,7 +319,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_Setup_0", "MarkingVenue")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_Setup_0", "MarkingVenue")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -327,11 +327,11 @@ namespace OfflineCOMES
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_Setup_0", "MarkingVenue").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_Setup_0", "MarkingVenue").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_Setup_0", "MarkingVenue").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_Setup_0", "MarkingVenue").Value = value;
             }
         }
         /// <summary>
@@ -339,17 +339,17 @@ namespace OfflineCOMES
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MarkingVenue> MarkingVenueReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MarkingVenue> MarkingVenueReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_Setup_0", "MarkingVenue");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_Setup_0", "MarkingVenue");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MarkingVenue>("COMESModel.FK_Setup_0", "MarkingVenue", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MarkingVenue>("COMESModel.FK_Setup_0", "MarkingVenue", value);
                 }
             }
         }
@@ -361,9 +361,9 @@ namespace OfflineCOMES
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="SourceUsed")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="SourceUsed")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class SourceUsed : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class SourceUsed : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new SourceUsed object.
@@ -383,7 +383,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String SourceId
         {
             get
@@ -396,7 +396,7 @@ namespace OfflineCOMES
                 {
                     OnSourceIdChanging(value);
                     ReportPropertyChanging("SourceId");
-                    _SourceId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _SourceId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("SourceId");
                     OnSourceIdChanged();
                 }
@@ -409,7 +409,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SourceName
         {
@@ -421,7 +421,7 @@ namespace OfflineCOMES
             {
                 OnSourceNameChanging(value);
                 ReportPropertyChanging("SourceName");
-                _SourceName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SourceName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SourceName");
                 OnSourceNameChanged();
             }
@@ -433,7 +433,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String srccode
         {
@@ -445,7 +445,7 @@ namespace OfflineCOMES
             {
                 OnsrccodeChanging(value);
                 ReportPropertyChanging("srccode");
-                _srccode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _srccode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("srccode");
                 OnsrccodeChanged();
             }
@@ -460,21 +460,21 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_CandidateMalpractice_0", "CandidateMalpractice")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_CandidateMalpractice_0", "CandidateMalpractice")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<CandidateMalpractice> CandidateMalpractices
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<CandidateMalpractice> CandidateMalpractices
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CandidateMalpractice>("COMESModel.FK_CandidateMalpractice_0", "CandidateMalpractice");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CandidateMalpractice>("COMESModel.FK_CandidateMalpractice_0", "CandidateMalpractice");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CandidateMalpractice>("COMESModel.FK_CandidateMalpractice_0", "CandidateMalpractice", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<CandidateMalpractice>("COMESModel.FK_CandidateMalpractice_0", "CandidateMalpractice", value);
                 }
             }
         }
@@ -486,9 +486,9 @@ namespace OfflineCOMES
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="spdcOffence")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="spdcOffence")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class spdcOffence : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class spdcOffence : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new spdcOffence object.
@@ -508,7 +508,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 ID
         {
             get
@@ -521,7 +521,7 @@ namespace OfflineCOMES
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -534,7 +534,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> ExaminerID
         {
@@ -546,7 +546,7 @@ namespace OfflineCOMES
             {
                 OnExaminerIDChanging(value);
                 ReportPropertyChanging("ExaminerID");
-                _ExaminerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExaminerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExaminerID");
                 OnExaminerIDChanged();
             }
@@ -558,7 +558,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> ReportingOfficerID
         {
@@ -570,7 +570,7 @@ namespace OfflineCOMES
             {
                 OnReportingOfficerIDChanging(value);
                 ReportPropertyChanging("ReportingOfficerID");
-                _ReportingOfficerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReportingOfficerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReportingOfficerID");
                 OnReportingOfficerIDChanged();
             }
@@ -582,7 +582,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> MVCode
         {
@@ -594,7 +594,7 @@ namespace OfflineCOMES
             {
                 OnMVCodeChanging(value);
                 ReportPropertyChanging("MVCode");
-                _MVCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MVCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MVCode");
                 OnMVCodeChanged();
             }
@@ -606,7 +606,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> OffenceSettingID
         {
@@ -618,7 +618,7 @@ namespace OfflineCOMES
             {
                 OnOffenceSettingIDChanging(value);
                 ReportPropertyChanging("OffenceSettingID");
-                _OffenceSettingID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OffenceSettingID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OffenceSettingID");
                 OnOffenceSettingIDChanged();
             }
@@ -630,7 +630,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> StaffID
         {
@@ -642,7 +642,7 @@ namespace OfflineCOMES
             {
                 OnStaffIDChanging(value);
                 ReportPropertyChanging("StaffID");
-                _StaffID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StaffID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StaffID");
                 OnStaffIDChanged();
             }
@@ -654,7 +654,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateCreated
         {
@@ -666,7 +666,7 @@ namespace OfflineCOMES
             {
                 OnDateCreatedChanging(value);
                 ReportPropertyChanging("DateCreated");
-                _DateCreated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateCreated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateCreated");
                 OnDateCreatedChanged();
             }
@@ -678,7 +678,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int64> CreatedBy
         {
@@ -690,7 +690,7 @@ namespace OfflineCOMES
             {
                 OnCreatedByChanging(value);
                 ReportPropertyChanging("CreatedBy");
-                _CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreatedBy");
                 OnCreatedByChanged();
             }
@@ -705,7 +705,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_3", "MarkingVenue")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_3", "MarkingVenue")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -713,11 +713,11 @@ namespace OfflineCOMES
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_spdcOffences_3", "MarkingVenue").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_spdcOffences_3", "MarkingVenue").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_spdcOffences_3", "MarkingVenue").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_spdcOffences_3", "MarkingVenue").Value = value;
             }
         }
         /// <summary>
@@ -725,17 +725,17 @@ namespace OfflineCOMES
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MarkingVenue> MarkingVenueReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MarkingVenue> MarkingVenueReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_spdcOffences_3", "MarkingVenue");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MarkingVenue>("COMESModel.FK_spdcOffences_3", "MarkingVenue");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MarkingVenue>("COMESModel.FK_spdcOffences_3", "MarkingVenue", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MarkingVenue>("COMESModel.FK_spdcOffences_3", "MarkingVenue", value);
                 }
             }
         }
@@ -743,7 +743,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_0", "StaffProfile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_0", "StaffProfile")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -751,11 +751,11 @@ namespace OfflineCOMES
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_0", "StaffProfile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_0", "StaffProfile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_0", "StaffProfile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_0", "StaffProfile").Value = value;
             }
         }
         /// <summary>
@@ -763,17 +763,17 @@ namespace OfflineCOMES
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<StaffProfile> StaffProfileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<StaffProfile> StaffProfileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_0", "StaffProfile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_0", "StaffProfile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_0", "StaffProfile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_0", "StaffProfile", value);
                 }
             }
         }
@@ -781,7 +781,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_1", "StaffProfile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_1", "StaffProfile")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -789,11 +789,11 @@ namespace OfflineCOMES
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_1", "StaffProfile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_1", "StaffProfile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_1", "StaffProfile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_1", "StaffProfile").Value = value;
             }
         }
         /// <summary>
@@ -801,17 +801,17 @@ namespace OfflineCOMES
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<StaffProfile> StaffProfile1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<StaffProfile> StaffProfile1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_1", "StaffProfile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_1", "StaffProfile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_1", "StaffProfile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_1", "StaffProfile", value);
                 }
             }
         }
@@ -819,7 +819,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_2", "spdcOffenceSetting")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_2", "spdcOffenceSetting")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -827,11 +827,11 @@ namespace OfflineCOMES
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<spdcOffenceSetting>("COMESModel.FK_spdcOffences_2", "spdcOffenceSetting").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<spdcOffenceSetting>("COMESModel.FK_spdcOffences_2", "spdcOffenceSetting").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<spdcOffenceSetting>("COMESModel.FK_spdcOffences_2", "spdcOffenceSetting").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<spdcOffenceSetting>("COMESModel.FK_spdcOffences_2", "spdcOffenceSetting").Value = value;
             }
         }
         /// <summary>
@@ -839,17 +839,17 @@ namespace OfflineCOMES
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<spdcOffenceSetting> spdcOffenceSettingReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<spdcOffenceSetting> spdcOffenceSettingReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<spdcOffenceSetting>("COMESModel.FK_spdcOffences_2", "spdcOffenceSetting");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<spdcOffenceSetting>("COMESModel.FK_spdcOffences_2", "spdcOffenceSetting");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<spdcOffenceSetting>("COMESModel.FK_spdcOffences_2", "spdcOffenceSetting", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<spdcOffenceSetting>("COMESModel.FK_spdcOffences_2", "spdcOffenceSetting", value);
                 }
             }
         }
@@ -857,7 +857,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_4", "StaffProfile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_4", "StaffProfile")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -865,11 +865,11 @@ namespace OfflineCOMES
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_4", "StaffProfile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_4", "StaffProfile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_4", "StaffProfile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_4", "StaffProfile").Value = value;
             }
         }
         /// <summary>
@@ -877,17 +877,17 @@ namespace OfflineCOMES
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<StaffProfile> StaffProfile2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<StaffProfile> StaffProfile2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_4", "StaffProfile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_4", "StaffProfile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_4", "StaffProfile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<StaffProfile>("COMESModel.FK_spdcOffences_4", "StaffProfile", value);
                 }
             }
         }
@@ -895,7 +895,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_5", "TempExaminerMaster")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffences_5", "TempExaminerMaster")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -903,11 +903,11 @@ namespace OfflineCOMES
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TempExaminerMaster>("COMESModel.FK_spdcOffences_5", "TempExaminerMaster").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TempExaminerMaster>("COMESModel.FK_spdcOffences_5", "TempExaminerMaster").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TempExaminerMaster>("COMESModel.FK_spdcOffences_5", "TempExaminerMaster").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TempExaminerMaster>("COMESModel.FK_spdcOffences_5", "TempExaminerMaster").Value = value;
             }
         }
         /// <summary>
@@ -915,17 +915,17 @@ namespace OfflineCOMES
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<TempExaminerMaster> TempExaminerMasterReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TempExaminerMaster> TempExaminerMasterReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TempExaminerMaster>("COMESModel.FK_spdcOffences_5", "TempExaminerMaster");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TempExaminerMaster>("COMESModel.FK_spdcOffences_5", "TempExaminerMaster");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TempExaminerMaster>("COMESModel.FK_spdcOffences_5", "TempExaminerMaster", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TempExaminerMaster>("COMESModel.FK_spdcOffences_5", "TempExaminerMaster", value);
                 }
             }
         }
@@ -937,9 +937,9 @@ namespace OfflineCOMES
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="spdcOffenceCategory")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="spdcOffenceCategory")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class spdcOffenceCategory : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class spdcOffenceCategory : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new spdcOffenceCategory object.
@@ -957,7 +957,7 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 ID
         {
             get
@@ -970,7 +970,7 @@ namespace OfflineCOMES
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -983,7 +983,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -995,7 +995,7 @@ namespace OfflineCOMES
             {
                 OnDescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -1010,21 +1010,21 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffenceSettings_0", "spdcOffenceSetting")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_spdcOffenceSettings_0", "spdcOffenceSetting")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<spdcOffenceSetting> spdcOffenceSettings
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<spdcOffenceSetting> spdcOffenceSettings
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<spdcOffenceSetting>("COMESModel.FK_spdcOffenceSettings_0", "spdcOffenceSetting");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<spdcOffenceSetting>("COMESModel.FK_spdcOffenceSettings_0", "spdcOffenceSetting");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<spdcOffenceSetting>("COMESModel.FK_spdcOffenceSettings_0", "spdcOffenceSetting", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<spdcOffenceSetting>("COMESModel.FK_spdcOffenceSettings_0", "spdcOffenceSetting", value);
                 }
             }
         }

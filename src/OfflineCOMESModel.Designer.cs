@@ -4,10 +4,10 @@ namespace OfflineCOMES
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="COMESModel", Name="State")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="COMESModel", Name="State")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class State : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class State : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new State object.
@@ -22,7 +22,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long Statecode
         {
@@ -36,7 +36,7 @@ namespace OfflineCOMES
                 {
                     OnStatecodeChanging(value);
                     ReportPropertyChanging("Statecode");
-                    _Statecode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Statecode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Statecode");
                     OnStatecodeChanged();
                 }
@@ -49,7 +49,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StateName
         {
@@ -61,7 +61,7 @@ namespace OfflineCOMES
             {
                 OnStateNameChanging(value);
                 ReportPropertyChanging("StateName");
-                _StateName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _StateName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("StateName");
                 OnStateNameChanged();
             }
@@ -73,7 +73,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> GeoPolZone
         {
@@ -85,7 +85,7 @@ namespace OfflineCOMES
             {
                 OnGeoPolZoneChanging(value);
                 ReportPropertyChanging("GeoPolZone");
-                _GeoPolZone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _GeoPolZone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("GeoPolZone");
                 OnGeoPolZoneChanged();
             }
@@ -97,7 +97,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> SOLSATECZoneCode
         {
@@ -109,7 +109,7 @@ namespace OfflineCOMES
             {
                 OnSOLSATECZoneCodeChanging(value);
                 ReportPropertyChanging("SOLSATECZoneCode");
-                _SOLSATECZoneCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SOLSATECZoneCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SOLSATECZoneCode");
                 OnSOLSATECZoneCodeChanged();
             }
@@ -121,21 +121,21 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_TempExaminerMaster_2", "TempExaminerMaster")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_TempExaminerMaster_2", "TempExaminerMaster")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<TempExaminerMaster> TempExaminerMasters
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TempExaminerMaster> TempExaminerMasters
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_2", "TempExaminerMaster");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_2", "TempExaminerMaster");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_2", "TempExaminerMaster", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_2", "TempExaminerMaster", value);
                 }
             }
         }
@@ -145,10 +145,10 @@ namespace OfflineCOMES
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="COMESModel", Name="Status")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="COMESModel", Name="Status")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Status : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Status : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Status object.
@@ -163,7 +163,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long StatusId
         {
@@ -177,7 +177,7 @@ namespace OfflineCOMES
                 {
                     OnStatusIdChanging(value);
                     ReportPropertyChanging("StatusId");
-                    _StatusId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StatusId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StatusId");
                     OnStatusIdChanged();
                 }
@@ -190,7 +190,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StatusName
         {
@@ -202,7 +202,7 @@ namespace OfflineCOMES
             {
                 OnStatusNameChanging(value);
                 ReportPropertyChanging("StatusName");
-                _StatusName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _StatusName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("StatusName");
                 OnStatusNameChanged();
             }
@@ -214,21 +214,21 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_TempExaminerMaster_1", "TempExaminerMaster")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_TempExaminerMaster_1", "TempExaminerMaster")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<TempExaminerMaster> TempExaminerMasters
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TempExaminerMaster> TempExaminerMasters
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_1", "TempExaminerMaster");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_1", "TempExaminerMaster");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_1", "TempExaminerMaster", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TempExaminerMaster>("COMESModel.FK_TempExaminerMaster_1", "TempExaminerMaster", value);
                 }
             }
         }
@@ -238,10 +238,10 @@ namespace OfflineCOMES
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="COMESModel", Name="Subject")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="COMESModel", Name="Subject")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Subject : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Subject : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Subject object.
@@ -258,7 +258,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubjectCode
         {
@@ -272,7 +272,7 @@ namespace OfflineCOMES
                 {
                     OnSubjectCodeChanging(value);
                     ReportPropertyChanging("SubjectCode");
-                    _SubjectCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _SubjectCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("SubjectCode");
                     OnSubjectCodeChanged();
                 }
@@ -285,7 +285,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubjectName
         {
@@ -297,7 +297,7 @@ namespace OfflineCOMES
             {
                 OnSubjectNameChanging(value);
                 ReportPropertyChanging("SubjectName");
-                _SubjectName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SubjectName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SubjectName");
                 OnSubjectNameChanged();
             }
@@ -309,7 +309,7 @@ namespace OfflineCOMES
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsActive
         {
@@ -321,7 +321,7 @@ namespace OfflineCOMES
             {
                 OnIsActiveChanging(value);
                 ReportPropertyChanging("IsActive");
-                _IsActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsActive");
                 OnIsActiveChanged();
             }
@@ -334,20 +334,20 @@ namespace OfflineCOMES
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_VenueSubjects_0", "VenueSubject")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("COMESModel", "FK_VenueSubjects_0", "VenueSubject")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<VenueSubject> VenueSubjects
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<VenueSubject> VenueSubjects
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<VenueSubject>("COMESModel.FK_VenueSubjects_0", "VenueSubject");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<VenueSubject>("COMESModel.FK_VenueSubjects_0", "VenueSubject");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<VenueSubject>("COMESModel.FK_VenueSubjects_0", "VenueSubject", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<VenueSubject>("COMESModel.FK_VenueSubjects_0", "VenueSubject", value);
                 }
             }
         }

@@ -1,10 +1,10 @@
 using System;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.EntityClient;
 namespace OfflineCOMES {
     /// <summary>
     /// Entity tracked through an entity data model. IsReference=true lets the data contract

@@ -165,10 +165,6 @@ namespace OfflineCOMES
             this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
             this.oFile = new System.Windows.Forms.OpenFileDialog();
-            this.ribbonPanel1 = new System.Windows.Forms.RibbonPanel();
-            this.ribbonPanel2 = new System.Windows.Forms.RibbonPanel();
-            this.ribbonButton2 = new System.Windows.Forms.RibbonButton();
-            this.ribbonPanel3 = new System.Windows.Forms.RibbonPanel();
             this.menuStrip.SuspendLayout();
             this.statusStrip.SuspendLayout();
             this.toolStrip1.SuspendLayout();
@@ -1186,39 +1182,6 @@ namespace OfflineCOMES
             this.toolStripButton2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
             // 
-            // ribbonPanel1
-            // 
-            this.ribbonPanel1.Tag = null;
-            this.ribbonPanel1.Text = "Search Examiner";
-            // 
-            // ribbonPanel2
-            // 
-            this.ribbonPanel2.Items.Add(this.ribbonButton2);
-            this.ribbonPanel2.Tag = null;
-            this.ribbonPanel2.Text = "Manage Examiner Data";
-            // 
-            // ribbonButton2
-            // 
-            this.ribbonButton2.AltKey = null;
-            this.ribbonButton2.CheckedGroup = null;
-            this.ribbonButton2.DropDownArrowDirection = System.Windows.Forms.RibbonArrowDirection.Down;
-            this.ribbonButton2.DropDownArrowSize = new System.Drawing.Size(5, 3);
-            this.ribbonButton2.DropDownResizable = true;
-            this.ribbonButton2.Image = global::OfflineCOMES.Properties.Resources.examinerTeams;
-            this.ribbonButton2.MaxSizeMode = System.Windows.Forms.RibbonElementSizeMode.DropDown;
-            this.ribbonButton2.SmallImage = ((System.Drawing.Image)(resources.GetObject("ribbonButton2.SmallImage")));
-            this.ribbonButton2.Style = System.Windows.Forms.RibbonButtonStyle.DropDown;
-            this.ribbonButton2.Tag = null;
-            this.ribbonButton2.Text = "Examiner Teams";
-            this.ribbonButton2.ToolTip = null;
-            this.ribbonButton2.ToolTipTitle = null;
-            this.ribbonButton2.Value = null;
-            // 
-            // ribbonPanel3
-            // 
-            this.ribbonPanel3.Tag = null;
-            this.ribbonPanel3.Text = "Provisional List";
-            // 
             // frmMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -1353,10 +1316,6 @@ namespace OfflineCOMES
         private System.Windows.Forms.ToolStripMenuItem userManualToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem13;
         private System.Windows.Forms.ToolStripMenuItem markingVenueStaffListToolStripMenuItem;
-        private System.Windows.Forms.RibbonPanel ribbonPanel1;
-        private System.Windows.Forms.RibbonPanel ribbonPanel2;
-        private System.Windows.Forms.RibbonButton ribbonButton2;
-        private System.Windows.Forms.RibbonPanel ribbonPanel3;
         private System.Windows.Forms.ToolStripMenuItem captureQualityControlSampleToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem14;
         private System.Windows.Forms.ToolStripMenuItem qualityControlSampleToolStripMenuItem;

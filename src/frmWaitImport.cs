@@ -6,10 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.Linq;
 using System.Data.SQLite;
-using ClosedXML.Excel;
 using OfflineCOMES.Classes;
 using OfflineCOMES.DataManager;
-using MsgBox;
 using System.Diagnostics;
 
 

@@ -2,14 +2,14 @@ namespace OfflineCOMES
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Data.Linq;
     using System.Xml.Serialization;
     
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="spdcOffenceSetting")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="spdcOffenceSetting")]
     public partial class spdcOffenceSetting : EntityObject
     {
         #region Factory Method

@@ -1,14 +1,14 @@
 namespace OfflineCOMES
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Data.Linq;
     using System.Xml.Serialization;
     
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="spdcPenaltySetting")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="spdcPenaltySetting")]
     public partial class spdcPenaltySetting : EntityObject
     {
         #region Factory Method

@@ -6,7 +6,7 @@ using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
 using ImportManager;
-using OfflineCOMES.localhost.examinersvc;
+using localhost;
 using System.IO;
 namespace OfflineCOMES.Classes
 {

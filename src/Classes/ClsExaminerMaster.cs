@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data.SQLite;
 using System.Data;
 using System.Data.OleDb;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace OfflineCOMES.Classes
 {
@@ -544,7 +544,7 @@ namespace OfflineCOMES.Classes
 
                         // The row is marked Modified so that SaveChanges writes the image column.
                         entities.UploadedImages.Attach(recObj);
-                        entities.ObjectStateManager.ChangeObjectState(recObj, System.Data.EntityState.Modified);
+                        entities.ObjectStateManager.ChangeObjectState(recObj, System.Data.Entity.EntityState.Modified);
                         entities.SaveChanges();
                     }
                 }

@@ -132,6 +132,44 @@ namespace OfflineCOMES.Classes
             return examObj;
         }
 
+        /// <summary>
+        /// The paper's examiners at the venue in team order, each with the payment details
+        /// captured for them (account, branch and bank, vetting, report, scripts and amounts).
+        /// </summary>
+        public static List<tempFinPaymentTemplate> getPaymentTemplate(string paperCode, int mvCode)
+        {
+            using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
+            {
+                var rows = (from team in db.vwTeamFinals
+                            join pay in db.finPaymentTemplates on team.ExaminerId equals pay.ExaminerID into pays
+                            from pay in pays.DefaultIfEmpty()
+                            join branch in db.finBankBranches on pay.BankBranchID equals branch.ID into branches
+                            from branch in branches.DefaultIfEmpty()
+                            join bank in db.finBanks on branch.BankID equals bank.ID into banks
+                            from bank in banks.DefaultIfEmpty()
+                            where team.acMvCode == mvCode && team.PaperCode == paperCode
+                            orderby team.Group, team.Team, team.ExaminerCode, team.NoOfMarking descending
+                            select new { team, pay, branch, bank }).ToList();
+                return rows.Select(r => new tempFinPaymentTemplate
+                {
+                    TeamId = r.team.TeamId, acMvCode = r.team.acMvCode, PaperCode = r.team.PaperCode, ExaminerId = r.team.ExaminerId,
+                    Group = r.team.Group, Team = r.team.Team, ExaminerCode = r.team.ExaminerCode, Uniquecode = r.team.Uniquecode,
+                    Surname = r.team.Surname.ToTitleCase(), FirstName = r.team.FirstName.ToTitleCase(), OtherName = r.team.OtherName.ToTitleCase(),
+                    ActingRankName = r.team.ActingRankName, ActingRankcode = r.team.ActingRankcode, RankCode = r.team.RankCode, RankName = r.team.RankName,
+                    NoOfMarking = r.team.NoOfMarking, MVCode = r.team.MVCode, Telephone = r.team.Telephone, EmailAddress = r.team.EmailAddress,
+                    PaymentID = r.pay == null ? (long?)null : r.pay.ID, AccountName = r.pay == null ? null : r.pay.AccountName,
+                    BankID = r.bank == null ? (long?)null : r.bank.ID, AccountNo = r.pay == null ? null : r.pay.AccountNo,
+                    Vetted = r.pay == null ? null : r.pay.Vetted, Reported = r.pay == null ? null : r.pay.Reported,
+                    BankName = r.bank == null ? null : r.bank.BankName, BranchName = r.branch == null ? null : r.branch.BranchName,
+                    MarkingStatusID = r.pay == null ? null : r.pay.MarkingStatusID, NoOfScripts = r.pay == null ? null : r.pay.NoOfScripts,
+                    MarkingAmount = r.pay == null ? null : r.pay.MarkingAmount, CalculatedTax = r.pay == null ? null : r.pay.CalculatedTax,
+                    LumpSum = r.pay == null ? null : r.pay.LumpSum, BankBranchID = r.pay == null ? null : r.pay.BankBranchID,
+                    SortCode = r.branch == null ? null : r.branch.SortCode, NoOfScriptsAllocated = r.team.NoOfScripts,
+                    PaperName = r.team.PaperName, MVName = r.team.MVName
+                }).ToList();
+            }
+        }
+
         public static List<tempFinPaymentTemplateHistory> getPaymentTemplateHistory(string paperCode)
         {
             List<tempFinPaymentTemplateHistory> data = new List<tempFinPaymentTemplateHistory>();

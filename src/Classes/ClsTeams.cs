@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using OfflineCOMES;
 using OfflineCOMES.Classes;
-using MsgBox;
 using System.Data.SQLite;
 
 namespace OfflineCOMES.Classes

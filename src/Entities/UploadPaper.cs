@@ -1,0 +1,44 @@
+using System;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Runtime.Serialization;
+
+namespace OfflineCOMES
+{
+    /// <summary>
+    /// Entity of the COMES model, mapped to the UploadPapers table of COMES.db.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="UploadPaper")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class UploadPaper : EntityObject
+    {
+        private long _ID;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public long ID
+        {
+            get { return _ID; }
+            set
+            {
+                // A tracked entity may not change its key: the same value is skipped.
+                if (_ID == value) return;
+                ReportPropertyChanging("ID");
+                _ID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID");
+            }
+        }
+        private string _PaperCode;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string PaperCode
+        {
+            get { return _PaperCode; }
+            set
+            {
+                ReportPropertyChanging("PaperCode");
+                _PaperCode = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("PaperCode");
+            }
+        }
+    }
+}

@@ -1,0 +1,304 @@
+using System;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Runtime.Serialization;
+
+namespace OfflineCOMES
+{
+    /// <summary>
+    /// Read-only row of the COMES model, mapped to the vwProvisionalLetter view of COMES.db.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="COMESModel", Name="vwProvisionalLetter")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class vwProvisionalLetter : EntityObject
+    {
+        private long _TeamId;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public long TeamId
+        {
+            get { return _TeamId; }
+            set
+            {
+                // A tracked entity may not change its key: the same value is skipped.
+                if (_TeamId == value) return;
+                ReportPropertyChanging("TeamId");
+                _TeamId = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("TeamId");
+            }
+        }
+        private Nullable<long> _acMvCode;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<long> acMvCode
+        {
+            get { return _acMvCode; }
+            set
+            {
+                ReportPropertyChanging("acMvCode");
+                _acMvCode = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("acMvCode");
+            }
+        }
+        private string _PaperCode;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string PaperCode
+        {
+            get { return _PaperCode; }
+            set
+            {
+                ReportPropertyChanging("PaperCode");
+                _PaperCode = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("PaperCode");
+            }
+        }
+        private Nullable<long> _ExaminerID;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<long> ExaminerID
+        {
+            get { return _ExaminerID; }
+            set
+            {
+                ReportPropertyChanging("ExaminerID");
+                _ExaminerID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ExaminerID");
+            }
+        }
+        private string _Uniquecode;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string Uniquecode
+        {
+            get { return _Uniquecode; }
+            set
+            {
+                ReportPropertyChanging("Uniquecode");
+                _Uniquecode = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("Uniquecode");
+            }
+        }
+        private string _ExaminerCode;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string ExaminerCode
+        {
+            get { return _ExaminerCode; }
+            set
+            {
+                ReportPropertyChanging("ExaminerCode");
+                _ExaminerCode = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("ExaminerCode");
+            }
+        }
+        private string _Surname;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string Surname
+        {
+            get { return _Surname; }
+            set
+            {
+                ReportPropertyChanging("Surname");
+                _Surname = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("Surname");
+            }
+        }
+        private string _FirstName;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string FirstName
+        {
+            get { return _FirstName; }
+            set
+            {
+                ReportPropertyChanging("FirstName");
+                _FirstName = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("FirstName");
+            }
+        }
+        private string _OtherName;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string OtherName
+        {
+            get { return _OtherName; }
+            set
+            {
+                ReportPropertyChanging("OtherName");
+                _OtherName = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("OtherName");
+            }
+        }
+        private string _Team;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string Team
+        {
+            get { return _Team; }
+            set
+            {
+                ReportPropertyChanging("Team");
+                _Team = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("Team");
+            }
+        }
+        private Nullable<long> _ActingRankcode;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<long> ActingRankcode
+        {
+            get { return _ActingRankcode; }
+            set
+            {
+                ReportPropertyChanging("ActingRankcode");
+                _ActingRankcode = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ActingRankcode");
+            }
+        }
+        private string _RankName;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string RankName
+        {
+            get { return _RankName; }
+            set
+            {
+                ReportPropertyChanging("RankName");
+                _RankName = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("RankName");
+            }
+        }
+        private Nullable<long> _Group;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<long> Group
+        {
+            get { return _Group; }
+            set
+            {
+                ReportPropertyChanging("Group");
+                _Group = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Group");
+            }
+        }
+        private string _ACMVName;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string ACMVName
+        {
+            get { return _ACMVName; }
+            set
+            {
+                ReportPropertyChanging("ACMVName");
+                _ACMVName = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("ACMVName");
+            }
+        }
+        private string _Telephone;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string Telephone
+        {
+            get { return _Telephone; }
+            set
+            {
+                ReportPropertyChanging("Telephone");
+                _Telephone = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("Telephone");
+            }
+        }
+        private string _ContactAddress;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string ContactAddress
+        {
+            get { return _ContactAddress; }
+            set
+            {
+                ReportPropertyChanging("ContactAddress");
+                _ContactAddress = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("ContactAddress");
+            }
+        }
+        private string _DefaultMVName;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string DefaultMVName
+        {
+            get { return _DefaultMVName; }
+            set
+            {
+                ReportPropertyChanging("DefaultMVName");
+                _DefaultMVName = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("DefaultMVName");
+            }
+        }
+        private Nullable<long> _NoOfMarking;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<long> NoOfMarking
+        {
+            get { return _NoOfMarking; }
+            set
+            {
+                ReportPropertyChanging("NoOfMarking");
+                _NoOfMarking = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("NoOfMarking");
+            }
+        }
+        private Nullable<long> _AcLevel;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<long> AcLevel
+        {
+            get { return _AcLevel; }
+            set
+            {
+                ReportPropertyChanging("AcLevel");
+                _AcLevel = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("AcLevel");
+            }
+        }
+        private string _EmailAddress;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string EmailAddress
+        {
+            get { return _EmailAddress; }
+            set
+            {
+                ReportPropertyChanging("EmailAddress");
+                _EmailAddress = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("EmailAddress");
+            }
+        }
+        private string _StatusName;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string StatusName
+        {
+            get { return _StatusName; }
+            set
+            {
+                ReportPropertyChanging("StatusName");
+                _StatusName = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("StatusName");
+            }
+        }
+        private string _PaperName;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string PaperName
+        {
+            get { return _PaperName; }
+            set
+            {
+                ReportPropertyChanging("PaperName");
+                _PaperName = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("PaperName");
+            }
+        }
+    }
+}

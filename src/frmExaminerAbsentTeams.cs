@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using OfflineCOMES.Classes;
+
+namespace OfflineCOMES
+{
+    public partial class frmExaminerAbsentTeams : Form
+    {
+        public string PaperCode;
+        public string PaperTitle;
+
+        public frmExaminerAbsentTeams()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using OfflineCOMES.Classes;
+
+namespace OfflineCOMES
+{
+    public partial class frmSetup : Form
+    {
+
+        public frmSetup()
+        {
+            InitializeComponent();
+        }
+    }
+}
