@@ -194,7 +194,7 @@ namespace OfflineCOMES
                 // that Team can be emptied and refilled from tempTeam while other tables still
                 // refer to it. The insert copies columns by position, so this select list has to
                 // match the column order of Team.
-                strQuery = "PRAGMA foreign_keys = OFF;DELETE FROM [Team];Insert into [Team] select TeamId, MVCode, PaperCode, ExaminerId, ExaminerCode, Team, RankCode, [Group] from [tempTeam];";
+                strQuery = "PRAGMA foreign_keys = OFF;DELETE FROM [Team];Insert into [Team] select TeamId, MVCode, PaperCode, ExaminerId, ExaminerCode, Team, RankCode, [Group], NoOfScripts, isReallocated, ReallocatedToExaminerId from [tempTeam];";
                 // Failures are written to the console only. The method returns 0 either way.
                 SQLiteAccessor.ExecuteQuery(strQuery);
             }
