@@ -108,13 +108,12 @@ namespace OfflineCOMES
             {
                 using (var context = new COMESEntities(OfflineCOMES.Classes.SQLiteAccessor.EntityConnectionString))
                 {
-                    // The query is composed in LINQ to Entities and only runs at ToList below, so
-                    // the SentenceCase calls and projection must be translatable by the provider
-                    // or the call fails at that point, inside the catch.
+                    // The filter and order run in the database; the SentenceCase calls and the
+                    // projection run in memory, at ToList below.
                     var list1 = (from e in context.vwProvisionalLetters
                                  where (e.PaperCode == papercode && e.acMvCode ==(long)mvcode && e.Team==team)
                                  orderby e.Group, e.Team, e.ExaminerCode, e.NoOfMarking descending
-                                 select new vwTeamFinal {
+                                 select e).AsEnumerable().Select(e => new vwTeamFinal {
 
                                      // Fields the provisional view lacks are filled with fixed
                                      // values: SN, StatusId and CourseID are zero, CourseName is

@@ -68,18 +68,24 @@ namespace CrystalDecisions.CrystalReports.Engine
             Data = table;
         }
 
-        /// <summary>Takes a list of objects: a column for each public property.</summary>
+        /// <summary>Takes a list of objects: a column for each public property of a plain type
+        /// (number, text, date), so an entity's key, state and navigation properties are left out.</summary>
         public void SetDataSource(IEnumerable rows)
         {
             var table = new DataTable();
             foreach (var row in rows)
             {
-                var props = row.GetType().GetProperties();
+                var props = Array.FindAll(row.GetType().GetProperties(), p => IsPlain(Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
                 if (table.Columns.Count == 0)
                     foreach (var p in props) table.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
                 table.Rows.Add(Array.ConvertAll(props, p => p.GetValue(row, null) ?? DBNull.Value));
             }
             Data = table;
+        }
+
+        private static bool IsPlain(Type t)
+        {
+            return (t.IsPrimitive || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime));
         }
     }
 
