@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using OfflineCOMES;
+using OfflineCOMES.Classes;
+using Xunit;
+
+namespace OfflineCOMES.Tests
+{
+    [Collection("db")]
+    public class MalpracticeTests
+    {
+        const string Centre = "MT00001", Paper = "MT101", Code = "M71", RefCode = "M72";
+
+        public MalpracticeTests()
+        {
+            using (var db = Db.Context())
+            {
+                if (!db.Centres.Any(c => c.CentreNo == Centre)) db.Centres.AddObject(new OfflineCOMES.Centre { CentreNo = Centre, CentreName = "Malp Test School" });
+                if (!db.Papers.Any(p => p.PaperCode == Paper)) db.Papers.AddObject(new OfflineCOMES.Paper { PaperCode = Paper, PaperName = "Malp Test Paper" });
+                if (!db.MalpracticeCodes.Any(m => m.MalpracticeCode1 == Code)) db.MalpracticeCodes.AddObject(new MalpracticeCode { MalpracticeCode1 = Code, MalpracticeDescription = "Collusion", SingularCode = "C", PluralCode = "CC", RuleCode = "R1", SourceCode = "M" });
+                if (!db.MalpracticeCodes.Any(m => m.MalpracticeCode1 == RefCode)) db.MalpracticeCodes.AddObject(new MalpracticeCode { MalpracticeCode1 = RefCode, MalpracticeDescription = "Foreign material", SingularCode = "F", PluralCode = "FF", RuleCode = "REF", SourceCode = "M" });
+                db.SaveChanges();
+            }
+            ContextDataProvider.MVCODE = 3;
+            BlankPictures.IfMissing();
+        }
+
+        static T C<T>(Form f, string name) { return (T)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f); }
+        static void Do(Form f, string handler) { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, null }); }
+
+        /// <summary>Opens Malpractice Data Entry as frmMain does and chooses the test centre, paper and code.</summary>
+        static frmMalpracticeCapture Open(string code)
+        {
+            var f = new frmMalpracticeCapture { PaperCode = "" };
+            f.Show();
+            var centres = C<ComboBox>(f, "cboCentres");
+            centres.SelectedIndex = centres.Items.Cast<vwCentre>().ToList().FindIndex(c => c.CentreNo == Centre);
+            Do(f, "cboCentres_SelectionChangeCommitted");
+            var papers = C<ComboBox>(f, "cboPapers");
+            papers.SelectedIndex = papers.Items.Cast<vwPaper>().ToList().FindIndex(p => p.PaperCode == Paper);
+            Do(f, "cboPapers_SelectionChangeCommitted");
+            C<TextBox>(f, "textBox1").Text = code;
+            return f;
+        }
+
+        static void Save(frmMalpracticeCapture f)
+        {
+            C<CheckBox>(f, "chkConfirm").Checked = true;
+            Do(f, "btnSave_Click");
+        }
+
+        static List<string> Saved(string lower)
+        {
+            using (var db = Db.Context())
+                return db.CandidateMalpractices.Where(c => c.CentreNumber == Centre && c.PaperCode == Paper && c.CandidateLower.StartsWith(lower)).Select(c => c.CandidateLower).OrderBy(c => c).ToList();
+        }
+
+        [Fact]
+        public void SavesOneCandidateAndListsIt()
+        {
+            var f = Open(Code);
+            C<ComboBox>(f, "cboCandLower").Text = "101";
+            Do(f, "btnAddToGrid_Click");
+            Save(f);
+            Assert.Equal(new[] { "101" }, Saved("101"));
+            Assert.Contains(((List<vwCandidateMalpractice>)C<DataGridView>(f, "dgDataExisting").DataSource), r => r.CandidateLower == "101" && r.CandidateMalpracticeCode == Code);
+            f.Close();
+        }
+
+        [Fact]
+        public void SavesSeveralCandidatesFromAddMany()
+        {
+            var f = Open(Code);
+            // The user types the numbers in the Add Many dialog and presses OK.
+            using (var t = new Timer { Interval = 50 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    var many = Application.OpenForms.OfType<frmMalpracticeCaptureMany>().FirstOrDefault();
+                    if (many == null) return;
+                    t.Stop();
+                    C<TextBox>(many, "txtCandNos").Text = "201, 202\n203";
+                    C<Button>(many, "btnOK").PerformClick();
+                };
+                t.Start();
+                Do(f, "lnkAddMenu_LinkClicked");
+            }
+            Assert.Equal(Code, ContextDataProvider.BatchMalpCode);
+            Save(f);
+            Assert.Equal(new[] { "201", "202", "203" }, Saved("20"));
+            f.Close();
+        }
+    }
+
+    /// <summary>
+    /// Until Properties/Resources.resx is in the build (issue 3), the form's pictures are answered
+    /// with blank bitmaps so the form can be built.
+    /// </summary>
+    class BlankPictures : System.Resources.ResourceManager
+    {
+        public static void IfMissing()
+        {
+            var assembly = typeof(frmMalpracticeCapture).Assembly;
+            if (assembly.GetManifestResourceNames().Any(n => n.StartsWith("OfflineCOMES.Properties.Resources"))) return;
+            assembly.GetType("OfflineCOMES.Properties.Resources").GetField("resourceMan", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new BlankPictures());
+        }
+
+        public override object GetObject(string name, System.Globalization.CultureInfo culture) { return new System.Drawing.Bitmap(1, 1); }
+    }
+}
