@@ -628,9 +628,8 @@ namespace OfflineCOMES
                         // its scope is whatever the last search or view loaded.
                         if (MessageBox.Show("NOTE: This action will delete all data in the Grid View\n\nDo you want to proceed?", "Delete Search Result", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            // Rows.Count - 1 skips the trailing new-row placeholder row, the same
-                            // way the save loop does.
-                            for (int i = 0; i < dgDataExisting.Rows.Count-1; i++)
+                            // The grid is bound to a list, so it has no new-row placeholder.
+                            for (int i = 0; i < dgDataExisting.Rows.Count; i++)
                             {
                                 string centreNo = dgDataExisting.Rows[i].Cells[0].Value.ToString().Trim();
                                 string paperCode = dgDataExisting.Rows[i].Cells[1].Value.ToString().Trim();

@@ -14,13 +14,14 @@ namespace OfflineCOMES.Tests
     [Collection("db")]
     public class MalpracticeTests
     {
-        const string Centre = "MT00001", Paper = "MT101", Code = "M71", RefCode = "M72";
+        const string Centre = "MT00001", Centre2 = "MT00002", Paper = "MT101", Code = "M71", RefCode = "M72";
 
         public MalpracticeTests()
         {
             using (var db = Db.Context())
             {
                 if (!db.Centres.Any(c => c.CentreNo == Centre)) db.Centres.AddObject(new OfflineCOMES.Centre { CentreNo = Centre, CentreName = "Malp Test School" });
+                if (!db.Centres.Any(c => c.CentreNo == Centre2)) db.Centres.AddObject(new OfflineCOMES.Centre { CentreNo = Centre2, CentreName = "Malp Test College" });
                 if (!db.Papers.Any(p => p.PaperCode == Paper)) db.Papers.AddObject(new OfflineCOMES.Paper { PaperCode = Paper, PaperName = "Malp Test Paper" });
                 if (!db.MalpracticeCodes.Any(m => m.MalpracticeCode1 == Code)) db.MalpracticeCodes.AddObject(new MalpracticeCode { MalpracticeCode1 = Code, MalpracticeDescription = "Collusion", SingularCode = "C", PluralCode = "CC", RuleCode = "R1", SourceCode = "M" });
                 if (!db.MalpracticeCodes.Any(m => m.MalpracticeCode1 == RefCode)) db.MalpracticeCodes.AddObject(new MalpracticeCode { MalpracticeCode1 = RefCode, MalpracticeDescription = "Foreign material", SingularCode = "F", PluralCode = "FF", RuleCode = "REF", SourceCode = "M" });
@@ -34,12 +35,12 @@ namespace OfflineCOMES.Tests
         static void Do(Form f, string handler) { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, null }); }
 
         /// <summary>Opens Malpractice Data Entry as frmMain does and chooses the test centre, paper and code.</summary>
-        static frmMalpracticeCapture Open(string code)
+        static frmMalpracticeCapture Open(string code, string centre = Centre)
         {
             var f = new frmMalpracticeCapture { PaperCode = "" };
             f.Show();
             var centres = C<ComboBox>(f, "cboCentres");
-            centres.SelectedIndex = centres.Items.Cast<vwCentre>().ToList().FindIndex(c => c.CentreNo == Centre);
+            centres.SelectedIndex = centres.Items.Cast<vwCentre>().ToList().FindIndex(c => c.CentreNo == centre);
             Do(f, "cboCentres_SelectionChangeCommitted");
             var papers = C<ComboBox>(f, "cboPapers");
             papers.SelectedIndex = papers.Items.Cast<vwPaper>().ToList().FindIndex(p => p.PaperCode == Paper);
@@ -54,10 +55,10 @@ namespace OfflineCOMES.Tests
             Do(f, "btnSave_Click");
         }
 
-        static List<string> Saved(string lower)
+        static List<string> Saved(string lower, string centre = Centre)
         {
             using (var db = Db.Context())
-                return db.CandidateMalpractices.Where(c => c.CentreNumber == Centre && c.PaperCode == Paper && c.CandidateLower.StartsWith(lower)).Select(c => c.CandidateLower).OrderBy(c => c).ToList();
+                return db.CandidateMalpractices.Where(c => c.CentreNumber == centre && c.PaperCode == Paper && c.CandidateLower.StartsWith(lower)).Select(c => c.CandidateLower).OrderBy(c => c).ToList();
         }
 
         [Fact]
@@ -69,6 +70,43 @@ namespace OfflineCOMES.Tests
             Save(f);
             Assert.Equal(new[] { "101" }, Saved("101"));
             Assert.Contains(((List<vwCandidateMalpractice>)C<DataGridView>(f, "dgDataExisting").DataSource), r => r.CandidateLower == "101" && r.CandidateMalpracticeCode == Code);
+            f.Close();
+        }
+
+        static void AddToGrid(frmMalpracticeCapture f, string lower, string upper = "")
+        {
+            C<ComboBox>(f, "cboCandLower").Text = lower;
+            C<ComboBox>(f, "cboCandUpper").Text = upper;
+            Do(f, "btnAddToGrid_Click");
+        }
+
+        [Fact]
+        public void EntryWithoutCandidateNumberIsRefused()
+        {
+            var f = Open(Code);
+            int before = Saved("").Count;
+            Assert.Equal(new[] { "::Validation::" }, Ui.Answer(() => AddToGrid(f, "")));
+            Save(f);
+            Assert.Equal(1, C<DataGridView>(f, "dgData").Rows.Count);
+            Assert.Equal(before, Saved("").Count);
+            f.Close();
+        }
+
+        [Fact]
+        public void DeletesOneThenAll()
+        {
+            var f = Open(Code, Centre2);
+            AddToGrid(f, "301", "304");
+            Save(f);
+            Assert.Equal(new[] { "301", "302", "303", "304" }, Saved("30", Centre2));
+            var grid = C<DataGridView>(f, "dgDataExisting");
+            grid.CurrentCell = grid.Rows[0].Cells["CentreNumber"];
+            Do(f, "dgDataExisting_CellClick");
+            Do(f, "btnDelete_Click");
+            Assert.Equal(new[] { "302", "303", "304" }, Saved("30", Centre2));
+            C<CheckBox>(f, "chkDeleteAll").Checked = true;
+            Ui.Answer(() => Do(f, "btnDelete_Click"), DialogResult.Yes);
+            Assert.Empty(Saved("30", Centre2));
             f.Close();
         }
 
