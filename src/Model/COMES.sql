@@ -425,7 +425,7 @@ CREATE VIEW vwExaminerMaster AS SELECT E.ExaminerID, E.Uniquecode, E.Surname, E.
 CREATE VIEW vwFinalListForExport AS SELECT ExaminerID, Uniquecode, Surname, FirstName, OtherName, TitleId, RankCode, DOB, ContactState, ContactAddress, Telephone, QualCode, JoinExamType, JoinYear, NoOfMarking, MVCode, acMVCode, PaperCode, FirstPromoExamType, FirstPromoYear, AllocateSW, MarkedPrevious, EmailAddress, ContactTown, StatusId, CourseID FROM TempExaminerMaster;
 CREATE VIEW vwFinalListTeamForExport AS SELECT TeamId, MVCode, PaperCode, ExaminerId, ExaminerCode, Team, RankCode, [Group], NoOfScripts, isReallocated, ReallocatedToExaminerId FROM Team;
 CREATE VIEW vwMalpracticeCode AS SELECT MalpracticeCode, MalpracticeDescription, SingularCode, PluralCode, RuleCode, SourceCode FROM MalpracticeCode;
-CREATE VIEW vwMalpReference AS SELECT MalpracticeCode, 'Enter the reference for ' || MalpracticeDescription AS displayText, MalpracticeDescription AS description FROM MalpracticeCode WHERE RuleCode LIKE '%REF%';
+CREATE VIEW vwMalpReference AS SELECT MalpracticeCode, 'enter the reference for ' || MalpracticeDescription AS displayText, MalpracticeDescription AS description FROM MalpracticeCode WHERE RuleCode LIKE '%REF%';
 CREATE VIEW vwPaper AS SELECT PaperCode, PaperName FROM Paper;
 CREATE VIEW vwProvisionalLetter AS SELECT T.TeamId, T.MVCode AS acMvCode, T.PaperCode, T.ExaminerId AS ExaminerID, E.Uniquecode, T.ExaminerCode, E.Surname, E.FirstName, E.OtherName, T.Team, T.RankCode AS ActingRankcode, R.RankName, T.[Group], A.MVName AS ACMVName, E.Telephone, E.ContactAddress, D.MVName AS DefaultMVName, E.NoOfMarking, R.Level AS AcLevel, E.EmailAddress, S.StatusName, P.PaperName
   FROM tempTeam T INNER JOIN ExaminerMaster E ON E.ExaminerID = T.ExaminerId LEFT JOIN Rank R ON R.RankCode = T.RankCode LEFT JOIN MarkingVenue A ON A.MVCode = T.MVCode
@@ -450,9 +450,9 @@ CREATE VIEW vwVenueSubject AS SELECT S.SubjectCode, S.SubjectName FROM Subject S
 CREATE VIEW vwVenueSubjectPaper AS SELECT P.PaperCode, P.PaperName, P.LongCode, P.SubjectCode FROM Paper P INNER JOIN VenueSubjects V ON V.SubjectCode = P.SubjectCode;
 CREATE VIEW vwVenueSubjectsInTemp AS SELECT DISTINCT P.PaperCode, P.PaperName FROM Paper P INNER JOIN TempExaminerMaster E ON E.PaperCode = P.PaperCode;
 CREATE VIEW vwBroadsheetGenerator AS SELECT C.CentreNumber, C.PaperCode, C.CandidateMalpracticeCode AS MalpracticeCode,
-  group_concat(CASE WHEN C.CandidateFrom IS NULL OR C.CandidateFrom = '' THEN C.CandidateLower ELSE C.CandidateFrom || '-' || C.CandidateTo END, ', ') AS Candidates,
-  C.SourceCode, M.RuleCode, M.MalpracticeDescription, (SELECT HeadofVenueId FROM Setup LIMIT 1) AS HOVID, C.UserId AS MalpUserID
-  FROM CandidateMalpractice C LEFT JOIN MalpracticeCode M ON M.MalpracticeCode = C.CandidateMalpracticeCode
-  GROUP BY C.CentreNumber, C.PaperCode, C.CandidateMalpracticeCode, C.SourceCode, M.RuleCode, M.MalpracticeDescription, C.UserId;
+  group_concat(CASE WHEN trim(ifnull(C.CandidateUpper, '')) = '' THEN C.CandidateLower ELSE C.CandidateLower || '-' || C.CandidateUpper END, ', ') AS Candidates,
+  C.SourceCode, M.RuleCode, M.MalpracticeDescription, (SELECT HeadofVenueId FROM Setup LIMIT 1) AS HOVID, (SELECT MalpOfficerId FROM Setup LIMIT 1) AS MalpUserID
+  FROM (SELECT * FROM CandidateMalpractice ORDER BY CandidateLower) C LEFT JOIN MalpracticeCode M ON M.MalpracticeCode = C.CandidateMalpracticeCode
+  GROUP BY C.CentreNumber, C.PaperCode, C.CandidateMalpracticeCode, C.SourceCode, M.RuleCode, M.MalpracticeDescription;
 INSERT INTO Roles (RoleID, RoleName) VALUES (1, 'Head of Venue'), (2, 'Secretary'), (3, 'Subject Officer'), (4, 'Malpractice Officer'), (5, 'Account Officer');
 INSERT INTO DocumentTypes (ID, DocumentTypeName, isDefault) VALUES (0, 'Passport Photograph', 1), (1, 'Certificate', 0);

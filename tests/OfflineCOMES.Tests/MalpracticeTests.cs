@@ -14,7 +14,7 @@ namespace OfflineCOMES.Tests
     [Collection("db")]
     public class MalpracticeTests
     {
-        const string Centre = "MT00001", Centre2 = "MT00002", Paper = "MT101", Code = "M71", RefCode = "M72";
+        const string Centre = "MT00001", Centre2 = "MT00002", Centre3 = "MT00003", Paper = "MT101", Code = "M71", RefCode = "M72";
 
         public MalpracticeTests()
         {
@@ -22,6 +22,7 @@ namespace OfflineCOMES.Tests
             {
                 if (!db.Centres.Any(c => c.CentreNo == Centre)) db.Centres.AddObject(new OfflineCOMES.Centre { CentreNo = Centre, CentreName = "Malp Test School" });
                 if (!db.Centres.Any(c => c.CentreNo == Centre2)) db.Centres.AddObject(new OfflineCOMES.Centre { CentreNo = Centre2, CentreName = "Malp Test College" });
+                if (!db.Centres.Any(c => c.CentreNo == Centre3)) db.Centres.AddObject(new OfflineCOMES.Centre { CentreNo = Centre3, CentreName = "Malp Test Academy" });
                 if (!db.Papers.Any(p => p.PaperCode == Paper)) db.Papers.AddObject(new OfflineCOMES.Paper { PaperCode = Paper, PaperName = "Malp Test Paper" });
                 if (!db.MalpracticeCodes.Any(m => m.MalpracticeCode1 == Code)) db.MalpracticeCodes.AddObject(new MalpracticeCode { MalpracticeCode1 = Code, MalpracticeDescription = "Collusion", SingularCode = "C", PluralCode = "CC", RuleCode = "R1", SourceCode = "M" });
                 if (!db.MalpracticeCodes.Any(m => m.MalpracticeCode1 == RefCode)) db.MalpracticeCodes.AddObject(new MalpracticeCode { MalpracticeCode1 = RefCode, MalpracticeDescription = "Foreign material", SingularCode = "F", PluralCode = "FF", RuleCode = "REF", SourceCode = "M" });
@@ -108,6 +109,37 @@ namespace OfflineCOMES.Tests
             Ui.Answer(() => Do(f, "btnDelete_Click"), DialogResult.Yes);
             Assert.Empty(Saved("30", Centre2));
             f.Close();
+        }
+
+        [Fact]
+        public void BroadsheetIsGeneratedFromTheSavedRows()
+        {
+            var f = Open(Code, Centre3);
+            AddToGrid(f, "402", "403");
+            AddToGrid(f, "401");
+            Save(f);
+            f.Close();
+            Data.GenerateBroadSheet();
+            using (var db = Db.Context())
+            {
+                var row = db.BroadSheets.Single(b => b.CentreNumber == Centre3);
+                Assert.Equal(new[] { Paper, Code, "401, 402, 403", "M", "Collusion" }, new[] { row.PaperCode, row.MalpracticeCode, row.Candidates, row.SourceCode, row.MalpracticeDescription });
+            }
+        }
+
+        [Fact]
+        public void ExportWritesAnEmnThatReadsBackWithTheRows()
+        {
+            var f = Open(Code);
+            AddToGrid(f, "501");
+            Save(f);
+            f.Close();
+            Ui.Answer(() => BackUpFileManager.ExportMalpracticeData(), DialogResult.Yes);
+            var xml = clsCompression.Decompress(new FileInfo(Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder", "COMESMalpData.emn")));
+            var data = new DataSet();
+            data.ReadXml(xml);
+            File.Delete(xml);
+            Assert.Contains(data.Tables["CandidateMalpractice"].Rows.Cast<DataRow>(), r => (string)r["CentreNumber"] == Centre && (string)r["CandidateLower"] == "501" && (string)r["CandidateMalpracticeCode"] == Code);
         }
 
         [Fact]
