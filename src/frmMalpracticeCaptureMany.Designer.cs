@@ -119,10 +119,10 @@ namespace OfflineCOMES
 
         #endregion
         private System.Windows.Forms.Label label10;
-        internal System.Windows.Forms.ComboBox cboCandMalp;
+        private System.Windows.Forms.ComboBox cboCandMalp;
         private System.Windows.Forms.Label label1;
-        internal System.Windows.Forms.TextBox txtCandNos;
-        internal System.Windows.Forms.Button btnOK;
+        private System.Windows.Forms.TextBox txtCandNos;
+        private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
     }
 }
