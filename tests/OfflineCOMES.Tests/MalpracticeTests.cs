@@ -81,6 +81,51 @@ namespace OfflineCOMES.Tests
             Do(f, "btnAddToGrid_Click");
         }
 
+        /// <summary>
+        /// Clicks "Click to Add Many": the user types the numbers in that dialog and presses OK,
+        /// then types the reference when the input box asks for it.
+        /// </summary>
+        static void AddMany(frmMalpracticeCapture f, string candNos, string reference = "")
+        {
+            using (var t = new Timer { Interval = 50 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(d => d.Modal);
+                    if (dialog is frmMalpracticeCaptureMany)
+                    {
+                        C<TextBox>(dialog, "txtCandNos").Text = candNos;
+                        C<Button>(dialog, "btnOK").PerformClick();
+                    }
+                    else if (dialog != null)
+                    {
+                        dialog.Controls.OfType<TextBox>().Single().Text = reference;
+                        ((Button)dialog.AcceptButton).PerformClick();
+                    }
+                };
+                t.Start();
+                Do(f, "lnkAddMenu_LinkClicked");
+            }
+        }
+
+        [Fact]
+        public void ReferenceIsAskedForTypesThatNeedOne()
+        {
+            var f = Open(RefCode);
+            Assert.Equal("enter the reference for Foreign material", C<Label>(f, "lblDisplayText").Text);
+            Assert.Equal(new[] { "::Validation::" }, Ui.Answer(() => AddToGrid(f, "601")));
+            C<TextBox>(f, "txtMalpReference").Text = "Script 12";
+            AddToGrid(f, "601");
+            Save(f);
+            C<TextBox>(f, "txtMalpReference").Text = "";
+            AddMany(f, "602 603", "Bag 4");
+            Save(f);
+            using (var db = Db.Context())
+                Assert.Equal(new[] { "Foreign material: Script 12", "Foreign material: Bag 4", "Foreign material: Bag 4" },
+                    db.CandidateMalpractices.Where(c => c.CentreNumber == Centre && c.CandidateLower.StartsWith("60")).OrderBy(c => c.CandidateLower).Select(c => c.MalpReference).ToArray());
+            f.Close();
+        }
+
         [Fact]
         public void EntryWithoutCandidateNumberIsRefused()
         {
@@ -146,20 +191,7 @@ namespace OfflineCOMES.Tests
         public void SavesSeveralCandidatesFromAddMany()
         {
             var f = Open(Code);
-            // The user types the numbers in the Add Many dialog and presses OK.
-            using (var t = new Timer { Interval = 50 })
-            {
-                t.Tick += (s, e) =>
-                {
-                    var many = Application.OpenForms.OfType<frmMalpracticeCaptureMany>().FirstOrDefault();
-                    if (many == null) return;
-                    t.Stop();
-                    C<TextBox>(many, "txtCandNos").Text = "201, 202\n203";
-                    C<Button>(many, "btnOK").PerformClick();
-                };
-                t.Start();
-                Do(f, "lnkAddMenu_LinkClicked");
-            }
+            AddMany(f, "201, 202\n203");
             Assert.Equal(Code, ContextDataProvider.BatchMalpCode);
             Save(f);
             Assert.Equal(new[] { "201", "202", "203" }, Saved("20"));
