@@ -62,18 +62,6 @@ namespace OfflineCOMES.Tests
                 return db.CandidateMalpractices.Where(c => c.CentreNumber == centre && c.PaperCode == Paper && c.CandidateLower.StartsWith(lower)).Select(c => c.CandidateLower).OrderBy(c => c).ToList();
         }
 
-        [Fact]
-        public void SavesOneCandidateAndListsIt()
-        {
-            var f = Open(Code);
-            C<ComboBox>(f, "cboCandLower").Text = "101";
-            Do(f, "btnAddToGrid_Click");
-            Save(f);
-            Assert.Equal(new[] { "101" }, Saved("101"));
-            Assert.Contains(((List<vwCandidateMalpractice>)C<DataGridView>(f, "dgDataExisting").DataSource), r => r.CandidateLower == "101" && r.CandidateMalpracticeCode == Code);
-            f.Close();
-        }
-
         static void AddToGrid(frmMalpracticeCapture f, string lower, string upper = "")
         {
             C<ComboBox>(f, "cboCandLower").Text = lower;
@@ -106,6 +94,17 @@ namespace OfflineCOMES.Tests
                 t.Start();
                 Do(f, "lnkAddMenu_LinkClicked");
             }
+        }
+
+        [Fact]
+        public void SavesOneCandidateAndListsIt()
+        {
+            var f = Open(Code);
+            AddToGrid(f, "101");
+            Save(f);
+            Assert.Equal(new[] { "101" }, Saved("101"));
+            Assert.Contains(((List<vwCandidateMalpractice>)C<DataGridView>(f, "dgDataExisting").DataSource), r => r.CandidateLower == "101" && r.CandidateMalpracticeCode == Code);
+            f.Close();
         }
 
         [Fact]
@@ -180,10 +179,12 @@ namespace OfflineCOMES.Tests
             Save(f);
             f.Close();
             Ui.Answer(() => BackUpFileManager.ExportMalpracticeData(), DialogResult.Yes);
-            var xml = clsCompression.Decompress(new FileInfo(Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder", "COMESMalpData.emn")));
+            var emn = new FileInfo(Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder", "COMESMalpData.emn"));
+            var xml = clsCompression.Decompress(emn);
             var data = new DataSet();
             data.ReadXml(xml);
             File.Delete(xml);
+            emn.Delete();
             Assert.Contains(data.Tables["CandidateMalpractice"].Rows.Cast<DataRow>(), r => (string)r["CentreNumber"] == Centre && (string)r["CandidateLower"] == "501" && (string)r["CandidateMalpracticeCode"] == Code);
         }
 
