@@ -66,7 +66,7 @@ namespace OfflineCOMES
                 {
                     // The command is sent only when the table has at least one row.
                     if (context.VenueSubjects.Any())
-                        context.ExecuteStoreCommand("Truncate Table VenueSubjects");
+                        context.ExecuteStoreCommand("Delete From VenueSubjects");
                 }
             }
             catch (Exception ex)
