@@ -74,7 +74,7 @@ namespace OfflineCOMES.Classes
 				}
 
                 //define the data file to save the backup
-                strFileName = "ExaminersData_" + ContextDataProvider.staff_username.Replace(" ", "").ToUpper();
+                strFileName = "ExaminersData";
                 ContextDataProvider.fileNameToUpload = strFileName + ".emn";
 
 
@@ -489,15 +489,15 @@ namespace OfflineCOMES.Classes
                             TempExaminer.JoinYear = Convert.ToInt32(dre[13] == null ? 0 : dre[13]);
                             TempExaminer.NoOfMarking = Convert.ToInt32(dre[14] == null ? 0 : dre[14]);
                             TempExaminer.MVCode = Convert.ToInt32(dre[15] == null ? 0 : dre[15]);
-                            TempExaminer.PaperCode = dre[16].ToString();
-                            TempExaminer.FirstPromoExamType = Convert.ToInt32(dre[17] == null ? 0 : dre[17]);
-                            TempExaminer.FirstPromoYear = Convert.ToInt32(dre[18] == null ? 0 : dre[18]);
-                            TempExaminer.AllocateSW = Convert.ToBoolean(dre[19] == null ? 0 : dre[19]);
-                            TempExaminer.MarkedPrevious = Convert.ToBoolean(dre[20] == null ? 0 : dre[20]);
-                            TempExaminer.EmailAddress = dre[21].ToString();
-                            TempExaminer.ContactTown = dre[22].ToString();
-                            TempExaminer.StatusId = Convert.ToInt32(dre[23]);
-							TempExaminer.acMVCode = Convert.ToInt32(dre[24]);
+                            TempExaminer.PaperCode = dre[17].ToString();
+                            TempExaminer.FirstPromoExamType = Convert.ToInt32(dre[18] == null ? 0 : dre[18]);
+                            TempExaminer.FirstPromoYear = Convert.ToInt32(dre[19] == null ? 0 : dre[19]);
+                            TempExaminer.AllocateSW = Convert.ToBoolean(dre[20] == null ? 0 : dre[20]);
+                            TempExaminer.MarkedPrevious = Convert.ToBoolean(dre[21] == null ? 0 : dre[21]);
+                            TempExaminer.EmailAddress = dre[22].ToString();
+                            TempExaminer.ContactTown = dre[23].ToString();
+                            TempExaminer.StatusId = Convert.ToInt32(dre[24]);
+							TempExaminer.acMVCode = Convert.ToInt32(dre[16]);
                             TempExaminer.CourseID = Convert.ToInt32(dre[25] == null ? 0 : dre[25]);
 							examiners.Add(TempExaminer);
 						}
@@ -983,31 +983,31 @@ namespace OfflineCOMES.Classes
                         {
                             var TempExaminer = new TempExaminerMaster();
 
-                            TempExaminer.ExaminerID = (int)drwe[0];
+                            TempExaminer.ExaminerID = (long)drwe[0];
                             TempExaminer.Uniquecode = drwe[1].ToString();
                             TempExaminer.Surname = drwe[2].ToString();
                             TempExaminer.FirstName = drwe[3].ToString();
                             TempExaminer.OtherName = drwe[4].ToString();
-                            TempExaminer.TitleId = (int)drwe[5];
-                            TempExaminer.RankCode = (int)drwe[6];
+                            TempExaminer.TitleId = (long)drwe[5];
+                            TempExaminer.RankCode = (long)drwe[6];
                             TempExaminer.DOB = (DateTime)drwe[7];
-                            TempExaminer.ContactState = (int)drwe[8];
+                            TempExaminer.ContactState = (long)drwe[8];
                             TempExaminer.ContactAddress = drwe[9].ToString();
                             TempExaminer.Telephone = drwe[10].ToString();
-                            TempExaminer.QualCode = (int)drwe[11];
-                            TempExaminer.JoinExamType = (int)drwe[12];
-                            TempExaminer.JoinYear = (int)drwe[13];
-                            TempExaminer.NoOfMarking = (int)drwe[14];
-                            TempExaminer.MVCode = (int)drwe[15];
-                            TempExaminer.acMVCode = (int)drwe[16];
+                            TempExaminer.QualCode = (long)drwe[11];
+                            TempExaminer.JoinExamType = (long)drwe[12];
+                            TempExaminer.JoinYear = (long)drwe[13];
+                            TempExaminer.NoOfMarking = (long)drwe[14];
+                            TempExaminer.MVCode = (long)drwe[15];
+                            TempExaminer.acMVCode = (long)drwe[16];
                             TempExaminer.PaperCode = drwe[17].ToString();
-                            TempExaminer.FirstPromoExamType = (int)drwe[18];
-                            TempExaminer.FirstPromoYear = (int)drwe[19];
+                            TempExaminer.FirstPromoExamType = (long)drwe[18];
+                            TempExaminer.FirstPromoYear = (long)drwe[19];
                             TempExaminer.AllocateSW = (bool)drwe[20];
                             TempExaminer.MarkedPrevious = (bool)drwe[21];
                             TempExaminer.EmailAddress = drwe[22].ToString();
                             TempExaminer.ContactTown = drwe[23].ToString();
-                            TempExaminer.StatusId = (int)drwe[24];
+                            TempExaminer.StatusId = (long)drwe[24];
                             TempList.Add(TempExaminer);
                         }
                         DataTableHelper.BulkCopyToDatabase<TempExaminerMaster>(TempList, "TempExaminerMaster", dc);
@@ -1021,14 +1021,14 @@ namespace OfflineCOMES.Classes
                         {
                             var team = new Team
                             {
-                                TeamId = (int)drTeam[0],
-                                MVCode = (int)drTeam[1],
+                                TeamId = (long)drTeam[0],
+                                MVCode = (long)drTeam[1],
                                 PaperCode = drTeam[2].ToString(),
-                                ExaminerId = (int)drTeam[3],
+                                ExaminerId = (long)drTeam[3],
                                 ExaminerCode = drTeam[4].ToString(),
                                 Team1 = drTeam[5].ToString(),
-                                RankCode = (int)drTeam[6],
-                                Group = (int)drTeam[7]
+                                RankCode = (long)drTeam[6],
+                                Group = (long)drTeam[7]
                             };
 
                             teamData.Add(team);
@@ -1047,8 +1047,8 @@ namespace OfflineCOMES.Classes
                         {
                             var TempUpload = new UploadedImage();
 
-                            TempUpload.ExaminerID = (int)drewe[1];
-                            TempUpload.QualCode = (int)drewe[2];
+                            TempUpload.ExaminerID = (long)drewe[1];
+                            TempUpload.QualCode = (long)drewe[2];
                             TempUpload.UploadedImage1 = (byte[])drewe[3];
                             UploadImages.Add(TempUpload);
                         }

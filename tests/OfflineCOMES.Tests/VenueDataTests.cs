@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using OfflineCOMES;
+using OfflineCOMES.Classes;
+using Xunit;
+
+namespace OfflineCOMES.Tests
+{
+    [Collection("db")]
+    public class VenueDataTests
+    {
+        const int MV = 9061;
+        const string PaperCode = "V61";
+        static readonly string BackupFile = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder", "ExaminersData.emn");
+
+        public VenueDataTests()
+        {
+            ContextDataProvider.MVCODE = MV;
+            ContextDataProvider.isSubjectOfficer = false;
+            ContextDataProvider.isAccountOfficer = false;
+            ContextDataProvider.DataUploadStarted = false;
+            ContextDataProvider.isOnlineConnectionStatrted = false;
+            ContextDataProvider.staff_username = "hov";
+            using (var db = Db.Context())
+            {
+                if (!db.MarkingVenues.Any(m => m.MVCode == MV)) db.MarkingVenues.AddObject(new MarkingVenue { MVCode = MV, MVName = "Venue Data Test" });
+                if (!db.Setups.Any(s => s.MvCode == MV)) db.Setups.AddObject(new Setup { MvCode = MV, ImportedVenueData = true });
+                if (!db.Papers.Any(p => p.PaperCode == PaperCode)) db.Papers.AddObject(new Paper { PaperCode = PaperCode, PaperName = "Venue Paper" });
+                if (!db.ExaminerMasters.Any(x => x.ExaminerID == 906101)) db.ExaminerMasters.AddObject(new ExaminerMaster { ExaminerID = 906101, Uniquecode = "U906101", Surname = "Ade", PaperCode = PaperCode, MVCode = MV });
+                foreach (var t in db.Teams.Where(t => t.MVCode == MV).ToList()) db.Teams.DeleteObject(t);
+                foreach (var x in db.TempExaminerMasters.Where(x => x.acMVCode == MV).ToList()) db.TempExaminerMasters.DeleteObject(x);
+                db.SaveChanges();
+                for (int i = 1; i <= 2; i++)
+                {
+                    db.TempExaminerMasters.AddObject(new TempExaminerMaster { ExaminerID = 906100 + i, Uniquecode = "U90610" + i, Surname = "Examiner" + i, Telephone = "080" + i, PaperCode = PaperCode, MVCode = MV, acMVCode = MV, StatusId = 1, RankCode = 1 });
+                    db.Teams.AddObject(new Team { MVCode = MV, PaperCode = PaperCode, ExaminerId = 906100 + i, ExaminerCode = PaperCode + "/0" + i, Team1 = "T1", RankCode = 1, Group = 1 });
+                }
+                db.SaveChanges();
+            }
+        }
+
+        /// <summary>Opens frmExportData as frmMain does for the given job.</summary>
+        static frmExportData Open(string caption)
+        {
+            var frm = new frmExportData();
+            frm.btnExport.Text = caption;
+            frm.Show();
+            return frm;
+        }
+
+        static List<string> Backup()
+        {
+            ContextDataProvider.ValidateUploadPapers(new List<string> { PaperCode });
+            return Ui.Answer(() => Open("Start Backup...").btnExport.PerformClick(), DialogResult.Yes);
+        }
+
+        [Fact]
+        public void BackupOfChosenPapersWritesItsFileAndEnablesRestore()
+        {
+            using (var db = Db.Context()) { db.Setups.Single(s => s.MvCode == MV).BackupCreated = false; db.SaveChanges(); }
+            var pick = new frmWaitUpload();
+            pick.Show();
+            pick.clbPapers.SetItemChecked(pick.clbPapers.Items.Cast<vwPaperListing>().ToList().FindIndex(p => p.PaperCode == PaperCode), true);
+            pick.chkVerify.Checked = true;
+            pick.btnUpload.PerformClick();
+            Assert.Contains(ClsExaminerMaster.GetUploadPapers(), p => p.PaperCode == PaperCode);
+
+            Assert.Contains("Backup...", Backup());
+            Assert.True(File.Exists(BackupFile));
+            using (var db = Db.Context()) Assert.True(db.Setups.Single(s => s.MvCode == MV).BackupCreated);
+        }
+
+        [Fact]
+        public void RestoreBringsBackTheBackedUpTeams()
+        {
+            Backup();
+            using (var db = Db.Context()) { db.Teams.First(t => t.MVCode == MV).Team1 = "T9"; db.SaveChanges(); }
+            var seen = Ui.Answer(() => Open("Start Restore...").btnExport.PerformClick(), DialogResult.Yes);
+            Assert.Contains("-::Action Completed::-", seen);
+            using (var db = Db.Context())
+                Assert.Equal(new[] { "T1", "T1" }, db.Teams.Where(t => t.MVCode == MV).Select(t => t.Team1).ToArray());
+        }
+
+        [Fact]
+        public void ImportFinalListLoadsTheExportedFile()
+        {
+            Backup();
+            using (var db = Db.Context()) { db.TempExaminerMasters.Single(x => x.ExaminerID == 906102).PaperCode = "X"; db.SaveChanges(); }
+            var frm = Open("Start Import...");
+            frm.oFile.FileName = BackupFile;
+            Answer(frm.btnExport.PerformClick, DialogResult.Yes);
+            using (var db = Db.Context())
+            {
+                var back = db.TempExaminerMasters.Single(x => x.ExaminerID == 906102);
+                Assert.Equal(PaperCode, back.PaperCode);
+                Assert.Equal((long?)MV, back.acMVCode);
+                Assert.Equal(2, db.Teams.Count(t => t.MVCode == MV));
+            }
+        }
+
+        [Fact]
+        public void ResetEmptiesTheVenueDataSoTheNextStartAsksForSetup()
+        {
+            Ui.Answer(() => Open("Initialize Database").btnExport.PerformClick());
+            Assert.False(ContextDataProvider.GetDataImport(MV));
+            using (var db = Db.Context())
+            {
+                Assert.False(db.Setups.Any());
+                Assert.False(db.TempExaminerMasters.Any());
+            }
+        }
+
+        [Fact]
+        public void VenueSubjectsAreSavedAndSeenAgain()
+        {
+            using (var db = Db.Context())
+            {
+                if (!db.Subjects.Any(s => s.SubjectCode == "VS61")) db.Subjects.AddObject(new Subject { SubjectCode = "VS61", SubjectName = "Venue Subject" });
+                db.Papers.Single(p => p.PaperCode == PaperCode).SubjectCode = "VS61";
+                db.SaveChanges();
+            }
+            Ui.Answer(ContextDataProvider.DeletetAllVenueSubjects);
+            var frm = new frmVenueSubjectsSetup();
+            frm.Show();
+            frm.lstAvailable.SelectedItem = frm.lstAvailable.Items.Cast<SubjectListing>().Single(s => s.SubjectCode == "VS61");
+            frm.btnAdd.PerformClick();
+            Assert.Contains("Venue Subjects", Ui.Answer(frm.btnSave.PerformClick));
+            frm.Close();
+
+            frm = new frmVenueSubjectsSetup();
+            frm.Show();
+            frm.lstVenue.SelectedItem = frm.lstVenue.Items.Cast<SubjectListing>().Single(s => s.SubjectCode == "VS61");
+            Assert.Contains(frm.lstPapers.Items.Cast<SubjectListing>(), p => p.SubjectCode == PaperCode);
+            frm.Close();
+        }
+
+        [Fact]
+        public void ImportCentresLoadsEveryLineAndReportsTheCount()
+        {
+            string file = Path.Combine(Db.Folder, "centres.txt");
+            File.WriteAllLines(file, new[] { "019061001 FIRST CENTRE", "019061002 SECOND CENTRE", "019061003 THIRD CENTRE" });
+            var frm = new frmImportData();
+            frm.btnImportData.Text += " Centre Data";
+            frm.Show();
+            frm.oFile.FileName = file;
+            var seen = Answer(frm.btnImportData.PerformClick, DialogResult.OK);
+            Assert.Contains(seen, c => c == "");
+            Assert.Equal(3, ContextDataProvider.TotalUploaded);
+            using (var db = Db.Context())
+                Assert.Equal(new[] { "9061001", "9061002", "9061003" }, db.Centres.Select(c => c.CentreNo).OrderBy(c => c).ToArray());
+        }
+
+        /// <summary>
+        /// Like Ui.Answer, but a file dialog is answered with its Open button (keeping the file
+        /// name set beforehand), and frmWait is left to finish and close itself.
+        /// </summary>
+        static List<string> Answer(Action action, DialogResult answer)
+        {
+            var seen = new List<string>();
+            var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is frmWait) && !before.Contains(f)).ToList())
+                    {
+                        seen.Add(form.Text);
+                        var open = Controls(form).OfType<Button>().FirstOrDefault(b => b.Text == "Open");
+                        if (open != null) open.PerformClick(); else form.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return seen;
+        }
+
+        static IEnumerable<Control> Controls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+                foreach (Control d in new[] { c }.Concat(Controls(c)))
+                    yield return d;
+        }
+    }
+}
