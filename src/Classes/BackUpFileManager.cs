@@ -1449,7 +1449,7 @@ namespace OfflineCOMES.Classes
                         strMsg += "\r\n1. Teams listing restored";
                     }
                     bool importImages = false;
-                    if (myData.Tables[3].Rows.Count > 0)
+                    if (myData.Tables[2].Rows.Count > 0)
                     {
                         importImages = true;
                         foreach (DataRow dr in myData.Tables[2].Rows)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using OfflineCOMES;
 using OfflineCOMES.Classes;
@@ -153,11 +154,42 @@ namespace OfflineCOMES.Tests
                 Assert.Equal(new[] { "9061001", "9061002", "9061003" }, db.Centres.Select(c => c.CentreNo).OrderBy(c => c).ToArray());
         }
 
+        [Fact]
+        public void RestoreMarkingVenueDocumentsLoadsADocumentsFile()
+        {
+            string folder = Path.Combine(Db.Folder, "mvdocs");
+            Directory.CreateDirectory(folder);
+            var set = new System.Data.DataSet("COMES");
+            var groups = set.Tables.Add("UploadGroup");
+            groups.Columns.Add("UploadGroupID", typeof(int));
+            groups.Columns.Add("UploadGroups", typeof(string));
+            groups.Rows.Add(1, "Certificates");
+            var types = set.Tables.Add("UploadDocumentTypes");
+            types.Columns.Add("UploadDocTypeID", typeof(int));
+            types.Columns.Add("UploadDocumentTypes", typeof(string));
+            types.Columns.Add("UploadGroupID", typeof(int));
+            types.Rows.Add(1, "Passport", 1);
+            var docs = set.Tables.Add("AvailableDocuments");
+            foreach (var c in new[] { "ID", "FileName", "FileType" }) docs.Columns.Add(c, c == "ID" ? typeof(int) : typeof(string));
+            docs.Columns.Add("FileContent", typeof(byte[]));
+            docs.Rows.Add(1, "guide.pdf", ".pdf", new byte[] { 1, 2 });
+            docs.Rows.Add(2, "form.pdf", ".pdf", new byte[] { 3 });
+            set.WriteXml(Path.Combine(folder, "MVDocuments.xml"), System.Data.XmlWriteMode.WriteSchema);
+            COMESClasses.CompressBackupFile(folder, ".emn");
+
+            ContextDataProvider.fileToImport = Path.Combine(folder, "MVDocuments.emn");
+            ContextDataProvider.folderToImport = "";
+            Assert.Contains("-::Action Completed::-", Answer(BackUpFileManager.RestoreMVDocuments, DialogResult.Yes, folder));
+            using (var db = Db.Context())
+                Assert.Equal(new[] { "form.pdf", "guide.pdf" }, db.AvailableDocuments.Select(d => d.FileName).OrderBy(n => n).ToArray());
+        }
+
         /// <summary>
         /// Like Ui.Answer, but a file dialog is answered with its Open button (keeping the file
-        /// name set beforehand), and frmWait is left to finish and close itself.
+        /// name set beforehand), a folder dialog picks the given folder, and frmWait is left to
+        /// finish and close itself.
         /// </summary>
-        static List<string> Answer(Action action, DialogResult answer)
+        static List<string> Answer(Action action, DialogResult answer, string folder = null)
         {
             var seen = new List<string>();
             var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -169,7 +201,15 @@ namespace OfflineCOMES.Tests
                     {
                         seen.Add(form.Text);
                         var open = Controls(form).OfType<Button>().FirstOrDefault(b => b.Text == "Open");
-                        if (open != null) open.PerformClick(); else form.DialogResult = answer;
+                        var owner = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (open != null) open.PerformClick();
+                        else
+                        {
+                            bool browse = owner != null && owner.GetValue(form) is FolderBrowserDialog;
+                            if (browse)
+                                typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner.GetValue(form), folder);
+                            form.DialogResult = browse ? DialogResult.OK : answer;
+                        }
                     }
                 };
                 timer.Start();
