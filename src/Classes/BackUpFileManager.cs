@@ -532,8 +532,8 @@ namespace OfflineCOMES.Classes
                         {
                             var TempUpload = new UploadedImage();
 
-                            TempUpload.ExaminerID = (int)dri[1];
-                            TempUpload.QualCode = (int)dri[2];
+                            TempUpload.ExaminerID = (long)dri[1];
+                            TempUpload.QualCode = (long)dri[2];
                             TempUpload.UploadedImage1 = (byte[])dri[3];
                             uploads.Add(TempUpload);
                         }
@@ -1047,6 +1047,7 @@ namespace OfflineCOMES.Classes
                         {
                             var TempUpload = new UploadedImage();
 
+                            TempUpload.ID = (long)drewe[0];
                             TempUpload.ExaminerID = (long)drewe[1];
                             TempUpload.QualCode = (long)drewe[2];
                             TempUpload.UploadedImage1 = (byte[])drewe[3];

@@ -77,12 +77,20 @@ namespace OfflineCOMES.Tests
         [Fact]
         public void RestoreBringsBackTheBackedUpTeams()
         {
+            using (var db = Db.Context())
+            {
+                for (int i = 1; i <= 2; i++) db.UploadedImages.AddObject(new UploadedImage { ExaminerID = 906100 + i, QualCode = 0, UploadedImage1 = new byte[] { 1 } });
+                db.SaveChanges();
+            }
             Backup();
             using (var db = Db.Context()) { db.Teams.First(t => t.MVCode == MV).Team1 = "T9"; db.SaveChanges(); }
             var seen = Ui.Answer(() => Open("Start Restore...").btnExport.PerformClick(), DialogResult.Yes);
             Assert.Contains("-::Action Completed::-", seen);
             using (var db = Db.Context())
+            {
                 Assert.Equal(new[] { "T1", "T1" }, db.Teams.Where(t => t.MVCode == MV).Select(t => t.Team1).ToArray());
+                Assert.Equal(2, db.UploadedImages.Count(i => i.ExaminerID > 906100 && i.ExaminerID < 906103));
+            }
         }
 
         [Fact]
