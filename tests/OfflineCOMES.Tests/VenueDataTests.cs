@@ -123,7 +123,7 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
-        public void VenueSubjectsAreSavedAndSeenAgain()
+        public void VenueSubjectsAreSavedSeenAgainAndRemoved()
         {
             using (var db = Db.Context())
             {
@@ -131,7 +131,7 @@ namespace OfflineCOMES.Tests
                 db.Papers.Single(p => p.PaperCode == PaperCode).SubjectCode = "VS61";
                 db.SaveChanges();
             }
-            Ui.Answer(ContextDataProvider.DeletetAllVenueSubjects);
+            ContextDataProvider.DeletetAllVenueSubjects();
             var frm = new frmVenueSubjectsSetup();
             frm.Show();
             frm.lstAvailable.SelectedItem = frm.lstAvailable.Items.Cast<SubjectListing>().Single(s => s.SubjectCode == "VS61");
@@ -143,7 +143,10 @@ namespace OfflineCOMES.Tests
             frm.Show();
             frm.lstVenue.SelectedItem = frm.lstVenue.Items.Cast<SubjectListing>().Single(s => s.SubjectCode == "VS61");
             Assert.Contains(frm.lstPapers.Items.Cast<SubjectListing>(), p => p.SubjectCode == PaperCode);
+            frm.btnRemove.PerformClick();
+            Ui.Answer(frm.btnSave.PerformClick);
             frm.Close();
+            Assert.DoesNotContain(ContextDataProvider.GetVenueSubjects(), s => s.SubjectCode == "VS61");
         }
 
         [Fact]
