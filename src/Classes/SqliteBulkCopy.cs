@@ -77,8 +77,11 @@ namespace OfflineCOMES.DataManager
         {
             if (connection.State != ConnectionState.Open) connection.Open();
             string values = string.Join(", ", Enumerable.Range(0, columnCount).Select(i => "@p" + i));
+            var names = new System.Collections.Generic.List<string>();
+            using (var info = new SQLiteCommand("PRAGMA table_info([" + DestinationTableName + "])", connection).ExecuteReader())
+                while (info.Read() && names.Count < columnCount) names.Add("[" + info.GetString(1) + "]");
             using (var tx = connection.BeginTransaction())
-            using (var cmd = new SQLiteCommand("INSERT INTO [" + DestinationTableName + "] VALUES (" + values + ")", connection, tx))
+            using (var cmd = new SQLiteCommand("INSERT INTO [" + DestinationTableName + "] (" + string.Join(", ", names) + ") VALUES (" + values + ")", connection, tx))
             {
                 for (int i = 0; i < columnCount; i++) cmd.Parameters.Add(new SQLiteParameter("@p" + i));
                 while (reader.Read())
