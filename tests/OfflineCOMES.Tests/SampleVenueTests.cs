@@ -46,7 +46,7 @@ namespace OfflineCOMES.Tests
             {
                 Assert.Equal(8, db.ExaminerMasters.Count());
                 Assert.Equal(2, db.Papers.Count());
-                Assert.Equal(5, db.Teams.Count(t => t.MVCode == 1 && t.PaperCode == "1011"));
+                Assert.Equal(5, db.Teams.Count(t => t.MVCode == 1 && t.PaperCode == "101001"));
                 Assert.Equal(8, db.TempExaminerMasters.Count(e => e.acMVCode == 1));
                 Assert.True(db.Setups.Single(s => s.MvCode == 1).ImportedVenueData);
                 Assert.Equal(4, db.MalpracticeCodes.Count(m => m.SourceCode.StartsWith("M")));
