@@ -3,6 +3,9 @@
 // calls. Instead of a scanner it takes the fingerprint image from a file the user picks.
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Neurotec.Biometrics
@@ -26,7 +29,8 @@ namespace Neurotec.Biometrics
     }
 
     /// <summary>
-    /// The engine: its users (captured fingerprints) live in memory for the session.
+    /// The engine: its users (captured fingerprints) are kept in the database file, so user ids
+    /// stay unique from one session to the next.
     /// </summary>
     public class Nffv
     {
@@ -36,6 +40,15 @@ namespace Neurotec.Biometrics
         {
             DatabaseName = databaseName;
             ScannerModules = scannerModules;
+            if (File.Exists(databaseName))
+                using (var reader = new BinaryReader(File.OpenRead(databaseName)))
+                    while (reader.BaseStream.Position < reader.BaseStream.Length)
+                    {
+                        int id = reader.ReadInt32();
+                        using (var ms = new MemoryStream(reader.ReadBytes(reader.ReadInt32())))
+                        using (var image = Image.FromStream(ms))
+                            users.Add(new NffvUser(id, new Bitmap(image)));
+                    }
         }
 
         public string DatabaseName { get; private set; }
@@ -57,8 +70,16 @@ namespace Neurotec.Biometrics
 
         public NffvUser Add(Bitmap image)
         {
-            var user = new NffvUser(users.Count + 1, image);
+            var user = new NffvUser(users.Count == 0 ? 1 : users.Max(u => u.Id) + 1, image);
             users.Add(user);
+            using (var ms = new MemoryStream())
+            using (var writer = new BinaryWriter(File.Open(DatabaseName, FileMode.Append)))
+            {
+                image.Save(ms, ImageFormat.Png);
+                writer.Write(user.Id);
+                writer.Write((int)ms.Length);
+                writer.Write(ms.ToArray());
+            }
             return user;
         }
     }

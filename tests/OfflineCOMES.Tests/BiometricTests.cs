@@ -1,0 +1,77 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using OfflineCOMES;
+using OfflineCOMES.Classes;
+using Xunit;
+
+namespace OfflineCOMES.Tests
+{
+    [Collection("db")]
+    public class BiometricTests
+    {
+        public BiometricTests() { Db.Context().Dispose(); }
+
+        static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        // Opens the form as frmMain's handler does (less the MDI parent) on the given paper.
+        static frmExaminerBiometricCapture Open(string paperCode)
+        {
+            var frm = new frmExaminerBiometricCapture();
+            frm.Show();
+            Find<ComboBox>(frm, "cboPaper").SelectedValue = paperCode;
+            return frm;
+        }
+
+        // Answers the engine's file dialog (Mono's: file name box, then Open) with the given file.
+        static void PickFile(string path, Action action)
+        {
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text == "Fingerprint image");
+                    if (dialog == null) return;
+                    dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        [Fact]
+        public void CapturedFingerprintIsSavedAndShownAfterReopening()
+        {
+            SampleVenueTests.Import();
+            ContextDataProvider.MVCODE = 1;
+            ContextDataProvider.isSubjectOfficer = false;
+            string image = Path.Combine(Db.Folder, "finger.png");
+            using (var bmp = new Bitmap(40, 60))
+            {
+                using (var g = Graphics.FromImage(bmp)) g.Clear(Color.DarkRed);
+                bmp.Save(image, ImageFormat.Png);
+            }
+
+            var frm = Open("202001");
+            var examiner = Find<ListView>(frm, "lvExaminers").Items.Cast<ListViewItem>().First(i => i.SubItems[2].Text == "No");
+            examiner.Selected = true;
+            PickFile(image, () => Find<Button>(frm, "btnCapture").PerformClick());
+            Assert.Equal(new[] { "Biometric Capture" }, Ui.Answer(() => Find<Button>(frm, "btnSave").PerformClick()));
+            frm.Close();
+
+            frm = Open("202001");
+            var saved = Find<ListView>(frm, "lvExaminers").Items.Cast<ListViewItem>().Single(i => i.Text == examiner.Text);
+            Assert.Equal("Yes", saved.SubItems[2].Text);
+            var stored = Find<ListBox>(frm, "lstFingerprints").Items.Cast<CData>().Single(c => c.ExaminerName == saved.SubItems[1].Text);
+            Assert.Equal(Color.DarkRed.ToArgb(), stored.FingerImage.GetPixel(5, 5).ToArgb());
+            frm.Close();
+        }
+    }
+}
