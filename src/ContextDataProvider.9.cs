@@ -304,6 +304,8 @@ namespace OfflineCOMES
                 tableNames.Add("Paper");
                 tableNames.Add("MarkingVenue");
                 tableNames.Add("Status");
+                tableNames.Add("CentresForScrutinyCategories");
+                tableNames.Add("CentresForScrutiny");
                 SQLiteAccessor.TruncateTables(tableNames);
             }
             catch (Exception ex)

@@ -13,23 +13,19 @@ namespace OfflineCOMES.Tests
     {
         public SampleVenueTests() { Db.Context().Dispose(); }
 
-        static System.Collections.Generic.List<string> captions;
-
         /// <summary>
-        /// Imports data/ExaminerMasterData.emn once per run, as setup does: frmWaitImport from
-        /// fileToImport, then AddSetup and LoadTempExaminerMaster. Returns the captions of the
-        /// dialogs shown.
+        /// Imports data/ExaminerMasterData.emn as setup does: frmWaitImport from fileToImport, then
+        /// AddSetup and LoadTempExaminerMaster. Returns the captions of the dialogs shown.
         /// </summary>
         public static System.Collections.Generic.List<string> Import()
         {
-            if (captions != null) return captions;
             string folder = Path.Combine(Db.Folder, "venue-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "ExaminerMasterData.emn"), Path.Combine(folder, "ExaminerMasterData.emn"));
             ContextDataProvider.MVCODE = 1;
             ContextDataProvider.folderToImport = "";
             ContextDataProvider.fileToImport = Path.Combine(folder, "ExaminerMasterData.emn");
-            return captions = Ui.Answer(() =>
+            return Ui.Answer(() =>
             {
                 using (var wait = new frmWaitImport())
                     wait.ImportDataFromFile();
@@ -41,6 +37,8 @@ namespace OfflineCOMES.Tests
         [Fact]
         public void SampleVenueImportsThroughFrmWaitImport()
         {
+            Import();
+            // A second import replaces the first, the centres for scrutiny included.
             Assert.Equal(new[] { "-::Action Completed::-" }, Import());
             using (var db = Db.Context())
             {
