@@ -1,13 +1,12 @@
-using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
-using OfflineCOMES.Classes;
 
 namespace OfflineCOMES
 {
+    /// <summary>
+    /// A small modeless notice; the caller sets lblMessage and closes it when done.
+    /// </summary>
     public partial class frmWaitLabel : Form
     {
-
         public frmWaitLabel()
         {
             InitializeComponent();

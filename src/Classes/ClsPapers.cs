@@ -35,5 +35,21 @@ namespace OfflineCOMES.Classes
                 db.SaveChanges();
             }
         }
+
+        /// <summary>
+        /// Stores the marking fee of each paper given, matched by PaperCode.
+        /// </summary>
+        public static void UpdateMarkFees(List<Paper> papers)
+        {
+            using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
+            {
+                foreach (var item in papers)
+                {
+                    var paper = db.Papers.FirstOrDefault(p => p.PaperCode == item.PaperCode);
+                    if (paper != null) paper.MarkFee = item.MarkFee;
+                }
+                db.SaveChanges();
+            }
+        }
     }
 }
