@@ -20,6 +20,7 @@ namespace OfflineCOMES
             this.grpButtons = new System.Windows.Forms.GroupBox();
             this.lblBank = new System.Windows.Forms.Label();
             this.cboBank = new System.Windows.Forms.ComboBox();
+            this.btnAdd = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.dgData = new System.Windows.Forms.DataGridView();
@@ -34,6 +35,7 @@ namespace OfflineCOMES
             // 
             this.grpButtons.Controls.Add(this.lblBank);
             this.grpButtons.Controls.Add(this.cboBank);
+            this.grpButtons.Controls.Add(this.btnAdd);
             this.grpButtons.Controls.Add(this.btnSave);
             this.grpButtons.Controls.Add(this.btnClose);
             this.grpButtons.Dock = System.Windows.Forms.DockStyle.Top;
@@ -59,9 +61,19 @@ namespace OfflineCOMES
             this.cboBank.FormattingEnabled = true;
             this.cboBank.Location = new System.Drawing.Point(60, 22);
             this.cboBank.Name = "cboBank";
-            this.cboBank.Size = new System.Drawing.Size(400, 21);
+            this.cboBank.Size = new System.Drawing.Size(290, 21);
             this.cboBank.TabIndex = 1;
             this.cboBank.SelectedIndexChanged += new System.EventHandler(this.cboBank_SelectedIndexChanged);
+            // 
+            // btnAdd
+            // 
+            this.btnAdd.Location = new System.Drawing.Point(370, 18);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(120, 32);
+            this.btnAdd.TabIndex = 4;
+            this.btnAdd.Text = "&Add Branch";
+            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // btnSave
             // 
@@ -85,6 +97,7 @@ namespace OfflineCOMES
             // 
             // dgData
             // 
+            this.dgData.AllowUserToAddRows = false;
             this.dgData.AutoGenerateColumns = false;
             this.dgData.BackgroundColor = System.Drawing.SystemColors.ButtonHighlight;
             this.dgData.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -141,6 +154,7 @@ namespace OfflineCOMES
         private System.Windows.Forms.GroupBox grpButtons;
         private System.Windows.Forms.Label lblBank;
         private System.Windows.Forms.ComboBox cboBank;
+        private System.Windows.Forms.Button btnAdd;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.DataGridView dgData;

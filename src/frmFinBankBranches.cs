@@ -41,6 +41,12 @@ namespace OfflineCOMES
             loadBranches();
         }
 
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            branches.Add(new finBankBranch());
+            dgData.CurrentCell = dgData.Rows[dgData.Rows.Count - 1].Cells[0];
+        }
+
         private void btnSave_Click(object sender, EventArgs e)
         {
             finBank bank = cboBank.SelectedItem as finBank;

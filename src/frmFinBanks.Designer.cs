@@ -19,6 +19,7 @@ namespace OfflineCOMES
         {
             this.grpButtons = new System.Windows.Forms.GroupBox();
             this.lblInfo = new System.Windows.Forms.Label();
+            this.btnAdd = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.dgData = new System.Windows.Forms.DataGridView();
@@ -32,6 +33,7 @@ namespace OfflineCOMES
             // grpButtons
             // 
             this.grpButtons.Controls.Add(this.lblInfo);
+            this.grpButtons.Controls.Add(this.btnAdd);
             this.grpButtons.Controls.Add(this.btnSave);
             this.grpButtons.Controls.Add(this.btnClose);
             this.grpButtons.Dock = System.Windows.Forms.DockStyle.Top;
@@ -49,7 +51,17 @@ namespace OfflineCOMES
             this.lblInfo.Name = "lblInfo";
             this.lblInfo.Size = new System.Drawing.Size(300, 13);
             this.lblInfo.TabIndex = 0;
-            this.lblInfo.Text = "Edit a bank in the grid or add one on the last row, then Save.";
+            this.lblInfo.Text = "Edit a bank in the grid or add one, then Save.";
+            // 
+            // btnAdd
+            // 
+            this.btnAdd.Location = new System.Drawing.Point(370, 18);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(120, 32);
+            this.btnAdd.TabIndex = 4;
+            this.btnAdd.Text = "&Add Bank";
+            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // btnSave
             // 
@@ -73,6 +85,7 @@ namespace OfflineCOMES
             // 
             // dgData
             // 
+            this.dgData.AllowUserToAddRows = false;
             this.dgData.AutoGenerateColumns = false;
             this.dgData.BackgroundColor = System.Drawing.SystemColors.ButtonHighlight;
             this.dgData.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -128,6 +141,7 @@ namespace OfflineCOMES
 
         private System.Windows.Forms.GroupBox grpButtons;
         private System.Windows.Forms.Label lblInfo;
+        private System.Windows.Forms.Button btnAdd;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.DataGridView dgData;

@@ -32,6 +32,12 @@ namespace OfflineCOMES
             loadBanks();
         }
 
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            banks.Add(new finBank());
+            dgData.CurrentCell = dgData.Rows[dgData.Rows.Count - 1].Cells[0];
+        }
+
         private void btnSave_Click(object sender, EventArgs e)
         {
             dgData.EndEdit();

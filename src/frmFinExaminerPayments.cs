@@ -321,10 +321,9 @@ namespace OfflineCOMES
             // Shutdown skips the prompt so it cannot block Windows from closing.
             if (e.CloseReason == CloseReason.WindowsShutDown)
                 return;
-            ContextDataProvider.TotalUploaded = ContextDataProvider.moveExaminerRepository.Count +
-                ContextDataProvider.swapExaminerRepository.Count + ContextDataProvider.examinerReporsitory.Count;
+            ContextDataProvider.TotalUploaded = ClsExaminerPayment.examinerPaymentReporsitory.Count;
             // Both answers let the form close. Nothing is saved here, and the prompt only appears
-            // when the three repositories hold pending items.
+            // when the payments list holds pending items.
             if (ContextDataProvider.TotalUploaded > 0)
             {
 

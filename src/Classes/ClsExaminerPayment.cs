@@ -89,6 +89,7 @@ namespace OfflineCOMES.Classes
                         Excupdate.Reported = paytemp.Reported;
                         Excupdate.MVCode = paytemp.MVCode;
                         Excupdate.MarkingStatusID = paytemp.MarkingStatusID;
+                        if (result) Excupdate.NoOfScripts = paytemp.NoOfScripts;
                     }
 
                     // One SaveChanges commits the history and template changes together.

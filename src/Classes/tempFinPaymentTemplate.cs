@@ -5,7 +5,9 @@ namespace OfflineCOMES
     /// <summary>
     /// One examiner's payment line as Examiner Payments lists it: the team row with the payment
     /// template joined on. The grid of frmFinExaminerPayments shows these columns by position,
-    /// and column 0 must be an integer (heading rows leave it at 0).
+    /// and column 0 must be an integer (heading rows leave it at 0). It hides columns 0 to 37
+    /// except Team, codes, surname, acting rank, account, vetting, report, bank, branch, marking
+    /// status, scripts, marking amount, tax and lump sum (5-8, 11, 20, 22-31).
     /// </summary>
     public class tempFinPaymentTemplate
     {
@@ -38,15 +40,14 @@ namespace OfflineCOMES
         public string BranchName { get; set; }                // 26
         public long? MarkingStatusID { get; set; }            // 27
         public long? NoOfScripts { get; set; }                // 28 number of answer scripts
-        public string AnswerScriptCode { get; set; }          // 29
-        public decimal? MarkingAmount { get; set; }           // 30
-        public decimal? CalculatedTax { get; set; }           // 31
-        public decimal? LumpSum { get; set; }                 // 32
-        public long? BankBranchID { get; set; }               // 33
-        public string SortCode { get; set; }                  // 34
-        public long? NoOfScriptsAllocated { get; set; }       // 35
-        public long? NoOfScriptsMarked { get; set; }          // 36
-        public string PaperName { get; set; }                 // 37
-        public string MVName { get; set; }                    // 38
+        public decimal? MarkingAmount { get; set; }           // 29
+        public decimal? CalculatedTax { get; set; }           // 30
+        public decimal? LumpSum { get; set; }                 // 31
+        public long? BankBranchID { get; set; }               // 32
+        public string SortCode { get; set; }                  // 33
+        public long? NoOfScriptsAllocated { get; set; }       // 34
+        public long? NoOfScriptsMarked { get; set; }          // 35
+        public string PaperName { get; set; }                 // 36
+        public string MVName { get; set; }                    // 37
     }
 }
