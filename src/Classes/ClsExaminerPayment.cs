@@ -72,7 +72,8 @@ namespace OfflineCOMES.Classes
                     }
 
                     // The payment template is added or updated even when the history change was
-                    // refused. Both are written by the single SaveChanges below.
+                    // refused (its script count only when accepted). Both are written by the single
+                    // SaveChanges below.
                     finPaymentTemplate Excupdate = db.finPaymentTemplates.Where(c => c.ExaminerID == paytemp.ExaminerID).FirstOrDefault();
 
                     if (Excupdate == null)
