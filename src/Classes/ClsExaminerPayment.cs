@@ -72,7 +72,8 @@ namespace OfflineCOMES.Classes
                     }
 
                     // The payment template is added or updated even when the history change was
-                    // refused. Both are written by the single SaveChanges below.
+                    // refused (its script count only when accepted). Both are written by the single
+                    // SaveChanges below.
                     finPaymentTemplate Excupdate = db.finPaymentTemplates.Where(c => c.ExaminerID == paytemp.ExaminerID).FirstOrDefault();
 
                     if (Excupdate == null)
@@ -89,6 +90,7 @@ namespace OfflineCOMES.Classes
                         Excupdate.Reported = paytemp.Reported;
                         Excupdate.MVCode = paytemp.MVCode;
                         Excupdate.MarkingStatusID = paytemp.MarkingStatusID;
+                        if (result) Excupdate.NoOfScripts = paytemp.NoOfScripts;
                     }
 
                     // One SaveChanges commits the history and template changes together.
