@@ -15,9 +15,6 @@ namespace OfflineCOMES.Tests
     {
         const int MV = 61;
 
-        // frmFinExaminerPayments draws pictures from Properties/Resources.resx; until that file is
-        // in the build (issue 2), the checks that open it are passed over.
-        static readonly bool Pictures = typeof(frmMain).Assembly.GetManifestResourceNames().Contains("OfflineCOMES.Properties.Resources.resources");
 
         public FinanceTests()
         {
@@ -235,7 +232,6 @@ namespace OfflineCOMES.Tests
             Assert.Equal(1500m, paid[1].LumpSum);                 // "Assit" ranks: scripts x fee
 
             // Examiner Payments, opened as frmMain does, shows them in its visible columns.
-            if (!Pictures) return;
             ClsPaymentSettings.updatePaymentSettings(false);
             using (var form = new frmFinExaminerPayments())
             {
@@ -255,7 +251,6 @@ namespace OfflineCOMES.Tests
         [Fact]
         public void ExaminerPaymentsClosingPromptCountsThePaymentsList()
         {
-            if (!Pictures) return;
             ContextDataProvider.examinerReporsitory.Add(new tempExaminer());
             try
             {

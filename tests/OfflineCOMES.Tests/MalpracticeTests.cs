@@ -29,7 +29,6 @@ namespace OfflineCOMES.Tests
                 db.SaveChanges();
             }
             ContextDataProvider.MVCODE = 3;
-            BlankPictures.IfMissing();
         }
 
         static T C<T>(Form f, string name) { return (T)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f); }
@@ -198,21 +197,5 @@ namespace OfflineCOMES.Tests
             Assert.Equal(new[] { "201", "202", "203" }, Saved("20"));
             f.Close();
         }
-    }
-
-    /// <summary>
-    /// Until Properties/Resources.resx is in the build (issue 3), the form's pictures are answered
-    /// with blank bitmaps so the form can be built.
-    /// </summary>
-    class BlankPictures : System.Resources.ResourceManager
-    {
-        public static void IfMissing()
-        {
-            var assembly = typeof(frmMalpracticeCapture).Assembly;
-            if (assembly.GetManifestResourceNames().Any(n => n.StartsWith("OfflineCOMES.Properties.Resources"))) return;
-            assembly.GetType("OfflineCOMES.Properties.Resources").GetField("resourceMan", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new BlankPictures());
-        }
-
-        public override object GetObject(string name, System.Globalization.CultureInfo culture) { return new System.Drawing.Bitmap(1, 1); }
     }
 }
