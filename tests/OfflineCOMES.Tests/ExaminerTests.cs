@@ -1,0 +1,86 @@
+using System.Linq;
+using System.Windows.Forms;
+using OfflineCOMES;
+using OfflineCOMES.Classes;
+using Xunit;
+
+namespace OfflineCOMES.Tests
+{
+    [Collection("db")]
+    public class ExaminerTests
+    {
+        const int MV = 917;
+
+        public ExaminerTests()
+        {
+            Db.Context().Dispose();
+            ContextDataProvider.MVCODE = MV;
+        }
+
+        /// <summary>
+        /// An examiner of this venue on the paper, in the given team place.
+        /// </summary>
+        static void AddExaminer(long id, string surname, string paper, string team, string code)
+        {
+            using (var db = Db.Context())
+            {
+                db.TempExaminerMasters.AddObject(new TempExaminerMaster { ExaminerID = id, Uniquecode = "U" + id, Surname = surname, FirstName = "Ada", OtherName = "",
+                    MVCode = MV, acMVCode = MV, PaperCode = paper, StatusId = 1, RankCode = 3, NoOfMarking = 2, Telephone = "0800" + id });
+                db.Teams.AddObject(new Team { MVCode = MV, PaperCode = paper, ExaminerId = id, ExaminerCode = code, Team1 = team, RankCode = 3, Group = 1 });
+                db.SaveChanges();
+            }
+        }
+
+        static long? ExaminerIn(string paper, string code)
+        {
+            using (var db = Db.Context())
+                return db.Teams.First(t => t.PaperCode == paper && t.MVCode == MV && t.ExaminerCode == code).ExaminerId;
+        }
+
+        static void Select(DataGridView grid, params string[] codes)
+        {
+            grid.ClearSelection();
+            foreach (DataGridViewRow row in grid.Rows)
+                row.Selected = codes.Contains(((vwTeamFinal)row.DataBoundItem).ExaminerCode);
+        }
+
+        [Fact]
+        public void TeamsAreListedAndSwapAndMoveAreSaved()
+        {
+            AddExaminer(91001, "Okafor", "TMA101", "T1", "T101");
+            AddExaminer(91002, "Bello", "TMA101", "T2", "T201");
+            using (var frm = new frmExaminerTeam { PaperCode = "TMA101", PaperTitle = "TMA101 Team Paper" })
+            {
+                frm.Show();
+                Assert.Equal(3, frm.cboTeam.Items.Count);
+                frm.cboTeam.SelectedItem = "T1";
+                Assert.Equal(1, frm.dgData.Rows.Count);
+                frm.cboTeam.SelectedIndex = 0;
+
+                Select(frm.dgData, "T101", "T201");
+                frm.btnSwap.PerformClick();
+                frm.cboVacancyTeam.SelectedItem = "T1";
+                frm.txtVacancyCode.Text = "T102";
+                Assert.Contains("::Validation::", Ui.Answer(() => frm.btnAddVacancy.PerformClick()));
+                Ui.Answer(() => frm.btnSave.PerformClick());
+                Assert.Equal(91002, ExaminerIn("TMA101", "T101"));
+                Assert.Equal(91001, ExaminerIn("TMA101", "T201"));
+
+                frm.cboVacancyTeam.SelectedItem = "T1";
+                frm.btnAddVacancy.PerformClick();
+                Select(frm.dgData, "T101", "T102");
+                frm.btnMove.PerformClick();
+                Assert.Contains("::-Close without saving-::", Ui.Answer(() => frm.Close(), DialogResult.Yes));
+            }
+            Assert.Equal(91002, ExaminerIn("TMA101", "T102"));
+            Assert.Equal(0, ExaminerIn("TMA101", "T101"));
+            using (var frm = new frmExaminerTeam { PaperCode = "TMA101", PaperTitle = "TMA101 Team Paper" })
+            {
+                frm.Show();
+                Assert.Equal(2, frm.dgData.Rows.Cast<DataGridViewRow>().Count(r => ((vwTeamFinal)r.DataBoundItem).ExaminerId > 0));
+                Assert.Equal("Bello", ContextDataProvider.examinerTeamReporsitory.Single(t => t.ExaminerCode == "T102").Surname);
+                frm.Close();
+            }
+        }
+    }
+}
