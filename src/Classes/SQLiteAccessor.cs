@@ -194,11 +194,12 @@ namespace OfflineCOMES.Classes
         }
 
         /// <summary>
-        /// Takes an absent examiner off the paper's list: the team slot stays, empty.
+        /// Takes an absent examiner off the paper's list: the team slot stays, vacant (ExaminerId 0,
+        /// as a move leaves it, so an examiner can be moved into it).
         /// </summary>
         public static void UpdateAbsentExaminer(int examinerId, string examinerCode, string paperCode)
         {
-            ExecuteNonQuery("UPDATE Team SET ExaminerId = NULL WHERE ExaminerId = @ExaminerId AND ExaminerCode = @Code AND PaperCode = @PaperCode AND MVCode = @MVCode",
+            ExecuteNonQuery("UPDATE Team SET ExaminerId = 0 WHERE ExaminerId = @ExaminerId AND ExaminerCode = @Code AND PaperCode = @PaperCode AND MVCode = @MVCode",
                 new[] { new SQLiteParameter("@ExaminerId", examinerId), new SQLiteParameter("@Code", examinerCode), new SQLiteParameter("@PaperCode", paperCode), new SQLiteParameter("@MVCode", ContextDataProvider.MVCODE) });
             AddAuditTrail(ContextDataProvider.login_staffid, "Updated", "Removed absent examiner " + examinerCode + " of " + paperCode, DateTime.Now);
         }

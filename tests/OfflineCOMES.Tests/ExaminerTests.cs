@@ -82,5 +82,32 @@ namespace OfflineCOMES.Tests
                 frm.Close();
             }
         }
+    
+        [Fact]
+        public void AbsentExaminerIsRemovedAndThePlaceTakesAMove()
+        {
+            AddExaminer(91011, "Absent", "TMA201", "A1", "A101");
+            AddExaminer(91012, "Present", "TMA201", "A2", "A201");
+            using (var frm = new frmExaminerAbsentTeams { PaperCode = "TMA201", PaperTitle = "TMA201 Absent Paper" })
+            {
+                frm.Show();
+                Assert.Equal(2, frm.dgData.Rows.Count);
+                foreach (DataGridViewRow row in frm.dgData.Rows)
+                    row.Selected = ((vwTeamsWithAbsent)row.DataBoundItem).Surname == "Absent";
+                Assert.Contains("Remove Absent Examiners", Ui.Answer(() => frm.btnRemove.PerformClick(), DialogResult.Yes));
+                Assert.Equal("Present", ((vwTeamsWithAbsent)frm.dgData.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).Surname);
+                frm.Close();
+            }
+            Assert.Equal(0, ExaminerIn("TMA201", "A101"));
+            using (var frm = new frmExaminerTeam { PaperCode = "TMA201", PaperTitle = "TMA201 Absent Paper" })
+            {
+                frm.Show();
+                Select(frm.dgData, "A101", "A201");
+                frm.btnMove.PerformClick();
+                Ui.Answer(() => frm.btnSave.PerformClick());
+                frm.Close();
+            }
+            Assert.Equal(91012, ExaminerIn("TMA201", "A101"));
+        }
     }
 }
