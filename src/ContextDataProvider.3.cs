@@ -290,6 +290,7 @@ namespace OfflineCOMES
                         // its value depends on when that global was last updated.
                         strAppTitle = "WELCOME TO " + MARKINGVENUE + " MARKING VENUE @ " + entities.ExamTypes.Where(x => x.ExamTypeId == EXAMTYPEID).FirstOrDefault().ExamTypeName + " " + MARKINGYEAR + " [ " + staff.RoleName + ": " + staff.FullName + " ]. TOTAL EX. " + totalExaminers;
                         pictureID = (int)entities.DocumentTypes.Where(c => c.isDefault == true).FirstOrDefault().ID;
+                        globalStatus = entities.Status.ToList();
                         MARKINGEXAM = nSetup.ExamType.ExamTypeName.ToUpper();
                         ALLCENTRES = GetAllCentres(EXAMTYPEID);
                         AllPapers = GetVenueSubjectPapersInTemp();

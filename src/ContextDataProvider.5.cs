@@ -126,7 +126,7 @@ namespace OfflineCOMES
                 {
                 // A null name fails here or in the provider rather than matching everything; an
                 // empty name matches every non-null surname.
-                list = (from e in entity.ExaminerMasters.Where(e => e.Surname.ToString().Contains(name))
+                list = (from e in entity.ExaminerMasters.Where(e => e.Surname.ToString().Contains(name)).AsEnumerable()
                         select new vwTempExaminerMaster
                     {
                         // StatusName is always set to an empty string because ExaminerMasters does

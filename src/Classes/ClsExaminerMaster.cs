@@ -19,8 +19,8 @@ namespace OfflineCOMES.Classes
 
         public void AddUpdateExaminerData(tempExaminer rec)
         {
-            // This default stays in use whenever a status whose name contains "Gate" already
-            // exists. It is replaced only when this method has to create that status row itself.
+            // Replaced by the ID of the status whose name contains "Gate", or of the one this
+            // method creates when there is none.
             int GstatusId = 11;
             long ExaminerID = 0;
             int static_gate_id = 0;
@@ -53,10 +53,10 @@ namespace OfflineCOMES.Classes
                         });
                         entities.SaveChanges();
                     }
+                    else GstatusId = (int)Statusid.StatusId;
 
 
-                    // static_gate_id stays 0 when the caller supplied a positive StatusId. It is
-                    // read only on the update path, and only when StatusId is still missing there.
+                    // static_gate_id stays 0 when the caller supplied a positive StatusId.
                     if (rec.StatusId == null || rec.StatusId <= 0)
                         static_gate_id = GstatusId;
 
@@ -88,9 +88,8 @@ namespace OfflineCOMES.Classes
                     recObj.acMVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
                     recObj.PaperCode = rec.PaperCode;
                     recObj.EmailAddress = rec.EmailAddress;
-                    // On insert, StatusId is copied as given. The gate status fallback is applied
-                    // only on the update path.
-                    recObj.StatusId = rec.StatusId == null ? (long?)null : ((long)rec.StatusId);
+                    // A missing or non-positive StatusId gives the gate status ID.
+                    recObj.StatusId = static_gate_id > 0 ? static_gate_id : rec.StatusId;
                     recObj.CourseID = rec.CourseID == null ? (long?)null : ((long)rec.CourseID);
                     recObj.NoOfMarking = rec.NoOfMarking == null ? (long?)null : ((long)rec.NoOfMarking);
 

@@ -109,5 +109,47 @@ namespace OfflineCOMES.Tests
             }
             Assert.Equal(91012, ExaminerIn("TMA201", "A101"));
         }
+    
+        /// <summary>
+        /// A paper and a status to refer to, and an examiner of another venue in the master list.
+        /// </summary>
+        static void AddMasterExaminer(long id, string surname, string paper)
+        {
+            using (var db = Db.Context())
+            {
+                if (!db.Papers.Any(p => p.PaperCode == paper))
+                    db.Papers.AddObject(new Paper { PaperCode = paper, PaperName = "Paper " + paper });
+                if (!db.Status.Any(c => c.StatusId == 1))
+                    db.Status.AddObject(new Status { StatusId = 1, StatusName = "Active" });
+                db.ExaminerMasters.AddObject(new ExaminerMaster { ExaminerID = id, Uniquecode = "U" + id, Surname = surname, FirstName = "Femi", OtherName = "",
+                    MVCode = 5, PaperCode = paper, StatusId = 1, RankCode = 3, NoOfMarking = 4, Telephone = "0700" + id });
+                db.SaveChanges();
+            }
+        }
+
+        [Fact]
+        public void GateCrasherIsRegisteredIntoATeam()
+        {
+            AddMasterExaminer(91021, "Gatecrash", "TMA301");
+            AddExaminer(91022, "Member", "TMA301", "G1", "G101");
+            using (var frm = new frmExaminerDetails())
+            {
+                frm.Show();
+                frm.txtSearch.Text = "Gatecrash";
+                frm.btnSearch.PerformClick();
+                var found = (vwTempExaminerMaster)frm.dgSearch.Rows.Cast<DataGridViewRow>().Single().DataBoundItem;
+                frm.ShowExaminer(found.ExaminerID, found.PaperCode);
+                Assert.Equal("Gate Crasher", frm.lblStatus.Text);
+                Assert.Contains("G1", frm.cboTeam.Items.Cast<string>());
+                frm.cboTeam.Text = "G1";
+                frm.txtExaminerCode.Text = "G105";
+                Assert.Contains("Update Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
+                frm.Close();
+            }
+            var place = ContextDataProvider.GetTeamsListByPaperMvCode("TMA301", MV).Single(t => t.ExaminerId == 91021);
+            Assert.Equal("G1", place.Team);
+            Assert.Equal("G105", place.ExaminerCode);
+            Assert.Contains("Gate", place.StatusName);
+        }
     }
 }
