@@ -338,7 +338,7 @@ namespace OfflineCOMES.Classes
         /// </summary>
         public SQLiteDataReader GetExaminerMasterByNameAndPaper(SQLiteParameter[] paramArray)
         {
-            strQuery = "Select ExaminerID, Uniquecode, Surname, FirstName, OtherName, TitleId, RankCode, DOB, ContactState, ContactAddress, Telephone, QualCode, JoinExamType, JoinYear, NoOfMarking, MVCode, PaperCode, FirstPromoExamType, FirstPromoYear, AllocateSW, MarkedPrevious, EmailAddress, ContactTown, StatusId, '' as StatusName from ExaminerMaster as vwTempExaminerMaster where (Surname = @SearchName || '%' and PaperCode = @PaperCode) OR Telephone LIKE @SearchName || '%' ORDER BY Surname";
+            strQuery = "Select ExaminerID, Uniquecode, Surname, FirstName, OtherName, TitleId, RankCode, DOB, ContactState, ContactAddress, Telephone, QualCode, JoinExamType, JoinYear, NoOfMarking, MVCode, PaperCode, FirstPromoExamType, FirstPromoYear, AllocateSW, MarkedPrevious, EmailAddress, ContactTown, StatusId, '' as StatusName from ExaminerMaster as vwTempExaminerMaster where (Surname LIKE @SearchName || '%' and PaperCode = @PaperCode) OR Telephone LIKE @SearchName || '%' ORDER BY Surname";
             return SQLiteAccessor.ExecuteQuery(strQuery, paramArray);
         }
         public SQLiteDataReader GetExaminerMasterByMarkingVenue(SQLiteParameter[] paramArray)

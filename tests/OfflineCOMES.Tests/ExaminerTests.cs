@@ -151,5 +151,32 @@ namespace OfflineCOMES.Tests
             Assert.Equal("G105", place.ExaminerCode);
             Assert.Contains("Gate", place.StatusName);
         }
+    
+        [Fact]
+        public void LookupByNameOpensTheExaminerAndSavesTheUpdate()
+        {
+            AddMasterExaminer(91031, "Lookupson", "TMA401");
+            AddExaminer(91031, "Lookupson", "TMA401", "L1", "L101");
+            using (var frm = new frmExaminerListing())
+            {
+                frm.Show();
+                frm.txtName.Text = "Lookups";
+                frm.cboPaper.SelectedValue = "TMA401";
+                frm.btnSearch.PerformClick();
+                Assert.Equal(1, frm.dgData.Rows.Count);
+                frm.cboPaper.SelectedIndex = 0;
+                frm.btnSearch.PerformClick();
+                Assert.Equal(1, frm.dgData.Rows.Count);
+                frm.btnUpdate.PerformClick();
+                var details = Application.OpenForms.OfType<frmExaminerDetails>().Single();
+                Assert.Equal("L101", details.txtExaminerCode.Text);
+                details.txtTelephone.Text = "0809999";
+                Assert.Contains("Update Successful", Ui.Answer(() => details.btnSave.PerformClick()));
+                details.Close();
+                frm.Close();
+            }
+            Assert.Equal("0809999", ContextDataProvider.LoadExaminer(91031, "TMA401", true).Telephone);
+            Assert.Equal("L1", ContextDataProvider.LoadTeam(91031).Team);
+        }
     }
 }
