@@ -527,8 +527,8 @@ namespace OfflineCOMES.Classes
         }
 
         /// <summary>
-        /// Replaces the image stored for this examiner and qualification. If no matching row
-        /// exists, nothing is added.
+        /// Replaces the image stored for this examiner and qualification, or adds it when none is
+        /// stored yet.
         /// </summary>
         public static void UploadImage(UploadedImages img)
         {
@@ -544,6 +544,11 @@ namespace OfflineCOMES.Classes
                         // The row is marked Modified so that SaveChanges writes the image column.
                         entities.UploadedImages.Attach(recObj);
                         entities.ObjectStateManager.ChangeObjectState(recObj, System.Data.Entity.EntityState.Modified);
+                        entities.SaveChanges();
+                    }
+                    else
+                    {
+                        entities.UploadedImages.AddObject(new UploadedImage { ExaminerID = img.ExaminerId, QualCode = img.QualCode, UploadedImage1 = img.UploadedImage });
                         entities.SaveChanges();
                     }
                 }

@@ -1,3 +1,6 @@
+using System;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using OfflineCOMES;
@@ -177,6 +180,58 @@ namespace OfflineCOMES.Tests
             }
             Assert.Equal("0809999", ContextDataProvider.LoadExaminer(91031, "TMA401", true).Telephone);
             Assert.Equal("L1", ContextDataProvider.LoadTeam(91031).Team);
+        }
+    
+        /// <summary>
+        /// A PNG of the given size: one colour is small, noise is large.
+        /// </summary>
+        static string Picture(string name, int width, int height, bool noise)
+        {
+            var random = new Random(1);
+            string file = Path.Combine(Db.Folder, name);
+            using (var bitmap = new Bitmap(width, height))
+            {
+                for (int x = 0; x < width; x++)
+                    for (int y = 0; y < height; y++)
+                        bitmap.SetPixel(x, y, noise ? Color.FromArgb(random.Next(256), random.Next(256), random.Next(256)) : Color.FromArgb(x % 256, 90, 120));
+                bitmap.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return file;
+        }
+
+        [Fact]
+        public void PassportPictureIsStoredAndOneTooLargeIsRefused()
+        {
+            AddExaminer(91041, "Picture", "TMA501", "P1", "P101");
+            string small = Picture("small.png", 250, 330, false), large = Picture("large.png", 250, 330, true);
+            Assert.True(new FileInfo(large).Length > 65360);
+            using (var frm = new frmDocumentUpload())
+            {
+                frm.Show();
+                frm.cboExaminer.SelectedItem = frm.cboExaminer.Items.Cast<vwTempExaminerMaster>().Single(c => c.ExaminerID == 91041);
+                Assert.Contains("::Validation::", Ui.Answer(() => Assert.False(frm.LoadPicture(large))));
+                Assert.True(frm.LoadPicture(small));
+                Assert.Contains("Upload Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
+                Assert.True(frm.LoadPicture(small));
+                Ui.Answer(() => frm.btnSave.PerformClick());
+                Assert.Equal(250, frm.picImage.Image.Width);
+                frm.Close();
+            }
+            var rows = ContextDataProvider.GetUploadImagePic("", 91041).Tables[0].Rows;
+            Assert.Equal(File.ReadAllBytes(small), (byte[])rows.Cast<System.Data.DataRow>().Single()["UploadedImage"]);
+        }
+    
+        [Fact]
+        public void PromptGivesTheTextOnOkOnly()
+        {
+            using (var frm = new frmExaminerSearch { Text = "Confirm VAT Rate" })
+            {
+                frm.tbUserName.Text = "0.075";
+                Ui.Answer(() => Assert.Equal(DialogResult.Cancel, frm.ShowDialog()), DialogResult.Cancel);
+                Assert.Null(frm.ResultValue);
+                Assert.Contains("Confirm VAT Rate", Ui.Answer(() => Assert.Equal(DialogResult.OK, frm.ShowDialog())));
+                Assert.Equal("0.075", frm.ResultValue);
+            }
         }
     }
 }
