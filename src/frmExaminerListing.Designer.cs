@@ -86,7 +86,7 @@ namespace OfflineCOMES
             this.btnSearch.Text = "&Search";
             this.btnSearch.UseVisualStyleBackColor = true;
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
-            this.btnSearch.Location = new System.Drawing.Point(760, 8);
+            this.btnSearch.Location = new System.Drawing.Point(12, 38);
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Size = new System.Drawing.Size(90, 27);
             this.btnSearch.TabIndex = 6;
@@ -96,7 +96,7 @@ namespace OfflineCOMES
             this.btnUpdate.Text = "&Update Examiner";
             this.btnUpdate.UseVisualStyleBackColor = true;
             this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
-            this.btnUpdate.Location = new System.Drawing.Point(856, 8);
+            this.btnUpdate.Location = new System.Drawing.Point(108, 38);
             this.btnUpdate.Name = "btnUpdate";
             this.btnUpdate.Size = new System.Drawing.Size(120, 27);
             this.btnUpdate.TabIndex = 7;
@@ -104,7 +104,7 @@ namespace OfflineCOMES
             // lblTotal
             // 
             this.lblTotal.AutoSize = true;
-            this.lblTotal.Location = new System.Drawing.Point(12, 44);
+            this.lblTotal.Location = new System.Drawing.Point(240, 45);
             this.lblTotal.Name = "lblTotal";
             this.lblTotal.Size = new System.Drawing.Size(0, 13);
             this.lblTotal.TabIndex = 8;
@@ -118,16 +118,16 @@ namespace OfflineCOMES
             this.dgData.MultiSelect = false;
             this.dgData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgData.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgData_CellDoubleClick);
-            this.dgData.Location = new System.Drawing.Point(12, 64);
+            this.dgData.Location = new System.Drawing.Point(12, 72);
             this.dgData.Name = "dgData";
-            this.dgData.Size = new System.Drawing.Size(964, 420);
+            this.dgData.Size = new System.Drawing.Size(746, 412);
             this.dgData.TabIndex = 9;
             // 
             // frmExaminerListing
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(988, 496);
+            this.ClientSize = new System.Drawing.Size(770, 496);
             this.Controls.Add(this.lblName);
             this.Controls.Add(this.txtName);
             this.Controls.Add(this.lblStatus);
