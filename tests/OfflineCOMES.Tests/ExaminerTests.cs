@@ -1,0 +1,237 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using OfflineCOMES;
+using OfflineCOMES.Classes;
+using Xunit;
+
+namespace OfflineCOMES.Tests
+{
+    [Collection("db")]
+    public class ExaminerTests
+    {
+        const int MV = 917;
+
+        public ExaminerTests()
+        {
+            Db.Context().Dispose();
+            ContextDataProvider.MVCODE = MV;
+        }
+
+        /// <summary>
+        /// An examiner of this venue on the paper, in the given team place.
+        /// </summary>
+        static void AddExaminer(long id, string surname, string paper, string team, string code)
+        {
+            using (var db = Db.Context())
+            {
+                db.TempExaminerMasters.AddObject(new TempExaminerMaster { ExaminerID = id, Uniquecode = "U" + id, Surname = surname, FirstName = "Ada", OtherName = "",
+                    MVCode = MV, acMVCode = MV, PaperCode = paper, StatusId = 1, RankCode = 3, NoOfMarking = 2, Telephone = "0800" + id });
+                db.Teams.AddObject(new Team { MVCode = MV, PaperCode = paper, ExaminerId = id, ExaminerCode = code, Team1 = team, RankCode = 3, Group = 1 });
+                db.SaveChanges();
+            }
+        }
+
+        static long? ExaminerIn(string paper, string code)
+        {
+            using (var db = Db.Context())
+                return db.Teams.First(t => t.PaperCode == paper && t.MVCode == MV && t.ExaminerCode == code).ExaminerId;
+        }
+
+        static void Select(DataGridView grid, params string[] codes)
+        {
+            grid.ClearSelection();
+            foreach (DataGridViewRow row in grid.Rows)
+                row.Selected = codes.Contains(((vwTeamFinal)row.DataBoundItem).ExaminerCode);
+        }
+
+        [Fact]
+        public void TeamsAreListedAndSwapAndMoveAreSaved()
+        {
+            AddExaminer(91001, "Okafor", "TMA101", "T1", "T101");
+            AddExaminer(91002, "Bello", "TMA101", "T2", "T201");
+            using (var frm = new frmExaminerTeam { PaperCode = "TMA101", PaperTitle = "TMA101 Team Paper" })
+            {
+                frm.Show();
+                Assert.Equal(3, frm.cboTeam.Items.Count);
+                frm.cboTeam.SelectedItem = "T1";
+                Assert.Equal(1, frm.dgData.Rows.Count);
+                frm.cboTeam.SelectedIndex = 0;
+
+                Select(frm.dgData, "T101", "T201");
+                frm.btnSwap.PerformClick();
+                frm.cboVacancyTeam.SelectedItem = "T1";
+                frm.txtVacancyCode.Text = "T102";
+                Assert.Contains("::Validation::", Ui.Answer(() => frm.btnAddVacancy.PerformClick()));
+                Ui.Answer(() => frm.btnSave.PerformClick());
+                Assert.Equal(91002, ExaminerIn("TMA101", "T101"));
+                Assert.Equal(91001, ExaminerIn("TMA101", "T201"));
+
+                frm.cboVacancyTeam.SelectedItem = "T1";
+                frm.btnAddVacancy.PerformClick();
+                Select(frm.dgData, "T101", "T102");
+                frm.btnMove.PerformClick();
+                Assert.Contains("::-Close without saving-::", Ui.Answer(() => frm.Close(), DialogResult.Yes));
+            }
+            Assert.Equal(91002, ExaminerIn("TMA101", "T102"));
+            Assert.Equal(0, ExaminerIn("TMA101", "T101"));
+            using (var frm = new frmExaminerTeam { PaperCode = "TMA101", PaperTitle = "TMA101 Team Paper" })
+            {
+                frm.Show();
+                Assert.Equal(2, frm.dgData.Rows.Cast<DataGridViewRow>().Count(r => ((vwTeamFinal)r.DataBoundItem).ExaminerId > 0));
+                Assert.Equal("Bello", ContextDataProvider.examinerTeamReporsitory.Single(t => t.ExaminerCode == "T102").Surname);
+                frm.Close();
+            }
+        }
+    
+        [Fact]
+        public void AbsentExaminerIsRemovedAndThePlaceTakesAMove()
+        {
+            AddExaminer(91011, "Absent", "TMA201", "A1", "A101");
+            AddExaminer(91012, "Present", "TMA201", "A2", "A201");
+            using (var frm = new frmExaminerAbsentTeams { PaperCode = "TMA201", PaperTitle = "TMA201 Absent Paper" })
+            {
+                frm.Show();
+                Assert.Equal(2, frm.dgData.Rows.Count);
+                foreach (DataGridViewRow row in frm.dgData.Rows)
+                    row.Selected = ((vwTeamsWithAbsent)row.DataBoundItem).Surname == "Absent";
+                Assert.Contains("Remove Absent Examiners", Ui.Answer(() => frm.btnRemove.PerformClick(), DialogResult.Yes));
+                Assert.Equal("Present", ((vwTeamsWithAbsent)frm.dgData.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).Surname);
+                frm.Close();
+            }
+            Assert.Equal(0, ExaminerIn("TMA201", "A101"));
+            using (var frm = new frmExaminerTeam { PaperCode = "TMA201", PaperTitle = "TMA201 Absent Paper" })
+            {
+                frm.Show();
+                Select(frm.dgData, "A101", "A201");
+                frm.btnMove.PerformClick();
+                Ui.Answer(() => frm.btnSave.PerformClick());
+                frm.Close();
+            }
+            Assert.Equal(91012, ExaminerIn("TMA201", "A101"));
+        }
+    
+        /// <summary>
+        /// A paper and a status to refer to, and an examiner of another venue in the master list.
+        /// </summary>
+        static void AddMasterExaminer(long id, string surname, string paper)
+        {
+            using (var db = Db.Context())
+            {
+                if (!db.Papers.Any(p => p.PaperCode == paper))
+                    db.Papers.AddObject(new Paper { PaperCode = paper, PaperName = "Paper " + paper });
+                if (!db.Status.Any(c => c.StatusId == 1))
+                    db.Status.AddObject(new Status { StatusId = 1, StatusName = "Active" });
+                db.ExaminerMasters.AddObject(new ExaminerMaster { ExaminerID = id, Uniquecode = "U" + id, Surname = surname, FirstName = "Femi", OtherName = "",
+                    MVCode = 5, PaperCode = paper, StatusId = 1, RankCode = 3, NoOfMarking = 4, Telephone = "0700" + id });
+                db.SaveChanges();
+            }
+        }
+
+        [Fact]
+        public void GateCrasherIsRegisteredIntoATeam()
+        {
+            AddMasterExaminer(91021, "Gatecrash", "TMA301");
+            AddExaminer(91022, "Member", "TMA301", "G1", "G101");
+            using (var frm = new frmExaminerDetails())
+            {
+                frm.Show();
+                frm.txtSearch.Text = "Gatecrash";
+                frm.btnSearch.PerformClick();
+                var found = (vwTempExaminerMaster)frm.dgSearch.Rows.Cast<DataGridViewRow>().Single().DataBoundItem;
+                frm.ShowExaminer(found.ExaminerID, found.PaperCode);
+                Assert.Equal("Gate Crasher", frm.lblStatus.Text);
+                Assert.Contains("G1", frm.cboTeam.Items.Cast<string>());
+                frm.cboTeam.Text = "G1";
+                frm.txtExaminerCode.Text = "G105";
+                Assert.Contains("Update Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
+                frm.Close();
+            }
+            var place = ContextDataProvider.GetTeamsListByPaperMvCode("TMA301", MV).Single(t => t.ExaminerId == 91021);
+            Assert.Equal("G1", place.Team);
+            Assert.Equal("G105", place.ExaminerCode);
+            Assert.Contains("Gate", place.StatusName);
+        }
+    
+        [Fact]
+        public void LookupByNameOpensTheExaminerAndSavesTheUpdate()
+        {
+            AddMasterExaminer(91031, "Lookupson", "TMA401");
+            AddExaminer(91031, "Lookupson", "TMA401", "L1", "L101");
+            using (var frm = new frmExaminerListing())
+            {
+                frm.Show();
+                frm.txtName.Text = "Lookups";
+                frm.cboPaper.SelectedValue = "TMA401";
+                frm.btnSearch.PerformClick();
+                Assert.Equal(1, frm.dgData.Rows.Count);
+                frm.cboPaper.SelectedIndex = 0;
+                frm.btnSearch.PerformClick();
+                Assert.Equal(1, frm.dgData.Rows.Count);
+                frm.btnUpdate.PerformClick();
+                var details = Application.OpenForms.OfType<frmExaminerDetails>().Single();
+                Assert.Equal("L101", details.txtExaminerCode.Text);
+                details.txtTelephone.Text = "0809999";
+                Assert.Contains("Update Successful", Ui.Answer(() => details.btnSave.PerformClick()));
+                details.Close();
+                frm.Close();
+            }
+            Assert.Equal("0809999", ContextDataProvider.LoadExaminer(91031, "TMA401", true).Telephone);
+            Assert.Equal("L1", ContextDataProvider.LoadTeam(91031).Team);
+        }
+    
+        /// <summary>
+        /// A PNG of the given size: one colour is small, noise is large.
+        /// </summary>
+        static string Picture(string name, int width, int height, bool noise)
+        {
+            var random = new Random(1);
+            string file = Path.Combine(Db.Folder, name);
+            using (var bitmap = new Bitmap(width, height))
+            {
+                for (int x = 0; x < width; x++)
+                    for (int y = 0; y < height; y++)
+                        bitmap.SetPixel(x, y, noise ? Color.FromArgb(random.Next(256), random.Next(256), random.Next(256)) : Color.FromArgb(x % 256, 90, 120));
+                bitmap.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return file;
+        }
+
+        [Fact]
+        public void PassportPictureIsStoredAndOneTooLargeIsRefused()
+        {
+            AddExaminer(91041, "Picture", "TMA501", "P1", "P101");
+            string small = Picture("small.png", 250, 330, false), large = Picture("large.png", 250, 330, true);
+            Assert.True(new FileInfo(large).Length > 65360);
+            using (var frm = new frmDocumentUpload())
+            {
+                frm.Show();
+                frm.cboExaminer.SelectedItem = frm.cboExaminer.Items.Cast<vwTempExaminerMaster>().Single(c => c.ExaminerID == 91041);
+                Assert.Contains("::Validation::", Ui.Answer(() => Assert.False(frm.LoadPicture(large))));
+                Assert.True(frm.LoadPicture(small));
+                Assert.Contains("Upload Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
+                Assert.True(frm.LoadPicture(small));
+                Ui.Answer(() => frm.btnSave.PerformClick());
+                Assert.Equal(250, frm.picImage.Image.Width);
+                frm.Close();
+            }
+            var rows = ContextDataProvider.GetUploadImagePic("", 91041).Tables[0].Rows;
+            Assert.Equal(File.ReadAllBytes(small), (byte[])rows.Cast<System.Data.DataRow>().Single()["UploadedImage"]);
+        }
+    
+        [Fact]
+        public void PromptGivesTheTextOnOkOnly()
+        {
+            using (var frm = new frmExaminerSearch { Text = "Confirm VAT Rate" })
+            {
+                frm.tbUserName.Text = "0.075";
+                Ui.Answer(() => Assert.Equal(DialogResult.Cancel, frm.ShowDialog()), DialogResult.Cancel);
+                Assert.Null(frm.ResultValue);
+                Assert.Contains("Confirm VAT Rate", Ui.Answer(() => Assert.Equal(DialogResult.OK, frm.ShowDialog())));
+                Assert.Equal("0.075", frm.ResultValue);
+            }
+        }
+    }
+}
