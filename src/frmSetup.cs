@@ -73,8 +73,9 @@ namespace OfflineCOMES
         }
 
         /// <summary>
-        /// The Setup row is added after the import, which empties SetUp; loading the venue's
-        /// examiners then marks the venue data as imported.
+        /// The Setup row is added after the import, which empties SetUp. The import filled Team
+        /// for the venue known then, so Team is filled again for the chosen venue; loading the
+        /// venue's examiners then marks the venue data as imported.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -90,6 +91,7 @@ namespace OfflineCOMES
             ContextDataProvider.AddSetup(ContextDataProvider.MVCODE, ContextDataProvider.EXAMTYPEID, ContextDataProvider.MARKINGYEAR);
             try
             {
+                new ClsTeams().LoadTeamsTable(ContextDataProvider.MVCODE);
                 ClsExaminerMaster.LoadTempExaminerMaster(true);
             }
             catch (Exception ex)
