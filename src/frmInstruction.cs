@@ -58,9 +58,9 @@ namespace OfflineCOMES
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (txtFullName.Text.Trim() == "" || txtPhone.Text.Trim() == "" || txtUsername.Text.Trim() == "" || txtPassword.Text == "" || cboRole.SelectedItem == null)
+            if (txtFullName.Text.Trim() == "" || txtPhone.Text.Trim() == "" || txtEmail.Text.Trim() == "" || txtUsername.Text.Trim() == "" || txtPassword.Text == "" || cboRole.SelectedItem == null)
             {
-                MessageBox.Show("Enter the full name, phone number, role, username and password.", "Marking Venue Profiles", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Enter the full name, phone number, email address, role, username and password.", "Marking Venue Profiles", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             if (txtPassword.Text != txtConfirmPassword.Text)

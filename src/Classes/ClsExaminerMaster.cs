@@ -459,7 +459,7 @@ namespace OfflineCOMES.Classes
                     // DISTINCT removes rows that the join duplicates. acMVCode comes from the
                     // letter, not from ExaminerMaster.
                     string strQuery = "insert into TempExaminerMaster " +
-                        "select distinct A.[ExaminerID], A.[Uniquecode], A.[Surname], A.[FirstName], A.[OtherName], A.[TitleId], A.[RankCode], A.[DOB], A.[ContactState], A.[ContactAddress], A.[Telephone], A.[QualCode], A.[JoinExamType], A.[JoinYear], A.[NoOfMarking], A.[MVCode], B.[acMVCode], A.[PaperCode], A.[FirstPromoExamType], A.[FirstPromoYear], A.[AllocateSW], A.[MarkedPrevious], A.[EmailAddress], A.[ContactTown], A.[StatusId] " +
+                        "select distinct A.[ExaminerID], A.[Uniquecode], A.[Surname], A.[FirstName], A.[OtherName], A.[TitleId], A.[RankCode], A.[DOB], A.[ContactState], A.[ContactAddress], A.[Telephone], A.[QualCode], A.[JoinExamType], A.[JoinYear], A.[NoOfMarking], A.[MVCode], B.[acMVCode], A.[PaperCode], A.[FirstPromoExamType], A.[FirstPromoYear], A.[AllocateSW], A.[MarkedPrevious], A.[EmailAddress], A.[ContactTown], A.[StatusId], A.[CourseID] " +
                         " from ExaminerMaster as A Inner Join vwProvisionalLetter as B on A.Uniquecode = B.UniqueCode and A.Surname=B.Surname " +
                         "and A.FirstName = B.FirstName and A.OtherName = B.OtherName " +
                         "WHERE B.[acMVCode] = @MVCode order by A.ExaminerID";
