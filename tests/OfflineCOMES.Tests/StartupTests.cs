@@ -21,8 +21,8 @@ namespace OfflineCOMES.Tests
         }
 
         /// <summary>
-        /// Runs the action on a new COMES.db of its own, as on a first start, so that emptying
-        /// SetUp and the temp master leaves the shared database alone.
+        /// Runs the action on a new COMES.db of its own, as on a first start, so that the rows and
+        /// the emptied tables stay out of the shared database.
         /// </summary>
         static void OnNewDatabase(Action action)
         {
@@ -90,110 +90,127 @@ namespace OfflineCOMES.Tests
         [Fact]
         public void LoginChecksPasswordAccountAndRememberedLogin()
         {
-            ContextDataProvider.MVCODE = 9302;
-            AddStaff("st_login", "pw", 2, true);
-            AddStaff("st_off", "pw", 2, false);
+            OnNewDatabase(() =>
+            {
+                ContextDataProvider.MVCODE = 9302;
+                AddStaff("st_login", "pw", 2, true);
+                AddStaff("st_off", "pw", 2, false);
 
-            var login = new frmLogin { login_successful = false };
-            login.Show();
-            Fill(login, "txtUsername", "st_login", "txtPassword", "wrong");
-            Assert.Contains("Authentication Failed", Ui.Answer(() => login.btnLogin.PerformClick()));
-            Assert.False(login.login_successful);
+                var login = new frmLogin { login_successful = false };
+                login.Show();
+                Fill(login, "txtUsername", "st_login", "txtPassword", "wrong");
+                Assert.Contains("Authentication Failed", Ui.Answer(() => login.btnLogin.PerformClick()));
+                Assert.False(login.login_successful);
 
-            Fill(login, "txtUsername", "st_off", "txtPassword", "pw");
-            Assert.Contains("Contact the Administrator!", Ui.Answer(() => login.btnLogin.PerformClick()));
-            Assert.False(ContextDataProvider.loginSuccessful);
+                Fill(login, "txtUsername", "st_off", "txtPassword", "pw");
+                Assert.Contains("Contact the Administrator!", Ui.Answer(() => login.btnLogin.PerformClick()));
+                Assert.False(ContextDataProvider.loginSuccessful);
 
-            // No password: only a login that was remembered before goes through.
-            Fill(login, "txtUsername", "st_login", "txtPassword", "");
-            Assert.Contains("Authentication Failed", Ui.Answer(() => login.btnLogin.PerformClick()));
-            Fill(login, "txtUsername", "st_login", "txtPassword", "pw");
-            login.chkRemember.Checked = true;
-            Ui.Answer(() => login.btnLogin.PerformClick());
-            Assert.True(login.login_successful && ContextDataProvider.loginSuccessful);
-            Assert.Equal("st_login", login.login_staff);
-            login.Dispose();
+                // No password: only a login that was remembered before goes through.
+                Fill(login, "txtUsername", "st_login", "txtPassword", "");
+                Assert.Contains("Authentication Failed", Ui.Answer(() => login.btnLogin.PerformClick()));
+                Fill(login, "txtUsername", "st_login", "txtPassword", "pw");
+                login.chkRemember.Checked = true;
+                Ui.Answer(() => login.btnLogin.PerformClick());
+                Assert.True(login.login_successful && ContextDataProvider.loginSuccessful);
+                Assert.Equal("st_login", login.login_staff);
+                login.Dispose();
 
-            var again = new frmLogin { login_successful = false };
-            again.Show();
-            Fill(again, "txtUsername", "st_login");
-            Assert.Empty(Ui.Answer(() => again.btnLogin.PerformClick()));
-            Assert.True(again.login_successful);
-            again.Dispose();
+                var again = new frmLogin { login_successful = false };
+                again.Show();
+                Fill(again, "txtUsername", "st_login");
+                Assert.Empty(Ui.Answer(() => again.btnLogin.PerformClick()));
+                Assert.True(again.login_successful);
+                again.Dispose();
+            });
         }
 
         [Fact]
         public void ChangePasswordNeedsUserPhoneAndOldPassword()
         {
-            ContextDataProvider.MVCODE = 9302;
-            AddStaff("st_pwd", "old", 2, true);
-            var form = new frmChangePassword();
-            form.Show();
+            OnNewDatabase(() =>
+            {
+                ContextDataProvider.MVCODE = 9302;
+                AddStaff("st_pwd", "old", 2, true);
+                var form = new frmChangePassword();
+                form.Show();
 
-            Fill(form, "txtUsername", "st_pwd", "txtPhone", "0000", "txtOldPassword", "old", "txtNewPassword", "new", "txtConfirmPassword", "new");
-            Assert.Contains("Change Password", Ui.Answer(() => form.btnChange.PerformClick()));
-            Fill(form, "txtPhone", "09st_pwd", "txtOldPassword", "bad");
-            Ui.Answer(() => form.btnChange.PerformClick());
-            Assert.False(ContextDataProvider.passwordChanged);
+                Fill(form, "txtUsername", "st_pwd", "txtPhone", "0000", "txtOldPassword", "old", "txtNewPassword", "new", "txtConfirmPassword", "new");
+                Assert.Contains("Change Password", Ui.Answer(() => form.btnChange.PerformClick()));
+                Fill(form, "txtPhone", "09st_pwd", "txtOldPassword", "bad");
+                Ui.Answer(() => form.btnChange.PerformClick());
+                Assert.False(ContextDataProvider.passwordChanged);
 
-            Fill(form, "txtOldPassword", "old");
-            Ui.Answer(() => form.btnChange.PerformClick());
-            Assert.True(ContextDataProvider.passwordChanged);
-            Assert.True(ContextDataProvider.Login("st_pwd", "new", false));
-            form.Dispose();
+                Fill(form, "txtOldPassword", "old");
+                Ui.Answer(() => form.btnChange.PerformClick());
+                Assert.True(ContextDataProvider.passwordChanged);
+                Assert.True(ContextDataProvider.Login("st_pwd", "new", false));
+                form.Dispose();
+            });
         }
 
         [Fact]
         public void RolesBeforeLoginFollowTheProfileBeingCaptured()
         {
-            ContextDataProvider.isSubjectOfficer = false;
-            ContextDataProvider.loginSuccessful = false;
-            ContextDataProvider.isHeadofvenue = true;
-            ContextDataProvider.isSecretary = false;
-            Assert.Equal(new[] { "Head of Venue" }, ContextDataProvider.GetRoles().Select(r => r.RoleName));
-            ContextDataProvider.isHeadofvenue = false;
-            ContextDataProvider.isSecretary = true;
-            Assert.Equal(new[] { "Secretary" }, ContextDataProvider.GetRoles().Select(r => r.RoleName));
-            ContextDataProvider.loginSuccessful = true;
-            Assert.True(ContextDataProvider.GetRoles().Count >= 5);
+            OnNewDatabase(() =>
+            {
+                ContextDataProvider.isSubjectOfficer = false;
+                ContextDataProvider.loginSuccessful = false;
+                ContextDataProvider.isHeadofvenue = true;
+                ContextDataProvider.isSecretary = false;
+                Assert.Equal(new[] { "Head of Venue" }, ContextDataProvider.GetRoles().Select(r => r.RoleName));
+                ContextDataProvider.isHeadofvenue = false;
+                ContextDataProvider.isSecretary = true;
+                Assert.Equal(new[] { "Secretary" }, ContextDataProvider.GetRoles().Select(r => r.RoleName));
+                ContextDataProvider.loginSuccessful = true;
+                Assert.True(ContextDataProvider.GetRoles().Count >= 5);
+            });
         }
 
         [Fact]
         public void RolesFormAddsARoleOnce()
         {
-            var form = new frmRoles();
-            form.Show();
-            int before = form.dgvRoles.Rows.Count;
-            form.txtRoleName.Text = "Startup Checker";
-            Ui.Answer(() => form.btnAdd.PerformClick());
-            Assert.Equal(before + 1, form.dgvRoles.Rows.Count);
-            form.txtRoleName.Text = "Startup Checker";
-            Assert.Contains("Record Exists", Ui.Answer(() => form.btnAdd.PerformClick()));
-            form.Dispose();
+            OnNewDatabase(() =>
+            {
+                var form = new frmRoles();
+                form.Show();
+                int before = form.dgvRoles.Rows.Count;
+                form.txtRoleName.Text = "Startup Checker";
+                Ui.Answer(() => form.btnAdd.PerformClick());
+                Assert.Equal(before + 1, form.dgvRoles.Rows.Count);
+                form.txtRoleName.Text = "Startup Checker";
+                Assert.Contains("Record Exists", Ui.Answer(() => form.btnAdd.PerformClick()));
+                form.Dispose();
+            });
         }
 
         [Fact]
         public void RegisterSubjectOfficerWithPapers()
         {
-            ContextDataProvider.MVCODE = 9302;
-            ContextDataProvider.isSubjectOfficer = false;
-            ContextDataProvider.loginSuccessful = true;
-            SQLiteAccessor.ExecuteNonQuery("INSERT OR IGNORE INTO Paper (PaperCode, PaperName) VALUES ('930002', 'Startup Paper 2');" +
-                "INSERT INTO Team (MVCode, PaperCode, ExaminerId, ExaminerCode, Team) VALUES (9302, '930002', 930002, 'E2', 'T1');");
-            var form = new frmUserSetupExpanded();
-            form.Show();
-            form.cboRole.SelectedIndex = form.cboRole.Items.Cast<Role>().ToList().FindIndex(r => r.RoleName == "Subject Officer");
-            Assert.True(form.clbPapers.Enabled);
-            Fill(form, "txtFullName", "Sam Subject", "txtPhone", "0932", "txtEmail", "o@startup.example", "txtUsername", "st_subj", "txtPassword", "pw", "txtConfirmPassword", "pw");
-            Assert.Contains("Register User/Staff", Ui.Answer(() => form.btnSave.PerformClick()));
-            form.clbPapers.SetItemChecked(form.clbPapers.Items.Cast<vwPaperListing>().ToList().FindIndex(p => p.PaperCode == "930002"), true);
-            Ui.Answer(() => form.btnSave.PerformClick());
-            using (var db = Db.Context())
+            OnNewDatabase(() =>
             {
-                long id = db.StaffProfiles.Single(s => s.Username == "st_subj").StaffId;
-                Assert.Equal("930002", db.StaffSubjects.Single(s => s.StaffId == id).PaperCode);
-            }
-            form.Dispose();
+                ContextDataProvider.MVCODE = 9302;
+                ContextDataProvider.isSubjectOfficer = false;
+                ContextDataProvider.loginSuccessful = true;
+                SQLiteAccessor.ExecuteNonQuery("INSERT INTO Paper (PaperCode, PaperName) VALUES ('930002', 'Startup Paper 2');" +
+                    "INSERT INTO Team (MVCode, PaperCode, ExaminerId, ExaminerCode, Team) VALUES (9302, '930002', 930002, 'E2', 'T1');" +
+                    "INSERT INTO Setup (MvCode, ExamTypeId, MarkingYear) VALUES (9302, 1, 2031);");
+                var form = new frmUserSetupExpanded();
+                form.Show();
+                form.cboRole.SelectedIndex = form.cboRole.Items.Cast<Role>().ToList().FindIndex(r => r.RoleName == "Subject Officer");
+                Assert.True(form.clbPapers.Enabled);
+                Fill(form, "txtFullName", "Sam Subject", "txtPhone", "0932", "txtEmail", "o@startup.example", "txtUsername", "st_subj", "txtPassword", "pw", "txtConfirmPassword", "pw");
+                Assert.Contains("Register User/Staff", Ui.Answer(() => form.btnSave.PerformClick()));
+                form.clbPapers.SetItemChecked(form.clbPapers.Items.Cast<vwPaperListing>().ToList().FindIndex(p => p.PaperCode == "930002"), true);
+                Ui.Answer(() => form.btnSave.PerformClick());
+                using (var db = Db.Context())
+                {
+                    long id = db.StaffProfiles.Single(s => s.Username == "st_subj").StaffId;
+                    Assert.Equal("930002", db.StaffSubjects.Single(s => s.StaffId == id).PaperCode);
+                    Assert.Equal(id, db.Setups.Single().SubjectOfficerId);
+                }
+                form.Dispose();
+            });
         }
     }
 }
