@@ -12,5 +12,10 @@ namespace OfflineCOMES
         {
             InitializeComponent();
         }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }
