@@ -509,8 +509,8 @@ namespace OfflineCOMES
         }
 
         /// <summary>
-        /// This rebuilds the per-label context menus the same way SubMenu does, and calls Remove on
-        /// the drop-down with each newly built subject item.
+        /// This rebuilds the per-label context menus the same way SubMenu does, and removes from
+        /// the drop-down the subject items (and "(Show All)") that SubMenu added, matched by text.
         /// </summary>
         public void RemoveSubMenu(ToolStripMenuItem MnuItems, string var)
         {
@@ -524,7 +524,7 @@ namespace OfflineCOMES
                     string text = paper.SubjectName;
                     MenuItem = new ToolStripMenuItem(text, null, this.ChildClick);
                     SubMenu(MenuItem, text);
-                    MnuItems.DropDownItems.Remove(MenuItem);
+                    MnuItems.DropDownItems.Remove(MnuItems.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) ?? MenuItem);
                 }
             }
             if (var == "Provisional List")
@@ -533,14 +533,14 @@ namespace OfflineCOMES
                 List<SubjectListing> papers = ContextDataProvider.GetVenueSubjectPapersInTemp();
                 ToolStripMenuItem MenuItem2 = new ToolStripMenuItem("(Show All)", null, this.reportChildClick);
                 SubMenu(MenuItem2, "(Show All)");
-                MnuItems.DropDownItems.Add(MenuItem2);
+                MnuItems.DropDownItems.Remove(MnuItems.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == "(Show All)") ?? MenuItem2);
                 provisionalContext.MenuItems.Add("(Show All)", new System.EventHandler(this.reportChildClick));
                 foreach (SubjectListing paper in papers)
                 {
                     string text = paper.SubjectName;
                     MenuItem = new ToolStripMenuItem(text, null, this.reportChildClick);
                     SubMenu(MenuItem, text);
-                    MnuItems.DropDownItems.Remove(MenuItem);
+                    MnuItems.DropDownItems.Remove(MnuItems.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) ?? MenuItem);
                 }
             }
             if (var == "Final List")
@@ -549,14 +549,14 @@ namespace OfflineCOMES
                 List<SubjectListing> papers = ContextDataProvider.GetVenueSubjectPapersInTemp();
                 ToolStripMenuItem MenuItem2 = new ToolStripMenuItem("(Show All)", null, this.finalListChildClick);
                 SubMenu(MenuItem2, "(Show All)");
-                MnuItems.DropDownItems.Add(MenuItem2);
+                MnuItems.DropDownItems.Remove(MnuItems.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == "(Show All)") ?? MenuItem2);
                 finalContext.MenuItems.Add("(Show All)", new System.EventHandler(this.finalListChildClick));
                 foreach (SubjectListing paper in papers)
                 {
                     string text = paper.SubjectName;
                     MenuItem = new ToolStripMenuItem(text, null, this.finalListChildClick);
                     SubMenu(MenuItem, text);
-                    MnuItems.DropDownItems.Remove(MenuItem);
+                    MnuItems.DropDownItems.Remove(MnuItems.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) ?? MenuItem);
                 }
             }
             if (var == "Remove Absent Examiners")
@@ -566,7 +566,7 @@ namespace OfflineCOMES
                 {
                     string text = paper.SubjectName;
                     MenuItem = new ToolStripMenuItem(text, null, this.absentChildClick);
-                    MnuItems.DropDownItems.Remove(MenuItem);
+                    MnuItems.DropDownItems.Remove(MnuItems.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) ?? MenuItem);
                 }
             }
         }
