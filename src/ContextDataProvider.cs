@@ -53,7 +53,7 @@ namespace OfflineCOMES
         public static long uploadUserID;
         public static string displayMessage;
         public static string errorMessage;
-        public static bool DataUploadStarted;
+        public static bool DataUploadStarted { get { return isOnlineConnectionStatrted; } set { isOnlineConnectionStatrted = value; } }
         public static string fileToUpload;
         public static string fileNameToUpload;
         public static long totalExaminers;
@@ -67,7 +67,7 @@ namespace OfflineCOMES
             {
                 using (System.Net.WebClient client = new System.Net.WebClient())
                 {
-                    using (client.OpenRead("http://www.google.com"))
+                    using (client.OpenRead(System.Configuration.ConfigurationManager.AppSettings["ConnectionCheckUrl"]))
                     {
                         return true;
                     }
@@ -85,7 +85,7 @@ namespace OfflineCOMES
             {
                 using (System.Net.WebClient client = new System.Net.WebClient())
                 {
-                    using (client.OpenRead("http://localserver.example"))
+                    using (client.OpenRead(System.Configuration.ConfigurationManager.AppSettings["LocalConnectionCheckUrl"]))
                     {
                         return true;
                     }
