@@ -6,8 +6,8 @@
 //   mono CentralServer.exe add-user EMAIL PASSWORD "FULL NAME" MVCODE
 //   mono CentralServer.exe set-exam EXAMTYPEID MARKINGYEAR
 //
-// The folder and the address come from CentralServer.exe.config (appSettings Folder, Address),
-// unless serve is given others.
+// The folder (relative to the program's own folder) and the address come from
+// CentralServer.exe.config (appSettings Folder, Address), unless serve is given others.
 using System;
 using System.Configuration;
 using System.IO;
@@ -51,6 +51,7 @@ namespace CentralServer
         {
             string folder = ConfigurationManager.AppSettings["Folder"] ?? "CentralServerData";
             string address = ConfigurationManager.AppSettings["Address"] ?? "http://127.0.0.1:8733/examinersvc/";
+            folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder);
             string command = args.Length > 0 ? args[0] : "";
             if (command == "serve")
             {
@@ -58,7 +59,7 @@ namespace CentralServer
                 if (args.Length > 2) folder = args[2];
                 using (Host.Start(folder, address))
                 {
-                    Console.WriteLine("Central server stand-in at " + address + ", folder " + Path.GetFullPath(folder));
+                    Console.WriteLine("Central server stand-in at " + address + ", folder " + folder);
                     var stop = new ManualResetEvent(false);
                     Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
                     stop.WaitOne();
