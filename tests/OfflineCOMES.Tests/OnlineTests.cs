@@ -136,6 +136,17 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void AnOnlineAccountOfAnotherVenueIsNotValidatedAndNothingIsUploaded()
+        {
+            HeadOfVenue(9105, "hovfive");
+            server.AddUser("hovfive@venue.example", "online-pw", "Hovfive Hov", 9999, "", "");
+
+            Assert.Equal(new[] { "Authentication Failed" }, Upload("online-pw"));
+            Assert.StartsWith("Your account was not validated under the marking venue", ContextDataProvider.displayMessage);
+            Assert.Empty(Received(server.UploadFolder, 9105));
+        }
+
+        [Fact]
         public void WithoutPasswordTheStaffIsRegisteredOnlineAtTheVenueAndTheBackupIsUploaded()
         {
             HeadOfVenue(9103, "hovthree");
