@@ -65,6 +65,7 @@ namespace OfflineCOMES
             // 
             // txtCandNos
             // 
+            this.txtCandNos.AcceptsReturn = true;
             this.txtCandNos.Location = new System.Drawing.Point(15, 90);
             this.txtCandNos.Multiline = true;
             this.txtCandNos.Name = "txtCandNos";

@@ -197,5 +197,15 @@ namespace OfflineCOMES.Tests
             Assert.Equal(new[] { "201", "202", "203" }, Saved("20"));
             f.Close();
         }
+
+        [Fact]
+        public void ReturnInTheNumbersBoxStartsANewLineInsteadOfPressingOK()
+        {
+            using (var many = new frmMalpracticeCaptureMany())
+            {
+                var box = C<TextBox>(many, "txtCandNos");
+                Assert.True((bool)typeof(TextBox).GetMethod("IsInputKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { Keys.Return }));
+            }
+        }
     }
 }
