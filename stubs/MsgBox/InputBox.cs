@@ -21,10 +21,10 @@ namespace MsgBox
         {
             using (var form = new Form { Text = title, FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterScreen, ClientSize = new Size(360, 110), MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = showInTaskbar, Font = font })
             {
-                var label = new Label { Text = message, Location = new Point(10, 10), Size = new Size(340, 30) };
+                var label = new Label { Text = message, Location = new Point(10, 10), Size = new Size(340, 34) };
                 var text = new TextBox { Location = new Point(10, 45), Width = 340 };
-                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(194, 75) };
-                var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(275, 75) };
+                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(194, 75), Size = new Size(75, 28) };
+                var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(275, 75), Size = new Size(75, 28) };
                 form.Controls.AddRange(new Control[] { label, text, ok, cancel });
                 form.AcceptButton = ok;
                 form.CancelButton = cancel;
