@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
 using OfflineCOMES.Classes;
@@ -92,6 +94,7 @@ namespace OfflineCOMES
             try
             {
                 new ClsTeams().LoadTeamsTable(ContextDataProvider.MVCODE);
+                LoadQualityControlSamples();
                 ClsExaminerMaster.LoadTempExaminerMaster(true);
             }
             catch (Exception ex)
@@ -103,6 +106,27 @@ namespace OfflineCOMES
             {
                 MessageBox.Show("The marking venue setup is complete.", "Marking Venue Setup", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 DialogResult = DialogResult.OK;
+            }
+        }
+
+        /// <summary>
+        /// The import keeps only the quality control samples of the venue known then, none before
+        /// the venue is chosen, so those of the chosen venue are added from the file as the import
+        /// adds them.
+        /// </summary>
+        private void LoadQualityControlSamples()
+        {
+            if (!File.Exists(txtFile.Text)) return;
+            DataSet set = new DataSet();
+            using (GZipStream input = new GZipStream(File.OpenRead(txtFile.Text), CompressionMode.Decompress))
+                set.ReadXml(input);
+            using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
+            {
+                if (!set.Tables.Contains("QualityControlSample") || db.QualityControlSamples.Any(q => q.MVCode == ContextDataProvider.MVCODE)) return;
+                foreach (DataRow row in set.Tables["QualityControlSample"].Rows)
+                    if (Convert.ToInt64(row[2]) == ContextDataProvider.MVCODE)
+                        db.QualityControlSamples.AddObject(new QualityControlSample { CandNo = row[0].ToString(), PaperCode = row[1].ToString(), MVCode = ContextDataProvider.MVCODE, Score = "" });
+                db.SaveChanges();
             }
         }
 

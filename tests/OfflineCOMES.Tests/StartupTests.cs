@@ -88,6 +88,29 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void FirstStartSetupKeepsTheQualityControlSamplesOfTheChosenVenue()
+        {
+            OnNewDatabase(() =>
+            {
+                string file = Path.Combine(Environment.CurrentDirectory, "ExaminerMasterData.emn");
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "ExaminerMasterData.emn"), file);
+                ContextDataProvider.MVCODE = 0;
+                ContextDataProvider.folderToImport = "";
+                ContextDataProvider.fileToImport = file;
+                var setup = new frmSetup();
+                setup.Show();
+                Ui.Answer(() => { using (var wait = new frmWaitImport()) wait.ImportDataFromFile(); });
+                setup.txtFile.Text = file;
+                setup.LoadVenueData();
+                setup.cboVenue.SelectedValue = 1L;
+                Ui.Answer(() => setup.btnSave.PerformClick());
+                using (var db = Db.Context())
+                    Assert.Equal(3, db.QualityControlSamples.Count(q => q.MVCode == 1));
+            });
+            ContextDataProvider.MVCODE = 0;
+        }
+
+        [Fact]
         public void LoginChecksPasswordAccountAndRememberedLogin()
         {
             OnNewDatabase(() =>
