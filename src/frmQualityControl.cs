@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using OfflineCOMES.Classes;
 
@@ -74,6 +75,15 @@ namespace OfflineCOMES
         /// reply); otherwise the file is only written.
         /// </summary>
         private void btnExport_Click(object sender, EventArgs e)
+        {
+            // As in frmUploadData: under Mono the service call runs without the UI thread's context.
+            var uiContext = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try { Export(); }
+            finally { SynchronizationContext.SetSynchronizationContext(uiContext); }
+        }
+
+        void Export()
         {
             ContextDataProvider.DataUploadStarted = ContextDataProvider.IsConnectionAvailable() || ContextDataProvider.IsLocalConnectionAvailable();
             try

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using OfflineCOMES.Classes;
 
@@ -40,6 +41,16 @@ namespace OfflineCOMES
         /// isOnlineConnectionStatrted) is raised, and userToUpload holds the logged-in staff member.
         /// </summary>
         private void btnUpload_Click(object sender, EventArgs e)
+        {
+            // Under Mono a service call made on the UI thread with its WindowsFormsSynchronizationContext
+            // at times waits for that (blocked) thread and times out, so the online work runs without it.
+            var uiContext = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try { LoginAndUpload(); }
+            finally { SynchronizationContext.SetSynchronizationContext(uiContext); }
+        }
+
+        void LoginAndUpload()
         {
             if (!ContextDataProvider.IsConnectionAvailable() && !ContextDataProvider.IsLocalConnectionAvailable())
             {
