@@ -27,9 +27,26 @@ namespace CentralServer
     public interface IDataService
     {
         [OperationContract(Action = "http://tempuri.org/IDataService/UploadFile", ReplyAction = "http://tempuri.org/IDataService/UploadFileResponse")]
-        FileUploadReturnMessage UploadFile(FileUploadMessage request);
+        UploadReply UploadFile(FileUploadMessage request);
 
         [OperationContract(Action = "http://tempuri.org/IDataService/UploadQCSFile", ReplyAction = "http://tempuri.org/IDataService/UploadQCSFileResponse")]
-        FileUploadReturnMessage UploadQCSFile(FileUploadMessage request);
+        UploadReply UploadQCSFile(FileUploadMessage request);
+    }
+
+    /// <summary>
+    /// The clients' FileUploadReturnMessage (the message in the ResponseMessage header), with the
+    /// message also in the body: Mono's client reads no header of a reply whose body is empty.
+    /// </summary>
+    [MessageContract(IsWrapped = false)]
+    public class UploadReply
+    {
+        [MessageHeader(Namespace = "http://www.examsvc.example/examinersvc.xsd")]
+        public string ResponseMessage;
+
+        [MessageBodyMember(Namespace = "http://www.examsvc.example/examinersvc.xsd")]
+        public string Message;
+
+        public UploadReply() { }
+        public UploadReply(string message) { ResponseMessage = Message = message; }
     }
 }

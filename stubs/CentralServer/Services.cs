@@ -73,25 +73,25 @@ namespace CentralServer
         public DataService(Store store) { this.store = store; }
 
         /// <summary>Keeps a venue backup sent by a known online user.</summary>
-        public FileUploadReturnMessage UploadFile(FileUploadMessage request)
+        public UploadReply UploadFile(FileUploadMessage request)
         {
             var meta = request.Metadata;
             if (meta == null || string.IsNullOrEmpty(meta.remoteFilename))
-                return new FileUploadReturnMessage("No file details were sent.");
+                return new UploadReply("No file details were sent.");
             if (store.Users().Find(u => u.UserID == meta.UserId) == null)
-                return new FileUploadReturnMessage("Upload refused: user " + meta.UserId + " has no online profile.");
+                return new UploadReply("Upload refused: user " + meta.UserId + " has no online profile.");
             long size = store.SaveFile(store.UploadFolder, meta.MVCode, meta.remoteFilename, request.FileByteStream);
-            return new FileUploadReturnMessage("File " + meta.remoteFilename + " (" + size + " bytes) was received.");
+            return new UploadReply("File " + meta.remoteFilename + " (" + size + " bytes) was received.");
         }
 
         /// <summary>Keeps a quality-control sample file.</summary>
-        public FileUploadReturnMessage UploadQCSFile(FileUploadMessage request)
+        public UploadReply UploadQCSFile(FileUploadMessage request)
         {
             var meta = request.Metadata;
             if (meta == null || string.IsNullOrEmpty(meta.remoteFilename))
-                return new FileUploadReturnMessage("No file details were sent.");
+                return new UploadReply("No file details were sent.");
             long size = store.SaveFile(store.QcFolder, meta.MVCode, meta.remoteFilename, request.FileByteStream);
-            return new FileUploadReturnMessage("Quality control file " + meta.remoteFilename + " (" + size + " bytes) was received.");
+            return new UploadReply("Quality control file " + meta.remoteFilename + " (" + size + " bytes) was received.");
         }
     }
 }

@@ -120,6 +120,7 @@ namespace OfflineCOMES.Tests
             Assert.Single(received);
             Assert.Equal("HOVONE_91012026" + ContextDataProvider.login_staffid + ".emn", Path.GetFileName(received[0]));
             Assert.Equal(File.ReadAllBytes(ContextDataProvider.fileToUpload), File.ReadAllBytes(received[0]));
+            Assert.Equal("File " + Path.GetFileName(received[0]) + " (" + new FileInfo(received[0]).Length + " bytes) was received.", ContextDataProvider.displayMessage);
             Assert.False(ContextDataProvider.isOnlineConnectionStatrted);
         }
 
@@ -186,6 +187,7 @@ namespace OfflineCOMES.Tests
             var received = Received(server.QcFolder, 9104);
             Assert.Single(received);
             Assert.Equal(File.ReadAllBytes(ContextDataProvider.fileToUpload), File.ReadAllBytes(received[0]));
+            Assert.StartsWith("Quality control file ", ContextDataProvider.displayMessage);
         }
     }
 }
