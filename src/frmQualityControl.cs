@@ -79,8 +79,10 @@ namespace OfflineCOMES
             // As in frmUploadData: under Mono the service call runs without the UI thread's context.
             var uiContext = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(null);
+            // A message box shown on the way would otherwise install the context again.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             try { Export(); }
-            finally { SynchronizationContext.SetSynchronizationContext(uiContext); }
+            finally { WindowsFormsSynchronizationContext.AutoInstall = true; SynchronizationContext.SetSynchronizationContext(uiContext); }
         }
 
         void Export()

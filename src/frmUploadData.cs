@@ -46,8 +46,10 @@ namespace OfflineCOMES
             // at times waits for that (blocked) thread and times out, so the online work runs without it.
             var uiContext = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(null);
+            // A message box shown on the way would otherwise install the context again.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             try { LoginAndUpload(); }
-            finally { SynchronizationContext.SetSynchronizationContext(uiContext); }
+            finally { WindowsFormsSynchronizationContext.AutoInstall = true; SynchronizationContext.SetSynchronizationContext(uiContext); }
         }
 
         void LoginAndUpload()
