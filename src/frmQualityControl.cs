@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using OfflineCOMES.Classes;
 
@@ -76,13 +75,7 @@ namespace OfflineCOMES
         /// </summary>
         private void btnExport_Click(object sender, EventArgs e)
         {
-            // As in frmUploadData: under Mono the service call runs without the UI thread's context.
-            var uiContext = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(null);
-            // A message box shown on the way would otherwise install the context again.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            try { Export(); }
-            finally { WindowsFormsSynchronizationContext.AutoInstall = true; SynchronizationContext.SetSynchronizationContext(uiContext); }
+            COMESClasses.RunOnline(Export);
         }
 
         void Export()

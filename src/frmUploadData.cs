@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using OfflineCOMES.Classes;
 
@@ -42,14 +41,7 @@ namespace OfflineCOMES
         /// </summary>
         private void btnUpload_Click(object sender, EventArgs e)
         {
-            // Under Mono a service call made on the UI thread with its WindowsFormsSynchronizationContext
-            // at times waits for that (blocked) thread and times out, so the online work runs without it.
-            var uiContext = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(null);
-            // A message box shown on the way would otherwise install the context again.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            try { LoginAndUpload(); }
-            finally { WindowsFormsSynchronizationContext.AutoInstall = true; SynchronizationContext.SetSynchronizationContext(uiContext); }
+            COMESClasses.RunOnline(LoginAndUpload);
         }
 
         void LoginAndUpload()

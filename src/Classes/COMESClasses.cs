@@ -20,6 +20,24 @@ namespace OfflineCOMES.Classes
             return CultureInfo.CurrentCulture.TextInfo.ToTitleCase(value.ToLower());
         }
 
+        /// <summary>
+        /// Runs work that calls the central server. Under Mono a service call made on the UI thread
+        /// with its WindowsFormsSynchronizationContext at times waits for that (blocked) thread and
+        /// times out, so the work runs without it, and message boxes on the way do not install it again.
+        /// </summary>
+        public static void RunOnline(Action work)
+        {
+            var uiContext = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            try { work(); }
+            finally
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(uiContext);
+            }
+        }
+
         public static string SentenceCase(string value)
         {
             if (string.IsNullOrEmpty(value)) return value;
