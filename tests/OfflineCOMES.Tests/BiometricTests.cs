@@ -52,7 +52,7 @@ namespace OfflineCOMES.Tests
             SampleVenueTests.Import();
             ContextDataProvider.MVCODE = 1;
             ContextDataProvider.isSubjectOfficer = false;
-            string image = Path.Combine(Db.Folder, "finger.png");
+            string image = Db.Picture("finger.png");
             using (var bmp = new Bitmap(40, 60))
             {
                 using (var g = Graphics.FromImage(bmp)) g.Clear(Color.DarkRed);

@@ -188,7 +188,7 @@ namespace OfflineCOMES.Tests
         static string Picture(string name, int width, int height, bool noise)
         {
             var random = new Random(1);
-            string file = Path.Combine(Db.Folder, name);
+            string file = Db.Picture(name);
             using (var bitmap = new Bitmap(width, height))
             {
                 for (int x = 0; x < width; x++)

@@ -22,6 +22,16 @@ namespace OfflineCOMES.Tests
             Environment.CurrentDirectory = Folder;
         }
 
+        /// <summary>
+        /// A path for a picture a test makes, kept out of the working folder: on a new machine
+        /// Mono's file dialog opens in the working folder and makes thumbnails of the pictures
+        /// there, and a dialog answered while it does so never closes.
+        /// </summary>
+        public static string Picture(string name)
+        {
+            return Path.Combine(Directory.CreateDirectory(Path.Combine(Folder, "pictures")).FullName, name);
+        }
+
         public static COMESEntities Context()
         {
             return new COMESEntities(SQLiteAccessor.EntityConnectionString);
