@@ -149,12 +149,12 @@ namespace OfflineCOMES
             try
             {
                 moveExaminerRepository.Add(rec);
-                // Same lookup rule as the swap: the first non QualCode 2 row for each examiner on
-                // this paper, and a missing row gives null and throws below after rec has already
-                // been logged.
-                vwTeamFinal teamExaminerMoveON = examinerTeamReporsitory.Where(tg => tg.ExaminerId == rec.ExaminerIDOn
+                // Each place is found by its examiner code on this paper (a vacant place has
+                // ExaminerId 0), skipping QualCode 2 rows; a missing row gives null and throws below
+                // after rec has already been logged.
+                vwTeamFinal teamExaminerMoveON = examinerTeamReporsitory.Where(tg => tg.ExaminerCode == rec.ExaminerCodeOn
                     && tg.PaperCode == rec.PaperCode && tg.QualCode != 2).FirstOrDefault();
-                vwTeamFinal teamExaminerMoveTO = examinerTeamReporsitory.Where(th => th.ExaminerId == rec.ExaminerIDTo
+                vwTeamFinal teamExaminerMoveTO = examinerTeamReporsitory.Where(th => th.ExaminerCode == rec.ExaminerCodeTo
                     && th.PaperCode == rec.PaperCode && th.QualCode != 2).FirstOrDefault();
                 examinerTeamReporsitory.Remove(teamExaminerMoveON);
                 examinerTeamReporsitory.Remove(teamExaminerMoveTO);

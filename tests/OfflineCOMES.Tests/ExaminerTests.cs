@@ -87,6 +87,38 @@ namespace OfflineCOMES.Tests
         }
     
         [Fact]
+        public void MovesFillTheVacantPlacesSelected()
+        {
+            AddExaminer(91101, "First", "TMA111", "T1", "T101");
+            AddExaminer(91102, "Second", "TMA111", "T1", "T102");
+            Func<string[]> places = () => ContextDataProvider.examinerTeamReporsitory.OrderBy(t => t.ExaminerCode).Select(t => t.ExaminerCode + "=" + t.ExaminerId).ToArray();
+            var expected = new[] { "T101=0", "T102=0", "T103=91102", "T104=91101" };
+            using (var frm = new frmExaminerTeam { PaperCode = "TMA111", PaperTitle = "TMA111 Move Paper" })
+            {
+                frm.Show();
+                foreach (var code in new[] { "T103", "T104" })
+                {
+                    frm.cboVacancyTeam.SelectedItem = "T1";
+                    frm.txtVacancyCode.Text = code;
+                    frm.btnAddVacancy.PerformClick();
+                }
+                Select(frm.dgData, "T101", "T104");
+                Assert.Empty(Ui.Answer(frm.btnMove.PerformClick));
+                Select(frm.dgData, "T102", "T103");
+                Assert.Empty(Ui.Answer(frm.btnMove.PerformClick));
+                Assert.Equal(expected, places());
+                Ui.Answer(() => frm.btnSave.PerformClick());
+                frm.Close();
+            }
+            using (var frm = new frmExaminerTeam { PaperCode = "TMA111", PaperTitle = "TMA111 Move Paper" })
+            {
+                frm.Show();
+                Assert.Equal(expected, places());
+                frm.Close();
+            }
+        }
+
+        [Fact]
         public void AbsentExaminerIsRemovedAndThePlaceTakesAMove()
         {
             AddExaminer(91011, "Absent", "TMA201", "A1", "A101");
