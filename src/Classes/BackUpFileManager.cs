@@ -1028,7 +1028,10 @@ namespace OfflineCOMES.Classes
                                 ExaminerCode = drTeam[4].ToString(),
                                 Team1 = drTeam[5].ToString(),
                                 RankCode = (long)drTeam[6],
-                                Group = (long)drTeam[7]
+                                Group = (long)drTeam[7],
+                                NoOfScripts = (long)drTeam[8],
+                                isReallocated = (bool)drTeam[9],
+                                ReallocatedToExaminerId = (long)drTeam[10]
                             };
 
                             teamData.Add(team);
@@ -1507,7 +1510,10 @@ namespace OfflineCOMES.Classes
                             ExaminerCode = drResult.ExaminerCode,
                             Team1 = drResult.Team,
                             RankCode = drResult.RankCode,
-                            Group = drResult.Group
+                            Group = drResult.Group,
+                            NoOfScripts = drResult.NoOfScripts,
+							isReallocated = drResult.isReallocated,
+							ReallocatedToExaminerId = drResult.ReallocatedToExaminerId
                         };
                         entity.Teams.AddObject(team);
                     }

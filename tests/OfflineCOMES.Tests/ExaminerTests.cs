@@ -188,6 +188,30 @@ namespace OfflineCOMES.Tests
         }
     
         [Fact]
+        public void RestoringThePaperKeepsTheScriptsAllocated()
+        {
+            AddMasterExaminer(91051, "Allocated", "TMA601");
+            AddExaminer(91051, "Allocated", "TMA601", "R1", "R101");
+            using (var db = Db.Context())
+            {
+                db.tempTeams.AddObject(new tempTeam { MVCode = MV, PaperCode = "TMA601", ExaminerId = 91051, ExaminerCode = "R101", Team = "R1", RankCode = 3, Group = 1,
+                    NoOfScripts = 250, isReallocated = true, ReallocatedToExaminerId = 91052 });
+                db.SaveChanges();
+            }
+            using (var frm = new frmExaminerTeam { PaperCode = "TMA601", PaperTitle = "TMA601 Restore Paper" })
+            {
+                frm.Show();
+                Ui.Answer(frm.btnRestore.PerformClick, DialogResult.Yes);
+                frm.Close();
+            }
+            using (var db = Db.Context())
+            {
+                var team = db.Teams.Single(t => t.PaperCode == "TMA601" && t.MVCode == MV);
+                Assert.Equal(new object[] { 250L, true, 91052L }, new object[] { team.NoOfScripts, team.isReallocated, team.ReallocatedToExaminerId });
+            }
+        }
+
+        [Fact]
         public void LookupByNameOpensTheExaminerAndSavesTheUpdate()
         {
             AddMasterExaminer(91031, "Lookupson", "TMA401");

@@ -37,7 +37,7 @@ namespace OfflineCOMES.Tests
                 for (int i = 1; i <= 2; i++)
                 {
                     db.TempExaminerMasters.AddObject(new TempExaminerMaster { ExaminerID = 906100 + i, Uniquecode = "U90610" + i, Surname = "Examiner" + i, Telephone = "080" + i, PaperCode = PaperCode, MVCode = MV, acMVCode = MV, StatusId = 1, RankCode = 1 });
-                    db.Teams.AddObject(new Team { MVCode = MV, PaperCode = PaperCode, ExaminerId = 906100 + i, ExaminerCode = PaperCode + "/0" + i, Team1 = "T1", RankCode = 1, Group = 1 });
+                    db.Teams.AddObject(new Team { MVCode = MV, PaperCode = PaperCode, ExaminerId = 906100 + i, ExaminerCode = PaperCode + "/0" + i, Team1 = "T1", RankCode = 1, Group = 1, NoOfScripts = 250 });
                 }
                 db.SaveChanges();
             }
@@ -89,6 +89,7 @@ namespace OfflineCOMES.Tests
             using (var db = Db.Context())
             {
                 Assert.Equal(new[] { "T1", "T1" }, db.Teams.Where(t => t.MVCode == MV).Select(t => t.Team1).ToArray());
+                Assert.Equal(new long?[] { 250, 250 }, db.Teams.Where(t => t.MVCode == MV).Select(t => t.NoOfScripts).ToArray());
                 Assert.Equal(2, db.UploadedImages.Count(i => i.ExaminerID > 906100 && i.ExaminerID < 906103));
             }
         }
