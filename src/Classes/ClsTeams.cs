@@ -74,10 +74,11 @@ namespace OfflineCOMES.Classes
                         newTeamRec.ExaminerId = rec.ExaminerID;
                         newTeamRec.ExaminerCode = rec.ExaminerCode;
                         newTeamRec.Team = rec.iTeam;
-                        newTeamRec.RankCode = rec.RankCode;
-                        newTeamRec.Group = rec.Group;
-                        // Reallocation state and script count are carried from the stored team,
-                        // not from rec, so an update never resets them.
+                        // The place's acting rank and group, its reallocation state and script
+                        // count are carried from the stored team, not from rec, so an update never
+                        // resets them.
+                        newTeamRec.RankCode = oTeam.RankCode;
+                        newTeamRec.Group = oTeam.Group;
                         newTeamRec.isReallocated = oTeam.isReallocated;
                         newTeamRec.NoOfScripts = oTeam.NoOfScripts;
                         newTeamRec.ReallocatedToExaminerId = oTeam.ReallocatedToExaminerId;
@@ -90,8 +91,6 @@ namespace OfflineCOMES.Classes
                         oTeam.ExaminerId = rec.ExaminerID;
                         oTeam.PaperCode = rec.PaperCode;
                         oTeam.Team1 = rec.iTeam;
-                        oTeam.RankCode = rec.RankCode;
-                        oTeam.Group = rec.Group;
                         oTeam.isReallocated = oTeam.isReallocated;
                         oTeam.NoOfScripts = oTeam.NoOfScripts;
                         oTeam.ReallocatedToExaminerId = oTeam.ReallocatedToExaminerId;

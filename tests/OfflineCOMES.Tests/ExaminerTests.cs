@@ -89,22 +89,22 @@ namespace OfflineCOMES.Tests
         [Fact]
         public void MovesFillTheVacantPlacesSelected()
         {
-            AddExaminer(91101, "First", "TMA111", "T1", "T101");
-            AddExaminer(91102, "Second", "TMA111", "T1", "T102");
+            AddExaminer(91101, "First", "TMA111", "M1", "M101");
+            AddExaminer(91102, "Second", "TMA111", "M1", "M102");
             Func<string[]> places = () => ContextDataProvider.examinerTeamReporsitory.OrderBy(t => t.ExaminerCode).Select(t => t.ExaminerCode + "=" + t.ExaminerId).ToArray();
-            var expected = new[] { "T101=0", "T102=0", "T103=91102", "T104=91101" };
+            var expected = new[] { "M101=0", "M102=0", "M103=91102", "M104=91101" };
             using (var frm = new frmExaminerTeam { PaperCode = "TMA111", PaperTitle = "TMA111 Move Paper" })
             {
                 frm.Show();
-                foreach (var code in new[] { "T103", "T104" })
+                foreach (var code in new[] { "M103", "M104" })
                 {
-                    frm.cboVacancyTeam.SelectedItem = "T1";
+                    frm.cboVacancyTeam.SelectedItem = "M1";
                     frm.txtVacancyCode.Text = code;
                     frm.btnAddVacancy.PerformClick();
                 }
-                Select(frm.dgData, "T101", "T104");
+                Select(frm.dgData, "M101", "M104");
                 Assert.Empty(Ui.Answer(frm.btnMove.PerformClick));
-                Select(frm.dgData, "T102", "T103");
+                Select(frm.dgData, "M102", "M103");
                 Assert.Empty(Ui.Answer(frm.btnMove.PerformClick));
                 Assert.Equal(expected, places());
                 Ui.Answer(() => frm.btnSave.PerformClick());
@@ -208,6 +208,32 @@ namespace OfflineCOMES.Tests
             {
                 var team = db.Teams.Single(t => t.PaperCode == "TMA601" && t.MVCode == MV);
                 Assert.Equal(new object[] { 250L, true, 91052L }, new object[] { team.NoOfScripts, team.isReallocated, team.ReallocatedToExaminerId });
+            }
+        }
+
+        [Fact]
+        public void GateCrasherInAVacantPlaceTakesThePlacesRankAndGroup()
+        {
+            AddMasterExaminer(91061, "Vacancyfill", "TMA701");
+            AddExaminer(91062, "Member", "TMA701", "H1", "H101");
+            using (var db = Db.Context())
+            {
+                db.Teams.AddObject(new Team { MVCode = MV, PaperCode = "TMA701", ExaminerId = 0, ExaminerCode = "H102", Team1 = "H1", RankCode = 5, Group = 2 });
+                db.SaveChanges();
+            }
+            using (var frm = new frmExaminerDetails())
+            {
+                frm.Show();
+                frm.ShowExaminer(91061, "TMA701");
+                frm.cboTeam.Text = "H1";
+                frm.txtExaminerCode.Text = "H102";
+                Assert.Contains("Update Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
+                frm.Close();
+            }
+            using (var db = Db.Context())
+            {
+                var place = db.Teams.Single(t => t.PaperCode == "TMA701" && t.ExaminerCode == "H102");
+                Assert.Equal(new long?[] { 91061, 5, 2 }, new[] { place.ExaminerId, place.RankCode, place.Group });
             }
         }
 
