@@ -541,8 +541,8 @@ namespace OfflineCOMES.Classes
                     {
                         recObj.UploadedImage1 = img.UploadedImage;
 
-                        // The row is marked Modified so that SaveChanges writes the image column.
-                        entities.UploadedImages.Attach(recObj);
+                        // The row, tracked since it was read, is marked Modified so that SaveChanges
+                        // writes the image column.
                         entities.ObjectStateManager.ChangeObjectState(recObj, System.Data.Entity.EntityState.Modified);
                         entities.SaveChanges();
                     }

@@ -285,7 +285,7 @@ namespace OfflineCOMES.Tests
         public void PassportPictureIsStoredAndOneTooLargeIsRefused()
         {
             AddExaminer(91041, "Picture", "TMA501", "P1", "P101");
-            string small = Picture("small.png", 250, 330, false), large = Picture("large.png", 250, 330, true);
+            string small = Picture("small.png", 250, 330, false), large = Picture("large.png", 250, 330, true), replacement = Picture("replacement.png", 220, 320, false);
             Assert.True(new FileInfo(large).Length > 65360);
             using (var frm = new frmDocumentUpload())
             {
@@ -294,13 +294,13 @@ namespace OfflineCOMES.Tests
                 Assert.Contains("::Validation::", Ui.Answer(() => Assert.False(frm.LoadPicture(large))));
                 Assert.True(frm.LoadPicture(small));
                 Assert.Contains("Upload Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
-                Assert.True(frm.LoadPicture(small));
-                Ui.Answer(() => frm.btnSave.PerformClick());
-                Assert.Equal(250, frm.picImage.Image.Width);
+                Assert.True(frm.LoadPicture(replacement));
+                Assert.Contains("Upload Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
+                Assert.Equal(220, frm.picImage.Image.Width);
                 frm.Close();
             }
             var rows = ContextDataProvider.GetUploadImagePic("", 91041).Tables[0].Rows;
-            Assert.Equal(File.ReadAllBytes(small), (byte[])rows.Cast<System.Data.DataRow>().Single()["UploadedImage"]);
+            Assert.Equal(File.ReadAllBytes(replacement), (byte[])rows.Cast<System.Data.DataRow>().Single()["UploadedImage"]);
         }
     
         [Fact]
