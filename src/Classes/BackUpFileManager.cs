@@ -558,7 +558,7 @@ namespace OfflineCOMES.Classes
                             else
                             {
                                 var masterTarget = lstMasters.Where(c => c.ExaminerID == examiner.ExaminerID).FirstOrDefault();
-                                var targetWithSN = lstMasters.Where(c => c.Surname == examiner.Telephone).FirstOrDefault();
+                                var targetWithSN = lstMasters.Where(c => c.Surname == examiner.Surname).FirstOrDefault();
 
                                 var target = entity.TempExaminerMasters.Where(c => c.Telephone == examiner.Telephone && c.Surname == examiner.Surname).FirstOrDefault();
                                 var targetWithPhone = lstTempMasters.Where(c => c.ExaminerID == examiner.ExaminerID).FirstOrDefault();

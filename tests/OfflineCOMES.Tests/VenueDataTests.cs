@@ -112,6 +112,27 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void ImportFinalListKeepingTheDataAddsAnExaminerOfTheMasterList()
+        {
+            Backup();
+            using (var db = Db.Context())
+            {
+                db.TempExaminerMasters.DeleteObject(db.TempExaminerMasters.Single(x => x.ExaminerID == 906102));
+                db.Teams.DeleteObject(db.Teams.Single(t => t.ExaminerId == 906102));
+                if (!db.ExaminerMasters.Any(x => x.ExaminerID == 906102)) db.ExaminerMasters.AddObject(new ExaminerMaster { ExaminerID = 906102, Uniquecode = "U906102", Surname = "Examiner2", PaperCode = PaperCode, MVCode = 1 });
+                db.SaveChanges();
+            }
+            var frm = Open("Start Import...");
+            frm.oFile.FileName = BackupFile;
+            Answer(frm.btnExport.PerformClick, DialogResult.Yes, no: "::Please Be sure First::");
+            using (var db = Db.Context())
+            {
+                Assert.Equal((long?)MV, db.TempExaminerMasters.Single(x => x.ExaminerID == 906102).acMVCode);
+                Assert.Equal(PaperCode + "/02", db.Teams.Single(t => t.ExaminerId == 906102).ExaminerCode);
+            }
+        }
+
+        [Fact]
         public void ResetEmptiesTheVenueDataSoTheNextStartAsksForSetup()
         {
             Ui.Answer(() => Open("Initialize Database").btnExport.PerformClick());
@@ -198,10 +219,10 @@ namespace OfflineCOMES.Tests
 
         /// <summary>
         /// Like Ui.Answer, but a file dialog is answered with its Open button (keeping the file
-        /// name set beforehand), a folder dialog picks the given folder, and frmWait is left to
-        /// finish and close itself.
+        /// name set beforehand), a folder dialog picks the given folder, a dialog captioned no is
+        /// answered No, and frmWait is left to finish and close itself.
         /// </summary>
-        static List<string> Answer(Action action, DialogResult answer, string folder = null)
+        static List<string> Answer(Action action, DialogResult answer, string folder = null, string no = null)
         {
             var seen = new List<string>();
             var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -220,7 +241,7 @@ namespace OfflineCOMES.Tests
                             bool browse = owner != null && owner.GetValue(form) is FolderBrowserDialog;
                             if (browse)
                                 typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner.GetValue(form), folder);
-                            form.DialogResult = browse ? DialogResult.OK : answer;
+                            form.DialogResult = browse ? DialogResult.OK : form.Text == no ? DialogResult.No : answer;
                         }
                     }
                 };
