@@ -12,21 +12,6 @@ namespace OfflineCOMES
     [DataContractAttribute(IsReference=true)]
     public class vwStaffSubjectHistory : EntityObject
     {
-        private long _ID;
-        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        [DataMemberAttribute()]
-        public long ID
-        {
-            get { return _ID; }
-            set
-            {
-                // A tracked entity may not change its key: the same value is skipped.
-                if (_ID == value) return;
-                ReportPropertyChanging("ID");
-                _ID = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ID");
-            }
-        }
         private Nullable<long> _StaffId;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -129,6 +114,21 @@ namespace OfflineCOMES
                 ReportPropertyChanging("ExamTypeName");
                 _ExamTypeName = StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ExamTypeName");
+            }
+        }
+        private long _ID;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public long ID
+        {
+            get { return _ID; }
+            set
+            {
+                // A tracked entity may not change its key: the same value is skipped.
+                if (_ID == value) return;
+                ReportPropertyChanging("ID");
+                _ID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID");
             }
         }
     }

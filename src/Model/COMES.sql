@@ -432,7 +432,7 @@ CREATE VIEW vwProvisionalLetter AS SELECT T.TeamId, T.MVCode AS acMvCode, T.Pape
   LEFT JOIN MarkingVenue D ON D.MVCode = E.MVCode LEFT JOIN Status S ON S.StatusId = E.StatusId LEFT JOIN Paper P ON P.PaperCode = T.PaperCode;
 CREATE VIEW vwStaffProfile AS SELECT S.StaffId, S.FullName, S.Designation, S.Office, S.Phone, S.EmailAddress, S.Username, S.RoleID, R.RoleName, S.MvCode, M.MVName
   FROM StaffProfile S LEFT JOIN Roles R ON R.RoleID = S.RoleID LEFT JOIN MarkingVenue M ON M.MVCode = S.MvCode;
-CREATE VIEW vwStaffSubjectHistory AS SELECT J.ID, J.StaffId, J.PaperCode, J.MarkingYear, S.EmailAddress, S.Phone, S.MvCode, U.ExamTypeId, X.ExamTypeName
+CREATE VIEW vwStaffSubjectHistory AS SELECT J.StaffId, J.PaperCode, J.MarkingYear, S.EmailAddress, S.Phone, S.MvCode, U.ExamTypeId, X.ExamTypeName, J.ID
   FROM StaffSubjects J INNER JOIN StaffProfile S ON S.StaffId = J.StaffId LEFT JOIN Setup U ON U.MvCode = S.MvCode LEFT JOIN ExamType X ON X.ExamTypeId = U.ExamTypeId;
 CREATE VIEW vwTeamFinal AS SELECT T.TeamId, T.MVCode AS acMvCode, T.PaperCode, T.ExaminerId, E.Uniquecode, T.ExaminerCode, E.Surname, E.FirstName, E.OtherName, T.Team, T.RankCode AS ActingRankcode, AR.RankName AS ActingRankName, T.[Group],
   E.RankCode, R.RankName, A.MVName AS ACMVName, A.SN, E.Telephone, E.ContactAddress, COALESCE(E.MVCode, T.MVCode) AS MVCode, M.MVName, E.NoOfMarking, AR.Level AS AcLevel, E.EmailAddress, E.StatusId, S.StatusName, P.PaperName,

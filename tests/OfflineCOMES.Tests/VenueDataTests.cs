@@ -97,8 +97,20 @@ namespace OfflineCOMES.Tests
         [Fact]
         public void ImportFinalListLoadsTheExportedFile()
         {
+            using (var db = Db.Context())
+            {
+                if (!db.StaffProfiles.Any(p => p.Username == "so9061")) db.StaffProfiles.AddObject(new StaffProfile { FullName = "Subject Officer", Username = "so9061", Password = new byte[] { 1 }, RoleID = 3, EmailAddress = "so9061@venue", MvCode = MV });
+                db.SaveChanges();
+                db.StaffSubjects.AddObject(new StaffSubject { StaffId = db.StaffProfiles.Single(p => p.Username == "so9061").StaffId, PaperCode = PaperCode, MarkingYear = "2026" });
+                db.SaveChanges();
+            }
             Backup();
-            using (var db = Db.Context()) { db.TempExaminerMasters.Single(x => x.ExaminerID == 906102).PaperCode = "X"; db.SaveChanges(); }
+            using (var db = Db.Context())
+            {
+                db.TempExaminerMasters.Single(x => x.ExaminerID == 906102).PaperCode = "X";
+                foreach (var subject in db.StaffSubjects.Where(j => j.PaperCode == PaperCode).ToList()) db.StaffSubjects.DeleteObject(subject);
+                db.SaveChanges();
+            }
             var frm = Open("Start Import...");
             frm.oFile.FileName = BackupFile;
             Answer(frm.btnExport.PerformClick, DialogResult.Yes);
@@ -108,6 +120,8 @@ namespace OfflineCOMES.Tests
                 Assert.Equal(PaperCode, back.PaperCode);
                 Assert.Equal((long?)MV, back.acMVCode);
                 Assert.Equal(2, db.Teams.Count(t => t.MVCode == MV));
+                var subject = db.StaffSubjects.Single(j => j.PaperCode == PaperCode);
+                Assert.Equal(new object[] { db.StaffProfiles.Single(p => p.Username == "so9061").StaffId, "2026" }, new object[] { subject.StaffId, subject.MarkingYear });
             }
         }
 
