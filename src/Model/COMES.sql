@@ -414,7 +414,7 @@ CREATE TABLE [VenueSubjects] (
 );
 CREATE VIEW vwActingMarkingVenue AS SELECT MVCode AS acMVCode, MVName FROM MarkingVenue;
 CREATE VIEW vwAvailableTeam AS SELECT DISTINCT MVCode, Team, PaperCode FROM Team;
-CREATE VIEW vwAvailableSubject AS SELECT SubjectCode, SubjectName FROM Subject WHERE SubjectCode NOT IN (SELECT SubjectCode FROM VenueSubjects);
+CREATE VIEW vwAvailableSubject AS SELECT SubjectCode, rtrim(MIN(PaperName), ' 0123456789') AS SubjectName FROM Paper WHERE SubjectCode IS NOT NULL AND SubjectCode NOT IN (SELECT SubjectCode FROM VenueSubjects) GROUP BY SubjectCode;
 CREATE VIEW vwCandidateMalpractice AS SELECT C.CentreNumber, C.PaperCode, C.CandidateMalpracticeCode, C.CandidateLower, C.Id, C.CandidateFrom, C.CandidateTo, C.CandidateUpper, C.MalpReference, M.MalpracticeDescription
   FROM CandidateMalpractice C LEFT JOIN MalpracticeCode M ON M.MalpracticeCode = C.CandidateMalpracticeCode;
 CREATE VIEW vwCentre AS SELECT CentreNo, CentreName FROM Centre;
@@ -446,7 +446,7 @@ CREATE VIEW vwTempExaminerMaster AS SELECT E.ExaminerID, E.Uniquecode, E.Surname
   E.FirstPromoExamType, E.FirstPromoYear, E.AllocateSW, E.MarkedPrevious, E.EmailAddress, E.ContactTown, E.StatusId, S.StatusName, E.CourseID, T.NoOfScripts, T.isReallocated, T.ReallocatedToExaminerId
   FROM TempExaminerMaster E LEFT JOIN Status S ON S.StatusId = E.StatusId LEFT JOIN Team T ON T.ExaminerId = E.ExaminerID AND T.PaperCode = E.PaperCode;
 CREATE VIEW vwVenuePaper AS SELECT DISTINCT P.PaperCode, P.PaperName FROM Paper P INNER JOIN Team T ON T.PaperCode = P.PaperCode;
-CREATE VIEW vwVenueSubject AS SELECT S.SubjectCode, S.SubjectName FROM Subject S INNER JOIN VenueSubjects V ON V.SubjectCode = S.SubjectCode;
+CREATE VIEW vwVenueSubject AS SELECT P.SubjectCode, rtrim(MIN(P.PaperName), ' 0123456789') AS SubjectName FROM Paper P INNER JOIN VenueSubjects V ON V.SubjectCode = P.SubjectCode GROUP BY P.SubjectCode;
 CREATE VIEW vwVenueSubjectPaper AS SELECT P.PaperCode, P.PaperName, P.LongCode, P.SubjectCode FROM Paper P INNER JOIN VenueSubjects V ON V.SubjectCode = P.SubjectCode;
 CREATE VIEW vwVenueSubjectsInTemp AS SELECT DISTINCT P.PaperCode, P.PaperName FROM Paper P INNER JOIN TempExaminerMaster E ON E.PaperCode = P.PaperCode;
 CREATE VIEW vwBroadsheetGenerator AS SELECT C.CentreNumber, C.PaperCode, C.CandidateMalpracticeCode AS MalpracticeCode,

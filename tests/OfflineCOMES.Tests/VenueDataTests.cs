@@ -163,7 +163,6 @@ namespace OfflineCOMES.Tests
         {
             using (var db = Db.Context())
             {
-                if (!db.Subjects.Any(s => s.SubjectCode == "VS61")) db.Subjects.AddObject(new Subject { SubjectCode = "VS61", SubjectName = "Venue Subject" });
                 db.Papers.Single(p => p.PaperCode == PaperCode).SubjectCode = "VS61";
                 db.SaveChanges();
             }
