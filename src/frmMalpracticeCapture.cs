@@ -312,15 +312,16 @@ namespace OfflineCOMES
                  selectedIndex = cboCandMalp.SelectedIndex
             }; CO.ShowDialog();
              
-            // A reference is asked for only when the selected type has a reference entry and a
-            // prompt text was set.
-            if ((objMalpReference != null) && (!string.IsNullOrEmpty(lblDisplayText.Text)))
+            // A reference is asked for only when the code picked in Add Many has a reference
+            // entry; a cancelled Add Many leaves no code, so nothing is asked.
+            vwMalpReference batchMalpReference = lstMalpReference.Where(c => c.MalpracticeCode == ContextDataProvider.BatchMalpCode).FirstOrDefault();
+            if (batchMalpReference != null)
             {
                 if (string.IsNullOrEmpty(txtMalpReference.Text.Trim()))
                 {
                     MsgBox.InputBox.SetLanguage(MsgBox.InputBox.Language.English);
-                    DialogResult myAnswer = MsgBox.InputBox.ShowDialog("Please " + lblDisplayText.Text,
-                    lblDisplayText.Text,
+                    DialogResult myAnswer = MsgBox.InputBox.ShowDialog("Please " + batchMalpReference.displayText,
+                    batchMalpReference.displayText,
                     MsgBox.InputBox.Icon.Question,
                     MsgBox.InputBox.Buttons.OKCancel,
                     MsgBox.InputBox.Type.TextBox,
@@ -332,7 +333,7 @@ namespace OfflineCOMES
                     if ((myAnswer == DialogResult.OK) || (myAnswer == DialogResult.Yes)) txtMalpReference.Text = MsgBox.InputBox.ResultValue;
                     if (string.IsNullOrEmpty(txtMalpReference.Text.Trim()))
                     {
-                        MessageBox.Show("Please " + lblDisplayText.Text, "::Validation::", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show("Please " + batchMalpReference.displayText, "::Validation::", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
                 }
@@ -541,10 +542,11 @@ namespace OfflineCOMES
                         from = dgData.Rows[i].Cells[4].Value.ToString().Trim();
                         to = dgData.Rows[i].Cells[5].Value.ToString().Trim();
                         upper = dgData.Rows[i].Cells[6].Value.ToString().Trim();
-                        // The reference prefix comes from the malpractice type selected when Save
-                        // is clicked, and is applied to every row. When that type has no reference
-                        // entry, the stored reference is empty.
-                        malpReference = (objMalpReference != null) ? (string.Format("{0}: {1}", objMalpReference.description, dgData.Rows[i].Cells[7].Value.ToString().Trim())) : "";
+                        // The reference prefix comes from the reference entry of the row's own
+                        // malpractice code. When that code has no reference entry, the stored
+                        // reference is empty.
+                        vwMalpReference rowMalpReference = lstMalpReference.Where(c => c.MalpracticeCode == malpCode).FirstOrDefault();
+                        malpReference = (rowMalpReference != null) ? (string.Format("{0}: {1}", rowMalpReference.description, dgData.Rows[i].Cells[7].Value.ToString().Trim())) : "";
 
                         if (!string.IsNullOrEmpty(centreNo))
                         {

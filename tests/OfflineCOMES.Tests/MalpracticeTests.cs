@@ -70,9 +70,9 @@ namespace OfflineCOMES.Tests
 
         /// <summary>
         /// Clicks "Click to Add Many": the user types the numbers in that dialog and presses OK,
-        /// then types the reference when the input box asks for it.
+        /// picking the given code there, if any, then types the reference when the input box asks.
         /// </summary>
-        static void AddMany(frmMalpracticeCapture f, string candNos, string reference = "")
+        static void AddMany(frmMalpracticeCapture f, string candNos, string reference = "", string code = null)
         {
             using (var t = new Timer { Interval = 50 })
             {
@@ -81,6 +81,8 @@ namespace OfflineCOMES.Tests
                     var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(d => d.Modal);
                     if (dialog is frmMalpracticeCaptureMany)
                     {
+                        var codes = C<ComboBox>(dialog, "cboCandMalp");
+                        if (code != null) codes.SelectedIndex = codes.Items.Cast<vwMalpracticeCode>().ToList().FindIndex(m => m.MalpracticeCode == code);
                         C<TextBox>(dialog, "txtCandNos").Text = candNos;
                         C<Button>(dialog, "btnOK").PerformClick();
                     }
@@ -121,6 +123,23 @@ namespace OfflineCOMES.Tests
             using (var db = Db.Context())
                 Assert.Equal(new[] { "Foreign material: Script 12", "Foreign material: Bag 4", "Foreign material: Bag 4" },
                     db.CandidateMalpractices.Where(c => c.CentreNumber == Centre && c.CandidateLower.StartsWith("60")).OrderBy(c => c.CandidateLower).Select(c => c.MalpReference).ToArray());
+            f.Close();
+        }
+
+        [Fact]
+        public void EachRowKeepsTheReferenceOfItsOwnCode()
+        {
+            var f = Open(Code);
+            AddToGrid(f, "701");
+            C<TextBox>(f, "textBox1").Text = RefCode;
+            C<TextBox>(f, "txtMalpReference").Text = "REF-1";
+            AddToGrid(f, "702");
+            C<TextBox>(f, "textBox1").Text = Code;
+            AddMany(f, "703 704", "Bag 9", RefCode);
+            Save(f);
+            using (var db = Db.Context())
+                Assert.Equal(new[] { "", "Foreign material: REF-1", "Foreign material: Bag 9", "Foreign material: Bag 9" },
+                    db.CandidateMalpractices.Where(c => c.CentreNumber == Centre && c.CandidateLower.StartsWith("70")).OrderBy(c => c.CandidateLower).Select(c => c.MalpReference).ToArray());
             f.Close();
         }
 
