@@ -37,15 +37,14 @@ namespace OfflineCOMES.Classes
                                   ).Sum(c => c.NoOfScripts) ?? 0;
 
                     // The allocation comes from the first Team row for the code. If there is no
-                    // row, it counts as 0, and no history can then be added or updated.
+                    // row, it counts as 0, and only an entry of 0 scripts passes.
                     long? numberOfScriptsAllocated = db.Teams.Where(c => c.ExaminerCode == history.ExaminerCode).Select(c => c.NoOfScripts).FirstOrDefault();
 
                     if (originalData != null)
                     {
-                        // The allowance check compares the allocation with the total already
-                        // stored, before this submission is counted. An update passes whenever the
-                        // stored total is below the allocation, whatever the new count is.
-                        if ((numberOfScriptsAllocated ?? 0) > (totalExaminerScriptMarked ?? 0))
+                        // An entry passes when the examiner's total with it, an update counting its
+                        // new number in place of its old one, does not pass the allocation.
+                        if ((numberOfScriptsAllocated ?? 0) >= (totalExaminerScriptMarked ?? 0) - (originalData.NoOfScripts ?? 0) + (history.NoOfScripts ?? 0))
                         {
                             resultMsg = string.Format("Records successfully updated from {0} to {1} for the Examiner Code: {2}", originalData.NoOfScripts, history.NoOfScripts, history.ExaminerCode);
                             originalData.NoOfScripts = history.NoOfScripts;
@@ -59,7 +58,7 @@ namespace OfflineCOMES.Classes
                     }
                     else
                     {
-                        if ((numberOfScriptsAllocated ?? 0) > (totalExaminerScriptMarked ?? 0))
+                        if ((numberOfScriptsAllocated ?? 0) >= (totalExaminerScriptMarked ?? 0) + (history.NoOfScripts ?? 0))
                         {
                             db.finPaymentTemplateHistories.AddObject(history);
                             resultMsg = string.Format("Records successfully submitted for the Examiner Code: {0}", history.ExaminerCode);

@@ -182,12 +182,16 @@ namespace OfflineCOMES.Tests
         public void ScriptsBeyondTheAllocationAreRefused()
         {
             Seed("FIN601", 96001);
-            var examiner = ClsExaminerPayment.getPaymentTemplate("FIN601", MV)[0];
+            using (var db = Db.Context()) { db.Teams.Single(t => t.ExaminerCode == "FIN601-2").NoOfScripts = 0; db.SaveChanges(); }
+            var examiners = ClsExaminerPayment.getPaymentTemplate("FIN601", MV);
             string msg;
-            Assert.True(Capture("FIN601", examiner, 100, out msg));
-            Assert.False(Capture("FIN601", examiner, 120, out msg));
+            Assert.False(Capture("FIN601", examiners[0], 120, out msg));
             Assert.Contains("You cannot add more", msg);
-            Assert.Equal(100, ClsExaminerPayment.getPaymentTemplate("FIN601", MV)[0].NoOfScripts);
+            Assert.True(Capture("FIN601", examiners[0], 100, out msg));
+            Assert.False(Capture("FIN601", examiners[0], 130, out msg));
+            Assert.True(Capture("FIN601", examiners[0], 90, out msg));
+            Assert.True(Capture("FIN601", examiners[1], 0, out msg));
+            Assert.Equal(90, ClsExaminerPayment.getPaymentTemplate("FIN601", MV)[0].NoOfScripts);
         }
 
         [Fact]
