@@ -99,6 +99,7 @@ namespace OfflineCOMES
                     }
 
                     Cdb.SaveChanges();
+                    restoreSessionRoles();
 
                     subjectOfficerSaveStatus = true;
 

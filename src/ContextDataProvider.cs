@@ -182,6 +182,19 @@ namespace OfflineCOMES
             
         }
 
+        /// <summary>
+        /// Puts the session's role flags and officer ids back to the logged-in user's after
+        /// updateSetup ran for a person being registered; the Setup row is not written again.
+        /// </summary>
+        private static void restoreSessionRoles()
+        {
+            using (COMESEntities session = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
+            {
+                StaffProfile self = session.StaffProfiles.FirstOrDefault(u => u.StaffId == login_staffid);
+                if (self != null) updateSetup(session, self);
+            }
+        }
+
         private static void updateSetup(COMESEntities db, StaffProfile user)
         {
             OPERATORID = VENUEHEADID = SUBJECTOFFICERID = MALPOFFICERID = ACCOUNTOFFICERID = 0;
@@ -351,7 +364,7 @@ namespace OfflineCOMES
                             {
                                 updateSetup(db, dp);
                                 db.SaveChanges();
-                                
+                                restoreSessionRoles();
                             }
                         }
                        

@@ -409,7 +409,11 @@ namespace OfflineCOMES
             this.importCentresToolStripMenuItem.Visible = ContextDataProvider.isHeadofvenue ? true : false;
             this.toolStripButton2.Visible = ContextDataProvider.isHeadofvenue ? true : false;
             // A malpractice officer sees the malpractice entries even without being head of venue.
-            // The head of venue sees them in every setup.
+            // The head of venue sees them in every setup. Other users, the next one after a log
+            // off included, have them hidden as frmMain_Load hides them at start.
+            this.malpracticeDataEntryToolStripMenuItem.Visible = false;
+            this.generateBroadSheetToolStripMenuItem.Visible = false;
+            this.openBroadSheetReportToolStripMenuItem.Visible = false;
             if (ContextDataProvider.isHeadofvenue == true || ContextDataProvider.isMalpracticeOfficer == true)
             {
                 this.exportMalpracticeDataToolStripMenuItem.Visible = true;

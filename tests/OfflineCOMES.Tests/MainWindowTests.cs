@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using OfflineCOMES;
@@ -25,6 +26,41 @@ namespace OfflineCOMES.Tests
                 main.RemoveSubMenu(provisional, "Provisional List");
                 Assert.Empty(teams.DropDownItems);
                 Assert.Empty(provisional.DropDownItems);
+            }
+        }
+
+        /// <summary>Log off, then log in as the given user at the login dialog.</summary>
+        static void LogOffAndLogIn(frmMain main, string user)
+        {
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var login in Application.OpenForms.OfType<frmLogin>().ToList())
+                    {
+                        login.txtUsername.Text = user;
+                        login.txtPassword.Text = "pw";
+                        login.btnLogin.PerformClick();
+                    }
+                };
+                timer.Start();
+                typeof(frmMain).GetMethod("logOffToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, null });
+            }
+        }
+
+        [Fact]
+        public void AfterLogOffTheSecretaryHasNoMalpracticeEntry()
+        {
+            SampleVenueTests.Import();
+            Assert.True(ContextDataProvider.AddLogin("Menu Head", "Head", "Office", "0701", "menuhead@venue.example", 1, "menu_head", "pw", true, "LP1"));
+            Assert.True(ContextDataProvider.AddLogin("Menu Secretary", "Secretary", "Office", "0702", "menusec@venue.example", 2, "menu_sec", "pw", true, "LP2"));
+            using (var main = new frmMain())
+            {
+                var entry = (ToolStripMenuItem)typeof(frmMain).GetField("malpracticeDataEntryToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+                LogOffAndLogIn(main, "menu_head");
+                Assert.True(entry.Available);
+                LogOffAndLogIn(main, "menu_sec");
+                Assert.False(entry.Available);
             }
         }
     }

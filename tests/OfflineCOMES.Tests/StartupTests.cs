@@ -218,6 +218,9 @@ namespace OfflineCOMES.Tests
                 SQLiteAccessor.ExecuteNonQuery("INSERT INTO Paper (PaperCode, PaperName) VALUES ('930002', 'Startup Paper 2');" +
                     "INSERT INTO Team (MVCode, PaperCode, ExaminerId, ExaminerCode, Team) VALUES (9302, '930002', 930002, 'E2', 'T1');" +
                     "INSERT INTO Setup (MvCode, ExamTypeId, MarkingYear) VALUES (9302, 1, 2031);");
+                AddStaff("st_head", "pw", 1, true);
+                Assert.True(ContextDataProvider.Login("st_head", "pw", false));
+                int head = ContextDataProvider.login_staffid;
                 var form = new frmUserSetupExpanded();
                 form.Show();
                 form.cboRole.SelectedIndex = form.cboRole.Items.Cast<Role>().ToList().FindIndex(r => r.RoleName == "Subject Officer");
@@ -232,6 +235,9 @@ namespace OfflineCOMES.Tests
                     Assert.Equal("930002", db.StaffSubjects.Single(s => s.StaffId == id).PaperCode);
                     Assert.Equal(id, db.Setups.Single().SubjectOfficerId);
                 }
+                // The logged-in head of venue keeps the session's roles.
+                Assert.True(ContextDataProvider.isHeadofvenue && !ContextDataProvider.isSubjectOfficer);
+                Assert.Equal(new[] { head, 0 }, new[] { ContextDataProvider.VENUEHEADID, ContextDataProvider.SUBJECTOFFICERID });
                 form.Dispose();
             });
         }
