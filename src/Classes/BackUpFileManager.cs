@@ -20,7 +20,8 @@ namespace OfflineCOMES.Classes
             //Begin Data export process
             try
             {
-                if (!ContextDataProvider.DataUploadStarted)
+                // The papers are chosen on a backup, and on an upload when none were chosen yet.
+                if (!ContextDataProvider.DataUploadStarted || ClsExaminerMaster.GetUploadPapers().Count == 0)
                 {
                     var waitUpload = new frmWaitUpload();
                     waitUpload.btnUpload.Text = "Start Backup";
@@ -295,14 +296,13 @@ namespace OfflineCOMES.Classes
                 File.SetAttributes(fullFileName, FileAttributes.ReadOnly);
 
                 ContextDataProvider.UpdateBackupCreated(ContextDataProvider.MVCODE);
+                ContextDataProvider.fileToUpload = fullFileName;
+                UploadQCToOnlineServer(ContextDataProvider.fileToUpload);
                 if (!ContextDataProvider.isOnlineConnectionStatrted || !ContextDataProvider.isHeadofvenue)
                 {
                     MessageBox.Show("Your List of Objects were successfully Exported and encrypted into " + folderName, "Backup...", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     System.Diagnostics.Process.Start(folderName, "explorer.exe");
                 }
-
-                ContextDataProvider.fileToUpload = fullFileName;
-                UploadQCToOnlineServer(ContextDataProvider.fileToUpload);
             }
             catch (Exception exc)
             {

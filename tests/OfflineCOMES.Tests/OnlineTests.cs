@@ -88,7 +88,7 @@ namespace OfflineCOMES.Tests
         }
 
         /// <summary>Opens frmUploadData, enters the online password and clicks Login and Upload.</summary>
-        static List<string> Upload(string password)
+        static List<string> Upload(string password, Func<Form, bool> own = null)
         {
             return Ui.Answer(() =>
             {
@@ -98,7 +98,7 @@ namespace OfflineCOMES.Tests
                     form.Controls["txtPassword"].Text = password;
                     ((Button)form.Controls["btnUpload"]).PerformClick();
                 }
-            });
+            }, DialogResult.OK, own);
         }
 
         string[] Received(string folder, int mv)
@@ -122,6 +122,31 @@ namespace OfflineCOMES.Tests
             Assert.Equal(File.ReadAllBytes(ContextDataProvider.fileToUpload), File.ReadAllBytes(received[0]));
             Assert.Equal("File " + Path.GetFileName(received[0]) + " (" + new FileInfo(received[0]).Length + " bytes) was received.", ContextDataProvider.displayMessage);
             Assert.False(ContextDataProvider.isOnlineConnectionStatrted);
+        }
+
+        [Fact]
+        public void FirstUploadOfAVenueAsksForThePapersAndSendsThem()
+        {
+            HeadOfVenue(9106, "hovsix");
+            using (var db = Db.Context())
+            {
+                foreach (var chosen in db.UploadPapers.ToList()) db.UploadPapers.DeleteObject(chosen);
+                db.SaveChanges();
+            }
+            server.AddUser("hovsix@venue.example", "online-pw", "Hovsix Hov", 9106, "", "");
+
+            var captions = Upload("online-pw", f =>
+            {
+                var pick = f as frmWaitUpload;
+                if (pick == null) return false;
+                pick.clbPapers.SetItemChecked(pick.clbPapers.Items.Cast<vwPaperListing>().ToList().FindIndex(p => p.PaperCode == "P9106"), true);
+                pick.chkVerify.Checked = true;
+                pick.btnUpload.PerformClick();
+                return true;
+            });
+
+            Assert.Equal("Upload to Online Server", captions.Last());
+            Assert.Single(Received(server.UploadFolder, 9106));
         }
 
         [Fact]
@@ -163,13 +188,38 @@ namespace OfflineCOMES.Tests
         public void QualityControlSamplesAreCapturedListedAndTheirFileReachesTheServer()
         {
             HeadOfVenue(9104, "hovfour");
-            var captions = Ui.Answer(() =>
+            var captions = CaptureSamples(9104);
+
+            Assert.Equal(new[] { "Result Msg:QCSample Upload" }, captions);
+            using (var db = Db.Context())
+                Assert.Equal("47", db.QualityControlSamples.Single(q => q.MVCode == 9104).Score);
+            var received = Received(server.QcFolder, 9104);
+            Assert.Single(received);
+            Assert.Equal(File.ReadAllBytes(ContextDataProvider.fileToUpload), File.ReadAllBytes(received[0]));
+            Assert.StartsWith("Quality control file ", ContextDataProvider.displayMessage);
+        }
+
+        [Fact]
+        public void QualityControlSamplesOfTheSecretaryReachTheServer()
+        {
+            HeadOfVenue(9107, "hovseven");
+            Assert.True(ContextDataProvider.AddLogin("Secseven Sec", "Secretary", "Venue", "0709107", "secseven@venue.example", 2, "secseven", "local", true, "LPS9107"));
+            Assert.True(ContextDataProvider.Login("secseven", "local", false));
+
+            Assert.Contains("Result Msg:QCSample Upload", CaptureSamples(9107));
+            Assert.Single(Received(server.QcFolder, 9107));
+        }
+
+        /// <summary>Capture Quality Control Sample: a sample of paper P + mv, scored twice, then exported.</summary>
+        static List<string> CaptureSamples(int mv)
+        {
+            return Ui.Answer(() =>
             {
                 using (var form = new frmQualityControl())
                 {
                     form.Show();
                     var paper = (ComboBox)form.Controls["cboPaper"];
-                    paper.SelectedValue = "P9104";
+                    paper.SelectedValue = "P" + mv;
                     form.Controls["txtCandNo"].Text = "4410101";
                     form.Controls["txtScore"].Text = "45";
                     ((Button)form.Controls["btnAdd"]).PerformClick();
@@ -180,14 +230,6 @@ namespace OfflineCOMES.Tests
                     ((Button)form.Controls["btnExport"]).PerformClick();
                 }
             });
-
-            Assert.Equal(new[] { "Result Msg:QCSample Upload" }, captions);
-            using (var db = Db.Context())
-                Assert.Equal("47", db.QualityControlSamples.Single(q => q.MVCode == 9104).Score);
-            var received = Received(server.QcFolder, 9104);
-            Assert.Single(received);
-            Assert.Equal(File.ReadAllBytes(ContextDataProvider.fileToUpload), File.ReadAllBytes(received[0]));
-            Assert.StartsWith("Quality control file ", ContextDataProvider.displayMessage);
         }
     }
 }

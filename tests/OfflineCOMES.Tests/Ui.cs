@@ -7,11 +7,12 @@ namespace OfflineCOMES.Tests
 {
     /// <summary>
     /// Runs code that shows modal dialogs (message boxes, forms): every dialog that opens is
-    /// answered with the given result and closed, and its caption is recorded.
+    /// answered with the given result and closed, unless own answers it and returns true, and
+    /// its caption is recorded.
     /// </summary>
     public static class Ui
     {
-        public static List<string> Answer(Action action, DialogResult answer = DialogResult.OK)
+        public static List<string> Answer(Action action, DialogResult answer = DialogResult.OK, Func<Form, bool> own = null)
         {
             var seen = new List<string>();
             var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -22,7 +23,7 @@ namespace OfflineCOMES.Tests
                     foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !before.Contains(f)).ToList())
                     {
                         seen.Add(form.Text);
-                        form.DialogResult = answer;
+                        if (own == null || !own(form)) form.DialogResult = answer;
                     }
                 };
                 timer.Start();
