@@ -162,11 +162,11 @@ namespace OfflineCOMES
         }
 
 
-        vwMalpReference SearchMalpRefernce(vwMalpracticeCode result)
+        vwMalpReference SearchMalpRefernce(string malpracticeCode)
         {
             // Returns the first reference entry for the code, or null when the type needs no
             // reference.
-            return lstMalpReference.Where(c => c.MalpracticeCode == result.MalpracticeCode).FirstOrDefault();
+            return lstMalpReference.Where(c => c.MalpracticeCode == malpracticeCode).FirstOrDefault();
         }
 
         void LoadExistingGrid()
@@ -314,7 +314,7 @@ namespace OfflineCOMES
              
             // A reference is asked for only when the code picked in Add Many has a reference
             // entry; a cancelled Add Many leaves no code, so nothing is asked.
-            vwMalpReference batchMalpReference = lstMalpReference.Where(c => c.MalpracticeCode == ContextDataProvider.BatchMalpCode).FirstOrDefault();
+            vwMalpReference batchMalpReference = SearchMalpRefernce(ContextDataProvider.BatchMalpCode);
             if (batchMalpReference != null)
             {
                 if (string.IsNullOrEmpty(txtMalpReference.Text.Trim()))
@@ -490,7 +490,7 @@ namespace OfflineCOMES
                 // A non-null reference shows the reference text box and its prompt. Null hides the
                 // box and clears the prompt, which also turns off the reference checks on add and
                 // batch add.
-                objMalpReference = SearchMalpRefernce(result);
+                objMalpReference = SearchMalpRefernce(result.MalpracticeCode);
                 if (objMalpReference != null)
                 {
                     txtMalpReference.Visible = true;
@@ -545,7 +545,7 @@ namespace OfflineCOMES
                         // The reference prefix comes from the reference entry of the row's own
                         // malpractice code. When that code has no reference entry, the stored
                         // reference is empty.
-                        vwMalpReference rowMalpReference = lstMalpReference.Where(c => c.MalpracticeCode == malpCode).FirstOrDefault();
+                        vwMalpReference rowMalpReference = SearchMalpRefernce(malpCode);
                         malpReference = (rowMalpReference != null) ? (string.Format("{0}: {1}", rowMalpReference.description, dgData.Rows[i].Cells[7].Value.ToString().Trim())) : "";
 
                         if (!string.IsNullOrEmpty(centreNo))

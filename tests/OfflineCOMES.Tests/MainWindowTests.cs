@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using OfflineCOMES;
@@ -32,20 +31,16 @@ namespace OfflineCOMES.Tests
         /// <summary>Log off, then log in as the given user at the login dialog.</summary>
         static void LogOffAndLogIn(frmMain main, string user)
         {
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
+            Ui.Answer(() => typeof(frmMain).GetMethod("logOffToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, null }),
+                DialogResult.OK, f =>
                 {
-                    foreach (var login in Application.OpenForms.OfType<frmLogin>().ToList())
-                    {
-                        login.txtUsername.Text = user;
-                        login.txtPassword.Text = "pw";
-                        login.btnLogin.PerformClick();
-                    }
-                };
-                timer.Start();
-                typeof(frmMain).GetMethod("logOffToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, null });
-            }
+                    var login = f as frmLogin;
+                    if (login == null) return false;
+                    login.txtUsername.Text = user;
+                    login.txtPassword.Text = "pw";
+                    login.btnLogin.PerformClick();
+                    return true;
+                });
         }
 
         [Fact]
