@@ -1512,8 +1512,8 @@ namespace OfflineCOMES.Classes
                             RankCode = drResult.RankCode,
                             Group = drResult.Group,
                             NoOfScripts = drResult.NoOfScripts,
-							isReallocated = drResult.isReallocated,
-							ReallocatedToExaminerId = drResult.ReallocatedToExaminerId
+                            isReallocated = drResult.isReallocated,
+                            ReallocatedToExaminerId = drResult.ReallocatedToExaminerId
                         };
                         entity.Teams.AddObject(team);
                     }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using OfflineCOMES;
 using OfflineCOMES.Classes;
 using Xunit;
+using static OfflineCOMES.Tests.Ui;
 
 namespace OfflineCOMES.Tests
 {
@@ -14,11 +15,6 @@ namespace OfflineCOMES.Tests
     public class BiometricTests
     {
         public BiometricTests() { Db.Context().Dispose(); }
-
-        static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
 
         // Opens the form as frmMain's handler does (less the MDI parent) on the given paper.
         static frmExaminerBiometricCapture Open(string paperCode)
@@ -32,18 +28,15 @@ namespace OfflineCOMES.Tests
         // Answers the engine's file dialog (Mono's: file name box, then Open) with the given file.
         static void PickFile(string path, Action action)
         {
-            using (var timer = new Timer { Interval = 50 })
+            Ui.Answer(action, DialogResult.OK, dialog =>
             {
-                timer.Tick += (s, e) =>
+                if (dialog.Text == "Fingerprint image")
                 {
-                    var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text == "Fingerprint image");
-                    if (dialog == null) return;
                     dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                     dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-                };
-                timer.Start();
-                action();
-            }
+                }
+                return true;
+            });
         }
 
         [Fact]

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using OfflineCOMES;
 using OfflineCOMES.Classes;
 using Xunit;
+using static OfflineCOMES.Tests.Ui;
 
 namespace OfflineCOMES.Tests
 {
@@ -20,11 +21,6 @@ namespace OfflineCOMES.Tests
         {
             Db.Context().Dispose();
             ContextDataProvider.MVCODE = MV;
-        }
-
-        static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
         }
 
         static List<string> Click(Form form, string button)

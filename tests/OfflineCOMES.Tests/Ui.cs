@@ -31,5 +31,10 @@ namespace OfflineCOMES.Tests
             }
             return seen;
         }
+
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
     }
 }

@@ -237,31 +237,21 @@ namespace OfflineCOMES.Tests
         /// </summary>
         static List<string> Answer(Action action, DialogResult answer, string folder = null, string no = null)
         {
-            var seen = new List<string>();
-            var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            using (var timer = new Timer { Interval = 50 })
+            return Ui.Answer(action, answer, form =>
             {
-                timer.Tick += (s, e) =>
+                if (form is frmWait) return true;
+                var open = Controls(form).OfType<Button>().FirstOrDefault(b => b.Text == "Open");
+                var owner = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (open != null) open.PerformClick();
+                else
                 {
-                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is frmWait) && !before.Contains(f)).ToList())
-                    {
-                        seen.Add(form.Text);
-                        var open = Controls(form).OfType<Button>().FirstOrDefault(b => b.Text == "Open");
-                        var owner = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
-                        if (open != null) open.PerformClick();
-                        else
-                        {
-                            bool browse = owner != null && owner.GetValue(form) is FolderBrowserDialog;
-                            if (browse)
-                                typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner.GetValue(form), folder);
-                            form.DialogResult = browse ? DialogResult.OK : form.Text == no ? DialogResult.No : answer;
-                        }
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return seen;
+                    bool browse = owner != null && owner.GetValue(form) is FolderBrowserDialog;
+                    if (browse)
+                        typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner.GetValue(form), folder);
+                    form.DialogResult = browse ? DialogResult.OK : form.Text == no ? DialogResult.No : answer;
+                }
+                return true;
+            });
         }
 
         static IEnumerable<Control> Controls(Control parent)
