@@ -71,12 +71,13 @@ namespace OfflineCOMES.Classes
                     }
 
                     // The payment template is added or updated even when the history change was
-                    // refused (its script count only when accepted). Both are written by the single
-                    // SaveChanges below.
+                    // refused (its script count only when accepted, a new one's 0 when refused).
+                    // Both are written by the single SaveChanges below.
                     finPaymentTemplate Excupdate = db.finPaymentTemplates.Where(c => c.ExaminerID == paytemp.ExaminerID).FirstOrDefault();
 
                     if (Excupdate == null)
                     {
+                        if (!result) paytemp.NoOfScripts = 0;
                         db.finPaymentTemplates.AddObject(paytemp);
                     }
                     else

@@ -183,6 +183,7 @@ namespace OfflineCOMES.Tests
             string msg;
             Assert.False(Capture("FIN601", examiners[0], 120, out msg));
             Assert.Contains("You cannot add more", msg);
+            Assert.Equal(0, ClsExaminerPayment.getPaymentTemplate("FIN601", MV)[0].NoOfScripts); // what Compute pays from
             Assert.True(Capture("FIN601", examiners[0], 100, out msg));
             Assert.False(Capture("FIN601", examiners[0], 130, out msg));
             Assert.True(Capture("FIN601", examiners[0], 90, out msg));
