@@ -103,7 +103,8 @@ namespace OfflineCOMES.Classes
         }
 
         /// <summary>
-        /// Empties each named table (SQLite has no TRUNCATE), all or none.
+        /// Empties each named table as a truncate does (SQLite has no TRUNCATE), its AUTOINCREMENT
+        /// counter included, all or none.
         /// </summary>
         public static void TruncateTables(List<string> tables)
         {
@@ -111,8 +112,15 @@ namespace OfflineCOMES.Classes
             using (var tx = con.BeginTransaction())
             {
                 foreach (var table in tables)
+                {
                     using (var cmd = new SQLiteCommand("DELETE FROM [" + table.Replace("]", "") + "]", con, tx))
                         cmd.ExecuteNonQuery();
+                    using (var cmd = new SQLiteCommand("DELETE FROM sqlite_sequence WHERE name = @name", con, tx))
+                    {
+                        cmd.Parameters.AddWithValue("@name", table);
+                        cmd.ExecuteNonQuery();
+                    }
+                }
                 tx.Commit();
             }
         }

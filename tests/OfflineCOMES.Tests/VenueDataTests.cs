@@ -123,6 +123,14 @@ namespace OfflineCOMES.Tests
                 var subject = db.StaffSubjects.Single(j => j.PaperCode == PaperCode);
                 Assert.Equal(new object[] { db.StaffProfiles.Single(p => p.Username == "so9061").StaffId, "2026" }, new object[] { subject.StaffId, subject.MarkingYear });
             }
+
+            // After Reset Marking Venue the staff come back with the file's StaffId, so the subject officer keeps the paper.
+            Ui.Answer(() => Open("Initialize Database").btnExport.PerformClick());
+            frm = Open("Start Import...");
+            frm.oFile.FileName = BackupFile;
+            Answer(frm.btnExport.PerformClick, DialogResult.Yes);
+            using (var db = Db.Context())
+                Assert.Equal(db.StaffProfiles.Single(p => p.Username == "so9061").StaffId, db.StaffSubjects.Single(j => j.PaperCode == PaperCode).StaffId);
         }
 
         [Fact]
