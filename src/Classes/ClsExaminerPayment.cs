@@ -322,10 +322,13 @@ namespace OfflineCOMES.Classes
                         finPaymentTemplates.ForEach((a) =>
                         {
                             var curExaminer = paperExaminers.Where(c => c.ExaminerId == a.ExaminerID).FirstOrDefault();
+                                // An examiner no longer in the paper's team view is not listed in
+                                // Examiner Payments, so the template is left as it is.
+                                if (curExaminer == null) return;
                                 // The rank's lump sum is looked up by the examiner's RankCode from
-                                // the team view.
+                                // the team view; a rank with none gives 0.
                                 decimal lumpsum = ranks
-                                             .Where(c => c.RankCode == curExaminer.RankCode).Select(c => c.LumpSum).FirstOrDefault().Value;
+                                             .Where(c => c.RankCode == curExaminer.RankCode).Select(c => c.LumpSum).FirstOrDefault() ?? 0;
                                 // Marking pay is scripts times the paper's fee. For example, 40
                                 // scripts at 50 gives 2000.
                                 a.MarkingAmount = ((decimal)a.NoOfScripts * item.MarkFee);

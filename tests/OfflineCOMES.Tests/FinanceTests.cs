@@ -250,6 +250,29 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void ComputeGoesOnPastARankWithoutLumpSumAndAnExaminerLeftOffTheTeam()
+        {
+            Seed("FIN702", 97101);
+            ClsPapers.UpdateMarkFees(new List<Paper> { new Paper { PaperCode = "FIN702", MarkFee = 50 } });
+            using (var db = Db.Context())
+            {
+                db.Ranks.AddObject(new Rank { RankCode = 9106, RankName = "Fin Supervisor", Level = 4, AttendanceFee = 100 });
+                db.TempExaminerMasters.Single(e => e.ExaminerID == 97101).RankCode = 9106;
+                db.SaveChanges();
+            }
+            var examiners = ClsExaminerPayment.getPaymentTemplate("FIN702", MV);
+            string msg;
+            Assert.True(Capture("FIN702", examiners[0], 20, out msg));
+            Assert.True(Capture("FIN702", examiners[1], 10, out msg));
+            using (var db = Db.Context()) { db.Teams.DeleteObject(db.Teams.Single(t => t.ExaminerId == 97102)); db.SaveChanges(); }
+            var process = new frmProcessPayments();
+            Ui.Answer(() => process.ShowDialog());
+            Assert.Equal("Examiners' payment data computed", process.lblStatus.Text);
+            var paid = ClsExaminerPayment.getPaymentTemplate("FIN702", MV).Single();
+            Assert.Equal(new decimal?[] { 1000m, 0m }, new[] { paid.MarkingAmount, paid.LumpSum }); // 20 x 50; no lump sum
+        }
+
+        [Fact]
         public void ExaminerPaymentsClosingPromptCountsThePaymentsList()
         {
             ContextDataProvider.examinerReporsitory.Add(new tempExaminer());
