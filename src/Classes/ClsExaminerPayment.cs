@@ -335,10 +335,10 @@ namespace OfflineCOMES.Classes
                                 // Tax is the marking amount times VATRate from the payment
                                 // settings. A rate of 0.075 on 2000 gives 150.
                                 a.CalculatedTax = a.MarkingAmount * paySettings.VATRate;
-                                // Examiners whose rank name contains "assit" (any case) are paid
-                                // per script instead of the rank lump sum. For example, 40 scripts
-                                // at a fee of 50 gives 2000.
-                                a.LumpSum = curExaminer.RankName.ToLower().Contains("assit") ? (a.NoOfScripts * paperFee) : lumpsum;
+                                // Examiners whose rank name contains "assit" or "assistant" (any
+                                // case) are paid per script instead of the rank lump sum. For
+                                // example, 40 scripts at a fee of 50 gives 2000.
+                                a.LumpSum = curExaminer.RankName.ToLower().Contains("assit") || curExaminer.RankName.ToLower().Contains("assistant") ? (a.NoOfScripts * paperFee) : lumpsum;
                         });
 
                         

@@ -250,6 +250,24 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void ComputePaysAnAssistantExaminerPerScript()
+        {
+            Seed("FIN701", 97001);
+            ClsPapers.UpdateMarkFees(new List<Paper> { new Paper { PaperCode = "FIN701", MarkFee = 50 } });
+            using (var db = Db.Context())
+            {
+                db.Ranks.AddObject(new Rank { RankCode = 9105, RankName = "Assistant Examiner", Level = 1, AttendanceFee = 100, LumpSum = 1000 });
+                db.TempExaminerMasters.Single(e => e.ExaminerID == 97002).RankCode = 9105;
+                db.SaveChanges();
+            }
+            string msg;
+            Assert.True(Capture("FIN701", ClsExaminerPayment.getPaymentTemplate("FIN701", MV)[1], 30, out msg));
+            var process = new frmProcessPayments();
+            Ui.Answer(() => process.ShowDialog());
+            Assert.Equal(1500m, ClsExaminerPayment.getPaymentTemplate("FIN701", MV)[1].LumpSum); // 30 x 50, not the rank's 1000
+        }
+
+        [Fact]
         public void ComputeGoesOnPastARankWithoutLumpSumAndAnExaminerLeftOffTheTeam()
         {
             Seed("FIN702", 97101);
