@@ -322,8 +322,8 @@ namespace OfflineCOMES
             if (e.CloseReason == CloseReason.WindowsShutDown)
                 return;
             ContextDataProvider.TotalUploaded = ClsExaminerPayment.examinerPaymentReporsitory.Count;
-            // Both answers let the form close. Nothing is saved here, and the prompt only appears
-            // when the payments list holds pending items.
+            // Both answers let the form close. Yes saves the pending items as the capture screen's
+            // Save does, and the prompt only appears when the payments list holds pending items.
             if (ContextDataProvider.TotalUploaded > 0)
             {
 
@@ -337,6 +337,21 @@ namespace OfflineCOMES
                         e.Cancel = false;
                         break;
                     case DialogResult.Yes:
+                        try
+                        {
+                            foreach (tempFinPaymentTemplate pay in ClsExaminerPayment.examinerPaymentReporsitory)
+                            {
+                                string msg;
+                                if (!ClsExaminerPayment.AddPayHistory(new finPaymentTemplate { ExaminerID = pay.ExaminerId, PaperCode = pay.PaperCode, MVCode = ContextDataProvider.MVCODE, AccountNo = pay.AccountNo, AccountName = pay.AccountName, BankBranchID = pay.BankBranchID, Vetted = pay.Vetted, Reported = pay.Reported, MarkingStatusID = pay.MarkingStatusID, NoOfScripts = pay.NoOfScripts },
+                                    new finPaymentTemplateHistory { ExaminerID = pay.ExaminerId, ExaminerCode = pay.ExaminerCode, PaperCode = pay.PaperCode, MVCode = ContextDataProvider.MVCODE, NoOfScripts = pay.NoOfScripts, DateCaptured = DateTime.Now }, out msg))
+                                    MessageBox.Show(msg);
+                            }
+                            ClsExaminerPayment.examinerPaymentReporsitory.Clear();
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                        }
                         e.Cancel = false;
                         break;
                 }

@@ -311,5 +311,27 @@ namespace OfflineCOMES.Tests
                 ClsExaminerPayment.examinerPaymentReporsitory.Clear();
             }
         }
+
+        [Fact]
+        public void ExaminerPaymentsClosedWithYesSavesThePendingPayments()
+        {
+            Seed("FIN801", 98001);
+            var pending = ClsExaminerPayment.getPaymentTemplate("FIN801", MV)[0];
+            pending.AccountNo = "0099887766"; pending.NoOfScripts = 35;
+            ClsExaminerPayment.examinerPaymentReporsitory.Add(pending);
+            try
+            {
+                var form = new frmFinExaminerPayments();
+                form.Show();
+                Assert.Equal(new[] { "::-Close without saving-::" }, Ui.Answer(() => form.Close(), DialogResult.Yes));
+                var saved = ClsExaminerPayment.getPaymentTemplate("FIN801", MV)[0];
+                Assert.Equal("0099887766", saved.AccountNo);
+                Assert.Equal(35, saved.NoOfScripts);
+            }
+            finally
+            {
+                ClsExaminerPayment.examinerPaymentReporsitory.Clear();
+            }
+        }
     }
 }
