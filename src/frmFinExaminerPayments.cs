@@ -439,7 +439,7 @@ namespace OfflineCOMES
                     {
                         OpenExaminerDetails();
                     }
-                    else if (!String.IsNullOrEmpty(tempPaymentExaminer.ExaminerCode))
+                    else if (!String.IsNullOrEmpty(tempPaymentExaminer.ExaminerCode) && tempPaymentExaminer.ExaminerId != null)
                     {
                         OpenExaminerDetails();
                     }

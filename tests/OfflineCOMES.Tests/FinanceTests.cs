@@ -333,5 +333,28 @@ namespace OfflineCOMES.Tests
                 ClsExaminerPayment.examinerPaymentReporsitory.Clear();
             }
         }
+
+        static List<string> Do(Form form, string method, params object[] args)
+        {
+            return Ui.Answer(() => form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args));
+        }
+
+        [Fact]
+        public void ExaminerPaymentsDoubleClickOnATeamHeadingOpensNothing()
+        {
+            Seed("FIN901", 99001);
+            using (var form = new frmFinExaminerPayments())
+            {
+                form.Show();
+                var cbo = Find<ComboBox>(form, "cboPaper");
+                cbo.SelectedItem = cbo.Items.Cast<Paper>().Single(p => p.PaperCode == "FIN901");
+                Do(form, "cboPaper_SelectionChangeCommitted", cbo, EventArgs.Empty);
+                var grid = Find<DataGridView>(form, "dgData");
+                grid.CurrentCell = grid.Rows[0].Cells[5];
+                Assert.Equal("TEAM 01", grid.Rows[0].Cells[6].Value);
+                Assert.Empty(Do(form, "dgData_CellDoubleClick", grid, new DataGridViewCellEventArgs(5, 0)));
+                Assert.Empty(Application.OpenForms.OfType<frmWaitLabel>());
+            }
+        }
     }
 }
