@@ -103,10 +103,8 @@ namespace OfflineCOMES
                     // from this view receives only this team's rows.
                     List<tempFinPaymentTemplate> teamPayment = objSearchHolder = objPayment.Where(c => c.Team == teamName).OrderBy(c=>c.Group).ThenBy(c=> c.ExaminerCode).ThenByDescending(c=>c.NoOfMarking).ToList();
                     lblTotalExaminersInPaper.Text = "Total Examiners in Team: " + teamPayment.Count();
-                    // This tests the full paper list, not teamPayment. A team with no members
-                    // still goes to loadPayRecords, and that method does nothing when given an
-                    // empty list.
-                    if (objPayment.Count > 0)
+                    // A team with no rows on this paper, or the select entry, clears the grid.
+                    if (teamPayment.Count > 0)
                     {
                         loadPayRecords(teamPayment);
                     }

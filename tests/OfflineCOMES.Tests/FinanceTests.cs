@@ -356,5 +356,22 @@ namespace OfflineCOMES.Tests
                 Assert.Empty(Application.OpenForms.OfType<frmWaitLabel>());
             }
         }
+
+        [Fact]
+        public void ExaminerPaymentsSelectEntryOfTheTeamFilterClearsTheGrid()
+        {
+            Seed("FIN902", 99101);
+            using (var form = new frmFinExaminerPayments())
+            {
+                form.Show();
+                var cbo = Find<ComboBox>(form, "cboPaper");
+                cbo.SelectedItem = cbo.Items.Cast<Paper>().Single(p => p.PaperCode == "FIN902");
+                Do(form, "cboPaper_SelectionChangeCommitted", cbo, EventArgs.Empty);
+                var team = Find<ComboBox>(form, "cboTeam");
+                team.SelectedIndex = 0; // --Select--
+                Do(form, "cboTeam_SelectionChangeCommitted", team, EventArgs.Empty);
+                Assert.Equal(0, Find<DataGridView>(form, "dgData").Rows.Count);
+            }
+        }
     }
 }
