@@ -277,10 +277,10 @@ namespace OfflineCOMES
 
         private void OpenExaminerDetails()
         {
+            frmWaitLabel wait = new frmWaitLabel();
             try
             {
 
-                frmWaitLabel wait = new frmWaitLabel();
                 wait.lblMessage.Text = "Please wait! \nExtracting examiner details";
                 wait.Show();
                 wait.lblMessage.Refresh();
@@ -302,6 +302,7 @@ namespace OfflineCOMES
             }
             catch (Exception ex)
             {
+                wait.Close();
                 MessageBox.Show(ex.Message);
             }
         }
