@@ -74,6 +74,9 @@ namespace OfflineCOMES
                     // inserts also appear in objSearchHolder and are handed on to the capture
                     // screen.
                     objPayment = objSearchHolder = ClsExaminerPayment.getPaymentTemplate(paperCode, ContextDataProvider.MVCODE);
+                    // The team filter is built anew for each paper.
+                    lstTeams.Clear();
+                    cboTeam.Items.Clear();
                     lblTotalExaminersInPaper.Text = "Total Examiners in Paper: " + objPayment.Count();
                     ClsExaminerPayment.AddRange(objPayment);
                     if (objPayment.Count > 0)
@@ -130,8 +133,7 @@ namespace OfflineCOMES
             try
             {
                 // The "--Select--" entry is added only once. Team names build up in lstTeams and
-                // cboTeam across every paper loaded and are never cleared, so teams from a paper
-                // chosen earlier stay in the filter.
+                // cboTeam until another paper is loaded, which clears them.
                 if(cboTeam.Items.Count <= 0)
                     cboTeam.Items.Add("--Select--");
                 if (objSelectedPayement.Count > 0)
