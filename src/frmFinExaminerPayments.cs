@@ -226,7 +226,9 @@ namespace OfflineCOMES
                                             objSelectedPayement.Insert(i, tempPayment);//Adding Heading between team list
                                         }
                                     }
-                                    i++;
+                                    // Only a row inserted above needs stepping past.
+                                    if (i > 0 || !String.IsNullOrEmpty(uniqueCode))
+                                        i++;
                                 }
                             }
 
