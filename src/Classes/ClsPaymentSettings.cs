@@ -103,12 +103,13 @@ namespace OfflineCOMES.Classes
                                 PaymentDate = DateTime.Now
                             };
                             dc.finPaymentSettings.AddObject(psRow);
-                            MessageBox.Show("The VAT Rate setting has been updated", "Update Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
                     // Runs on every path. When rows exist and forceUpdate is false, there are no
                     // pending changes to save.
                     dc.SaveChanges();
+                    if (forceUpdate)
+                        MessageBox.Show("The VAT Rate setting has been updated", "Update Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
