@@ -22,12 +22,12 @@ namespace OfflineCOMES
                     // The paper-filtered query always runs first; when PaperCode is null or empty
                     // the next block replaces its result with every examiner at the venue. Only
                     // ExaminerID > 0 rows are kept.
-                    examinerList = (entity.vwTempExaminerMasters.Where(t => t.PaperCode == PaperCode && t.MVCode ==  ContextDataProvider.MVCODE && t.ExaminerID > 0)).OrderBy(t => t.Surname).Distinct().ToList();
+                    examinerList = (entity.vwTempExaminerMasters.Where(t => t.PaperCode == PaperCode && t.MVCode ==  ContextDataProvider.MVCODE && t.ExaminerID > 0)).Distinct().OrderBy(t => t.Surname).ToList();
                     if (string.IsNullOrEmpty(PaperCode))
                     {
                         // An empty PaperCode means all papers here, so the result is not left
                         // empty.
-                        examinerList = (entity.vwTempExaminerMasters.Where(t =>  t.MVCode == ContextDataProvider.MVCODE && t.ExaminerID > 0)).OrderBy(t => t.Surname).Distinct().ToList();
+                        examinerList = (entity.vwTempExaminerMasters.Where(t =>  t.MVCode == ContextDataProvider.MVCODE && t.ExaminerID > 0)).Distinct().OrderBy(t => t.Surname).ToList();
                     }
                 }
 

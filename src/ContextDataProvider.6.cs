@@ -20,10 +20,10 @@ namespace OfflineCOMES
                 using (COMESEntities cOMESEntity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                     // Keeps examiners on the given paper whose surname contains name. The match is
-                    // a substring match, and Distinct removes rows whose projected fields are all
-                    // the same. StatusName is left empty here.
+                    // a substring match run in the database; the projection runs in memory.
+                    // StatusName is left empty here.
                     list = cOMESEntity.ExaminerMasters.Where(e => e.Surname.ToString().Contains(name)
-                        && e.PaperCode == paperCode)
+                        && e.PaperCode == paperCode).AsEnumerable()
                         .Select(e => new vwTempExaminerMaster()
                         {
                             ExaminerID = e.ExaminerID,

@@ -264,6 +264,18 @@ namespace OfflineCOMES.Tests
             Assert.Equal("L1", ContextDataProvider.LoadTeam(91031).Team);
         }
     
+        [Fact]
+        public void ExaminersAreFoundByNameOnAPaperAndListedBySurname()
+        {
+            AddMasterExaminer(91071, "Zubairu", "TMA801");
+            AddExaminer(91071, "Zubairu", "TMA801", "Z1", "Z101");
+            AddExaminer(91072, "Abara", "TMA801", "Z1", "Z102");
+            Assert.Equal(91071, ContextDataProvider.GetTempExaminerMaster("Zubai", "TMA801").Single().ExaminerID);
+            Assert.Equal(new[] { "Abara", "Zubairu" }, ContextDataProvider.LoadExaminerMiniList("TMA801").Select(e => e.Surname));
+            var all = ContextDataProvider.LoadExaminerMiniList("").Select(e => e.Surname).ToList();
+            Assert.Equal(all.OrderBy(n => n, StringComparer.Ordinal), all);
+        }
+
         /// <summary>
         /// A PNG of the given size: one colour is small, noise is large.
         /// </summary>
