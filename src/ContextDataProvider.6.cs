@@ -102,24 +102,24 @@ namespace OfflineCOMES
                 swapExaminerRepository.Add(rec);
                 // Both lookups take the first row for the examiner on this paper whose QualCode is
                 // not 2, so rows with QualCode 2 are never touched by the swap. If either examiner
-                // has no such row, FirstOrDefault gives null and the steps that read its fields
-                // throw, which leaves rec already added to swapExaminerRepository and the other
-                // row possibly removed.
+                // has no such row, the swap fails before the list is changed, with rec already
+                // added to swapExaminerRepository.
                 vwTeamFinal teamExaminerON = examinerTeamReporsitory.Where(te => te.ExaminerId == rec.ExaminerIDOn
                     && te.PaperCode == rec.PaperCode && te.QualCode != 2).FirstOrDefault();
                 vwTeamFinal teamExaminerTO = examinerTeamReporsitory.Where(tf => tf.ExaminerId == rec.ExaminerIDTo
                     && tf.PaperCode == rec.PaperCode && tf.QualCode != 2).FirstOrDefault();
+                if (teamExaminerON == null || teamExaminerTO == null) throw new Exception("The examiners to swap were not found on paper " + rec.PaperCode);
                 // Rows are taken out of the cached team list before they are edited and put back
                 // afterwards, so the list ends with one entry per examiner.
                 examinerTeamReporsitory.Remove(teamExaminerON);
                 examinerTeamReporsitory.Remove(teamExaminerTO);
 
                 // Team, code and acting rank of the first examiner are saved before they are
-                // overwritten, since the second examiner takes these saved values. The cast to int
-                // throws if ActingRankcode has no value.
+                // overwritten, since the second examiner takes these saved values (an acting rank
+                // may have no value).
                 var tempTeamON = teamExaminerON.Team;
                 var tempCodeON = teamExaminerON.ExaminerCode;
-                var tempRacodeON = (int)teamExaminerON.ActingRankcode;
+                var tempRacodeON = teamExaminerON.ActingRankcode;
                 var tempRankON = teamExaminerON.ActingRankName;
                 // The two examiners trade teams, examiner codes and acting ranks in the cache.
                 // Surname and the other personal fields stay with each examiner.
@@ -150,12 +150,13 @@ namespace OfflineCOMES
             {
                 moveExaminerRepository.Add(rec);
                 // Each place is found by its examiner code on this paper (a vacant place has
-                // ExaminerId 0), skipping QualCode 2 rows; a missing row gives null and throws below
-                // after rec has already been logged.
+                // ExaminerId 0), skipping QualCode 2 rows; a missing place fails the move before the
+                // list is changed, after rec has already been logged.
                 vwTeamFinal teamExaminerMoveON = examinerTeamReporsitory.Where(tg => tg.ExaminerCode == rec.ExaminerCodeOn
                     && tg.PaperCode == rec.PaperCode && tg.QualCode != 2).FirstOrDefault();
                 vwTeamFinal teamExaminerMoveTO = examinerTeamReporsitory.Where(th => th.ExaminerCode == rec.ExaminerCodeTo
                     && th.PaperCode == rec.PaperCode && th.QualCode != 2).FirstOrDefault();
+                if (teamExaminerMoveON == null || teamExaminerMoveTO == null) throw new Exception("The places to move between were not found on paper " + rec.PaperCode);
                 examinerTeamReporsitory.Remove(teamExaminerMoveON);
                 examinerTeamReporsitory.Remove(teamExaminerMoveTO);
 

@@ -145,6 +145,31 @@ namespace OfflineCOMES.Tests
             Assert.Equal(91012, ExaminerIn("TMA201", "A101"));
         }
     
+        [Fact]
+        public void SwapWithoutActingRankIsMadeAndAPlaceNotFoundKeepsTheTeamList()
+        {
+            AddExaminer(91081, "Norank", "TMA811", "N1", "N101");
+            AddExaminer(91082, "Ranked", "TMA811", "N2", "N201");
+            using (var db = Db.Context())
+            {
+                foreach (var place in db.Teams.Where(t => t.PaperCode == "TMA811"))
+                    place.RankCode = null;
+                db.SaveChanges();
+            }
+            using (var frm = new frmExaminerTeam { PaperCode = "TMA811", PaperTitle = "TMA811 Swap Paper" })
+            {
+                frm.Show();
+                Select(frm.dgData, "N101", "N201");
+                Assert.Empty(Ui.Answer(frm.btnSwap.PerformClick));
+                Assert.Throws<Exception>(() => ContextDataProvider.SwapExaminersRepository(new MoveSwapClass { ExaminerIDOn = 91081, ExaminerIDTo = 91089, PaperCode = "TMA811" }));
+                Assert.Throws<Exception>(() => ContextDataProvider.MoveExaminersRepository(new MoveSwapClass { ExaminerCodeOn = "N101", ExaminerCodeTo = "N109", PaperCode = "TMA811" }));
+                Assert.Equal(new[] { "N101=91082", "N201=91081" }, ContextDataProvider.examinerTeamReporsitory.OrderBy(t => t.ExaminerCode).Select(t => t.ExaminerCode + "=" + t.ExaminerId));
+                Ui.Answer(() => frm.btnSave.PerformClick());
+                frm.Close();
+            }
+            Assert.Equal(91081, ExaminerIn("TMA811", "N201"));
+        }
+
         /// <summary>
         /// A paper and a status to refer to, and an examiner of another venue in the master list.
         /// </summary>
