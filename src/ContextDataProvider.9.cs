@@ -477,7 +477,7 @@ namespace OfflineCOMES
                     List<vwMalpracticeCode> mpList= new List<vwMalpracticeCode>();
                     // Distinct compares whole rows, so two rows with the same code but any other
                     // column different both stay.
-                    List<vwMalpracticeCode> mpListing = context.vwMalpracticeCodes.OrderBy(ex => ex.MalpracticeCode).Distinct().ToList();
+                    List<vwMalpracticeCode> mpListing = context.vwMalpracticeCodes.Distinct().OrderBy(ex => ex.MalpracticeCode).ToList();
                     foreach (vwMalpracticeCode mpc in mpListing)
                     {
                         // Only codes whose SourceCode starts with M are listed.
@@ -594,7 +594,7 @@ namespace OfflineCOMES
                     List<vwCandidateMalpractice> impList = new List<vwCandidateMalpractice>();
                     // Rows are sorted by centre, then paper, then malpractice code, then
                     // CandidateLower. Distinct only drops rows that match in every column.
-                    impList = context.vwCandidateMalpractices.OrderBy(ex => ex.CentreNumber).ThenBy(ex => ex.PaperCode).ThenBy(ex => ex.CandidateMalpracticeCode).ThenBy(ex => ex.CandidateLower).Distinct().ToList();
+                    impList = context.vwCandidateMalpractices.Distinct().OrderBy(ex => ex.CentreNumber).ThenBy(ex => ex.PaperCode).ThenBy(ex => ex.CandidateMalpracticeCode).ThenBy(ex => ex.CandidateLower).ToList();
 
                     return impList;
                 }
@@ -614,7 +614,7 @@ namespace OfflineCOMES
                     List<vwCandidateMalpractice> impList = new List<vwCandidateMalpractice>();
                     // This is the same listing as the overload above, limited to a single centre
                     // number.
-                    impList = context.vwCandidateMalpractices.Where(ex => ex.CentreNumber == centreNo).OrderBy(ex => ex.CentreNumber).ThenBy(ex => ex.PaperCode).ThenBy(ex => ex.CandidateMalpracticeCode).ThenBy(ex => ex.CandidateLower).Distinct().ToList();
+                    impList = context.vwCandidateMalpractices.Where(ex => ex.CentreNumber == centreNo).Distinct().OrderBy(ex => ex.CentreNumber).ThenBy(ex => ex.PaperCode).ThenBy(ex => ex.CandidateMalpracticeCode).ThenBy(ex => ex.CandidateLower).ToList();
 
                     return impList;
                 }
