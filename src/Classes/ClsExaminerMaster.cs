@@ -34,7 +34,7 @@ namespace OfflineCOMES.Classes
                     // The new examiner ID is one past the highest ID already stored. It is
                     // computed before we know whether the record is new, and it is used only when
                     // the caller passed no ID.
-                    ExaminerID = entities.TempExaminerMasters.Max(c => c.ExaminerID) + 1;
+                    ExaminerID = (entities.TempExaminerMasters.Max(c => (long?)c.ExaminerID) ?? 0) + 1;
 
                     // An existing row with the caller's ID decides between the insert branch and
                     // the replace-and-update branch.
@@ -45,7 +45,7 @@ namespace OfflineCOMES.Classes
                     if (Statusid == null)
                     {
 
-                        GstatusId = Convert.ToInt32(entities.Status.Max(c => c.StatusId) + 1);
+                        GstatusId = Convert.ToInt32((entities.Status.Max(c => (long?)c.StatusId) ?? 0) + 1);
                         entities.Status.AddObject(new Status()
                         {
                             StatusId = GstatusId,

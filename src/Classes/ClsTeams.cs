@@ -22,10 +22,9 @@ namespace OfflineCOMES.Classes
                 {
 
 
-                    // Max over an empty Teams table has no value to return, so this line throws on
-                    // an empty table; the id is only used when a new row is added. Example:
-                    // highest TeamId 41 gives 42.
-                    teamId = db.Teams.Max(c => c.TeamId) + 1;
+                    // An empty Teams table gives 1; the id is only used when a new row is added.
+                    // Example: highest TeamId 41 gives 42.
+                    teamId = (db.Teams.Max(c => (long?)c.TeamId) ?? 0) + 1;
                     // The match key is the examiner code up to its first space, so "E12 SB" keys
                     // as "E12"; a code with no space keys in full.
                     string sbExCode = rec.ExaminerCode.IndexOf(' ') > -1 ?
@@ -271,9 +270,8 @@ namespace OfflineCOMES.Classes
                     Team oTeam = db.Teams.Where(t => t.MVCode == rec.MVCode
                         && t.ExaminerCode == rec.ExaminerCode).FirstOrDefault();
 
-                    // Same empty-table rule as in AddUpdateTeamData: Max throws when Teams has no
-                    // rows.
-                    long teamId = db.Teams.Max(c => c.TeamId) + 1;
+                    // Same empty-table rule as in AddUpdateTeamData: an empty Teams table gives 1.
+                    long teamId = (db.Teams.Max(c => (long?)c.TeamId) ?? 0) + 1;
 
 
                     // An existing match leaves the table unchanged and writes no audit entry.
@@ -345,8 +343,8 @@ namespace OfflineCOMES.Classes
             {
                 using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
-                    // Throws when Teams is empty, even if a matching row would be updated.
-                    long teamId = db.Teams.Max(c => c.TeamId) + 1;
+                    // An empty Teams table gives 1.
+                    long teamId = (db.Teams.Max(c => (long?)c.TeamId) ?? 0) + 1;
                     Team oTeam = db.Teams.Where(c => c.ExaminerId == rec.ExaminerId &&  c.PaperCode == rec.PaperCode && c.MVCode == ContextDataProvider.MVCODE)
                             .FirstOrDefault();
 
@@ -375,8 +373,8 @@ namespace OfflineCOMES.Classes
 
 
                     // tempTeam ids are counted apart from Team ids, so the two tables can give the
-                    // same examiner different ids; Max also throws on an empty tempTeam.
-                    teamId = db.tempTeams.Max(c => c.TeamId) + 1;
+                    // same examiner different ids; an empty tempTeam gives 1.
+                    teamId = (db.tempTeams.Max(c => (long?)c.TeamId) ?? 0) + 1;
                     tempTeam otempTeam = db.tempTeams.Where(c => c.ExaminerId == rec.ExaminerId &&  c.PaperCode == rec.PaperCode && c.MVCode == ContextDataProvider.MVCODE)
                             .FirstOrDefault();
 

@@ -187,6 +187,39 @@ namespace OfflineCOMES.Tests
             Assert.Contains("Gate", place.StatusName);
         }
     
+        static void Empty(string sql)
+        {
+            using (var db = Db.Context())
+                db.ExecuteStoreCommand(sql);
+        }
+
+        [Fact]
+        public void FirstExaminerVacancyAndCodeOfAnEmptyVenueAreSaved()
+        {
+            AddMasterExaminer(91071, "Firstever", "TMA901");
+            Empty("DELETE FROM TempExaminerMaster; DELETE FROM Team; DELETE FROM tempTeam");
+            using (var frm = new frmExaminerDetails())
+            {
+                frm.Show();
+                frm.ShowExaminer(91071, "TMA901");
+                frm.cboTeam.Text = "F1";
+                frm.txtExaminerCode.Text = "F101";
+                Assert.Contains("Update Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
+                frm.Close();
+            }
+            Assert.Equal(91071, ExaminerIn("TMA901", "F101"));
+
+            Empty("DELETE FROM Team");
+            new ClsTeams().AddUpdateTeamVacancy(new Team { MVCode = MV, PaperCode = "TMA901", ExaminerId = 0, ExaminerCode = "F102", Team1 = "F1" });
+            Assert.Equal(0, ExaminerIn("TMA901", "F102"));
+
+            Empty("DELETE FROM Team; DELETE FROM tempTeam");
+            ClsTeams.UpdateEmptyExaminerCode(new vwTeamFinal { MVCode = MV, PaperCode = "TMA901", ExaminerId = 91071, ExaminerCode = "F103", Team = "F1" });
+            Assert.Equal(91071, ExaminerIn("TMA901", "F103"));
+            using (var db = Db.Context())
+                Assert.Equal("F103", db.tempTeams.Single(t => t.PaperCode == "TMA901").ExaminerCode);
+        }
+
         [Fact]
         public void RestoringThePaperKeepsTheScriptsAllocated()
         {
