@@ -39,8 +39,7 @@ namespace OfflineCOMES.Classes
                         .FirstOrDefault();
 
                     // No team for this examiner and paper at the current venue: add a fresh row.
-                    // AddTeam runs on its own context and matches by venue and code only, so it
-                    // adds nothing when the examiner already has a team for another paper.
+                    // AddTeam runs on its own context and matches by venue, code and paper.
                     if (oTeam == null)
                     {
                         
@@ -136,15 +135,14 @@ namespace OfflineCOMES.Classes
                 using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                    
-                    // Same prefix key as in AddUpdateTeamData, but matched across all papers of
-                    // rec's venue.
+                    // Same prefix key as in AddUpdateTeamData, on rec's venue and paper.
                     string sbExCode = rec.ExaminerCode.IndexOf(' ') > -1 ?
                         rec.ExaminerCode.Substring(0, rec.ExaminerCode.IndexOf(' ')) : rec.ExaminerCode;
                         Team oTeam = db.Teams.Where(t => t.MVCode == rec.MVCode 
-                            && t.ExaminerCode.Substring(0, sbExCode.Length) == rec.ExaminerCode.Substring(0, sbExCode.Length))
+                            && t.ExaminerCode.Substring(0, sbExCode.Length) == rec.ExaminerCode.Substring(0, sbExCode.Length) && t.PaperCode == rec.PaperCode)
                         .FirstOrDefault();
-                    // Adds only when no team with this code prefix exists at the venue; otherwise
-                    // the call does nothing and logs nothing.
+                    // Adds only when no team with this code prefix exists on the paper at the
+                    // venue; otherwise the call does nothing and logs nothing.
                     if (oTeam == null)
                     {
                         db.Teams.AddObject(rec);//new team

@@ -221,6 +221,23 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void GateCrasherTakesACodeHeldOnAnotherPaper()
+        {
+            AddMasterExaminer(91081, "Otherpaper", "TMA812");
+            AddExaminer(91082, "Holder", "TMA811", "K1", "K101");
+            using (var frm = new frmExaminerDetails())
+            {
+                frm.Show();
+                frm.ShowExaminer(91081, "TMA812");
+                frm.cboTeam.Text = "K1";
+                frm.txtExaminerCode.Text = "K101";
+                Assert.Contains("Update Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
+                frm.Close();
+            }
+            Assert.Equal(91081, ExaminerIn("TMA812", "K101"));
+        }
+
+        [Fact]
         public void RestoringThePaperKeepsTheScriptsAllocated()
         {
             AddMasterExaminer(91051, "Allocated", "TMA601");
