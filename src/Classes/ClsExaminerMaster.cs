@@ -348,7 +348,7 @@ namespace OfflineCOMES.Classes
         }
         public SQLiteDataReader GetExaminerMasterByMarkingVenueAndName(SQLiteParameter[] paramArray)
         {
-            strQuery = "Select ExaminerID, Uniquecode, Surname, FirstName, OtherName, TitleId, RankCode, DOB, ContactState, ContactAddress, Telephone, QualCode, JoinExamType, JoinYear, NoOfMarking, MVCode, PaperCode, FirstPromoExamType, FirstPromoYear, AllocateSW, MarkedPrevious, EmailAddress, ContactTown, StatusId, '' as StatusName from ExaminerMaster as vwTempExaminerMaster where (MVCode = @SearchName1 and Surname = @SearchName2 || '%') OR Telephone LIKE @SearchName2 || '%' ORDER BY Surname";
+            strQuery = "Select ExaminerID, Uniquecode, Surname, FirstName, OtherName, TitleId, RankCode, DOB, ContactState, ContactAddress, Telephone, QualCode, JoinExamType, JoinYear, NoOfMarking, MVCode, PaperCode, FirstPromoExamType, FirstPromoYear, AllocateSW, MarkedPrevious, EmailAddress, ContactTown, StatusId, '' as StatusName from ExaminerMaster as vwTempExaminerMaster where (MVCode = @SearchName1 and Surname LIKE @SearchName2 || '%') OR Telephone LIKE @SearchName2 || '%' ORDER BY Surname";
             return SQLiteAccessor.ExecuteQuery(strQuery, paramArray);
         }
         /// <summary>

@@ -313,6 +313,17 @@ namespace OfflineCOMES.Tests
             Assert.Equal("0809999", ContextDataProvider.LoadExaminer(91031, "TMA401", true).Telephone);
             Assert.Equal("L1", ContextDataProvider.LoadTeam(91031).Team);
         }
+
+        [Fact]
+        public void LookupByVenueAndNameFindsTheSurname()
+        {
+            AddMasterExaminer(91091, "Venuesearch", "TMA911");
+            var table = new System.Data.DataTable();
+            using (var reader = new ClsExaminerMaster().GetExaminerMasterByMarkingVenueAndName(new[] {
+                new System.Data.SQLite.SQLiteParameter("@SearchName1", 5), new System.Data.SQLite.SQLiteParameter("@SearchName2", "Venuese") }))
+                table.Load(reader);
+            Assert.Equal(91091L, table.Rows.Cast<System.Data.DataRow>().Single()["ExaminerID"]);
+        }
     
         /// <summary>
         /// A PNG of the given size: one colour is small, noise is large.
