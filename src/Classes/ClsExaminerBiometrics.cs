@@ -100,8 +100,8 @@ namespace OfflineCOMES.Classes
                 ExaminerBiometric up = ent.ExaminerBiometrics.Where(t => t.ExaminerID == _obj.ExaminerID).FirstOrDefault();
                 if (up != null)
                 {
-                    // An examiner whose stored image is null is never updated.
-                    if (up.FingerImage != null)
+                    // A call without a new image keeps the stored one.
+                    if (_obj.FingerImage != null)
                     {
                         up.FingerImage = _obj.FingerImage;
                         ent.SaveChanges();
