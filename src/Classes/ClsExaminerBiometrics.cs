@@ -61,10 +61,11 @@ namespace OfflineCOMES.Classes
                                             FirstName = team.FirstName,
                                             OtherName = team.OtherName,
                                             BiometricID = paytemp.ID,
-                                            FingerImage = COMESClasses.GetImageFromByte(paytemp.FingerImage),
+                                            FingerImageByte = paytemp.FingerImage,
                                         }).ToList();
 
-                    // Copies every projected row into a new list; the result keeps the query's
+                    // Copies every projected row into a new list, turning the bytes into an image,
+                    // which cannot run inside the database query; the result keeps the query's
                     // order.
                     foreach (var p in getmarketers)
                     {
@@ -78,7 +79,7 @@ namespace OfflineCOMES.Classes
                             FirstName = p.FirstName,
                             OtherName = p.OtherName,
                             BiometricID = p.BiometricID,
-                            FingerImage = p.FingerImage,
+                            FingerImage = COMESClasses.GetImageFromByte(p.FingerImageByte),
                         });
                     }
                 }

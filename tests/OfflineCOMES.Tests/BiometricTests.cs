@@ -66,5 +66,23 @@ namespace OfflineCOMES.Tests
             Assert.Equal(Color.DarkRed.ToArgb(), stored.FingerImage.GetPixel(5, 5).ToArgb());
             frm.Close();
         }
+
+        [Fact]
+        public void ExaminerBiometricsOfAPaperAreListedWithTheirImages()
+        {
+            SampleVenueTests.Import();
+            vwTeamFinal team;
+            using (var db = Db.Context())
+            {
+                db.ExecuteStoreCommand("DELETE FROM ExaminerBiometrics");
+                team = db.vwTeamFinals.Where(t => t.acMvCode == 1 && t.PaperCode == "202001").OrderBy(t => t.ExaminerCode).First();
+                db.ExaminerBiometrics.AddObject(new ExaminerBiometric { ID = 7001, ExaminerID = team.ExaminerId, UniqueCode = team.Uniquecode,
+                    FingerImage = COMESClasses.GetByteFromBitmap(new Bitmap(30, 20)), DateCaptured = DateTime.Now });
+                db.SaveChanges();
+            }
+            var listed = ClsExaminerBiometrics.getExaminerBiometric("202001").Single();
+            Assert.Equal(team.ExaminerCode, listed.ExaminerCode);
+            Assert.Equal(30, listed.FingerImage.Width);
+        }
     }
 }
