@@ -38,7 +38,7 @@ namespace OfflineCOMES.Classes
             List<vwCentresForScrutiny> lst = new List<vwCentresForScrutiny>();
             try
             {
-                entity = new COMESEntities(SQLiteAccessor.EntityConnectionString);
+                using (entity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                     // Sorted by centre, then by paper within a centre.
                     lst = entity.vwCentresForScrutinies.Where(c => c.CentresForScrutinyCatID == catId).OrderBy(c => c.CentreNo).ThenBy(c => c.PaperCode).ToList();
@@ -59,7 +59,7 @@ namespace OfflineCOMES.Classes
             try
             {
                
-                    entity = new COMESEntities(SQLiteAccessor.EntityConnectionString);
+                    using (entity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                     // Same as the category overload, but limited to rows whose MVCode matches the
                     // current ContextDataProvider.MVCODE; OnlyVenue is not read.
