@@ -463,7 +463,7 @@ namespace OfflineCOMES.Classes
                         "and A.FirstName = B.FirstName and A.OtherName = B.OtherName " +
                         "WHERE B.[acMVCode] = @MVCode order by A.ExaminerID";
                     SQLiteParameter[] paramArray = new SQLiteParameter[] { new SQLiteParameter("@MVCode", ContextDataProvider.MVCODE) };
-                    SQLiteAccessor.ExecuteQuery(strQuery, paramArray);
+                    SQLiteAccessor.ExecuteNonQuery(strQuery, paramArray);
 
                     strAudit = "Loaded Marking Venue Data for MVCode: ";
                     SQLiteAccessor.AddAuditTrail(ContextDataProvider.login_staffid, "Load Data", strAudit, DateTime.Now);

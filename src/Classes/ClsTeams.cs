@@ -445,7 +445,7 @@ namespace OfflineCOMES.Classes
             // Deletes every Team row, all venues, but copies back only the given venue's staging
             // rows, so other venues' teams are left out of Team afterwards.
             strQuery = "DELETE FROM [Team]; insert into [Team] select TeamId, MVCode, PaperCode, ExaminerId, ExaminerCode, Team, RankCode, [Group], NoOfScripts, isReallocated, ReallocatedToExaminerId from [tempTeam] where MVCode = @MVCode;";
-            SQLiteAccessor.ExecuteQuery(strQuery, pastParams);
+            SQLiteAccessor.ExecuteNonQuery(strQuery, pastParams);
         }
 
 
