@@ -34,7 +34,7 @@ namespace OfflineCOMES.Classes
                     // The new examiner ID is one past the highest ID already stored. It is
                     // computed before we know whether the record is new, and it is used only when
                     // the caller passed no ID.
-                    ExaminerID = entities.TempExaminerMasters.Max(c => c.ExaminerID) + 1;
+                    ExaminerID = (entities.TempExaminerMasters.Max(c => (long?)c.ExaminerID) ?? 0) + 1;
 
                     // An existing row with the caller's ID decides between the insert branch and
                     // the replace-and-update branch.
@@ -45,7 +45,7 @@ namespace OfflineCOMES.Classes
                     if (Statusid == null)
                     {
 
-                        GstatusId = Convert.ToInt32(entities.Status.Max(c => c.StatusId) + 1);
+                        GstatusId = Convert.ToInt32((entities.Status.Max(c => (long?)c.StatusId) ?? 0) + 1);
                         entities.Status.AddObject(new Status()
                         {
                             StatusId = GstatusId,
@@ -348,7 +348,7 @@ namespace OfflineCOMES.Classes
         }
         public SQLiteDataReader GetExaminerMasterByMarkingVenueAndName(SQLiteParameter[] paramArray)
         {
-            strQuery = "Select ExaminerID, Uniquecode, Surname, FirstName, OtherName, TitleId, RankCode, DOB, ContactState, ContactAddress, Telephone, QualCode, JoinExamType, JoinYear, NoOfMarking, MVCode, PaperCode, FirstPromoExamType, FirstPromoYear, AllocateSW, MarkedPrevious, EmailAddress, ContactTown, StatusId, '' as StatusName from ExaminerMaster as vwTempExaminerMaster where (MVCode = @SearchName1 and Surname = @SearchName2 || '%') OR Telephone LIKE @SearchName2 || '%' ORDER BY Surname";
+            strQuery = "Select ExaminerID, Uniquecode, Surname, FirstName, OtherName, TitleId, RankCode, DOB, ContactState, ContactAddress, Telephone, QualCode, JoinExamType, JoinYear, NoOfMarking, MVCode, PaperCode, FirstPromoExamType, FirstPromoYear, AllocateSW, MarkedPrevious, EmailAddress, ContactTown, StatusId, '' as StatusName from ExaminerMaster as vwTempExaminerMaster where (MVCode = @SearchName1 and Surname LIKE @SearchName2 || '%') OR Telephone LIKE @SearchName2 || '%' ORDER BY Surname";
             return SQLiteAccessor.ExecuteQuery(strQuery, paramArray);
         }
         /// <summary>
@@ -463,7 +463,7 @@ namespace OfflineCOMES.Classes
                         "and A.FirstName = B.FirstName and A.OtherName = B.OtherName " +
                         "WHERE B.[acMVCode] = @MVCode order by A.ExaminerID";
                     SQLiteParameter[] paramArray = new SQLiteParameter[] { new SQLiteParameter("@MVCode", ContextDataProvider.MVCODE) };
-                    SQLiteAccessor.ExecuteQuery(strQuery, paramArray);
+                    SQLiteAccessor.ExecuteNonQuery(strQuery, paramArray);
 
                     strAudit = "Loaded Marking Venue Data for MVCode: ";
                     SQLiteAccessor.AddAuditTrail(ContextDataProvider.login_staffid, "Load Data", strAudit, DateTime.Now);

@@ -22,10 +22,9 @@ namespace OfflineCOMES.Classes
                 {
 
 
-                    // Max over an empty Teams table has no value to return, so this line throws on
-                    // an empty table; the id is only used when a new row is added. Example:
-                    // highest TeamId 41 gives 42.
-                    teamId = db.Teams.Max(c => c.TeamId) + 1;
+                    // An empty Teams table gives 1; the id is only used when a new row is added.
+                    // Example: highest TeamId 41 gives 42.
+                    teamId = (db.Teams.Max(c => (long?)c.TeamId) ?? 0) + 1;
                     // The match key is the examiner code up to its first space, so "E12 SB" keys
                     // as "E12"; a code with no space keys in full.
                     string sbExCode = rec.ExaminerCode.IndexOf(' ') > -1 ?
@@ -40,8 +39,7 @@ namespace OfflineCOMES.Classes
                         .FirstOrDefault();
 
                     // No team for this examiner and paper at the current venue: add a fresh row.
-                    // AddTeam runs on its own context and matches by venue and code only, so it
-                    // adds nothing when the examiner already has a team for another paper.
+                    // AddTeam runs on its own context and matches by venue, code and paper.
                     if (oTeam == null)
                     {
                         
@@ -137,15 +135,14 @@ namespace OfflineCOMES.Classes
                 using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                    
-                    // Same prefix key as in AddUpdateTeamData, but matched across all papers of
-                    // rec's venue.
+                    // Same prefix key as in AddUpdateTeamData, on rec's venue and paper.
                     string sbExCode = rec.ExaminerCode.IndexOf(' ') > -1 ?
                         rec.ExaminerCode.Substring(0, rec.ExaminerCode.IndexOf(' ')) : rec.ExaminerCode;
                         Team oTeam = db.Teams.Where(t => t.MVCode == rec.MVCode 
-                            && t.ExaminerCode.Substring(0, sbExCode.Length) == rec.ExaminerCode.Substring(0, sbExCode.Length))
+                            && t.ExaminerCode.Substring(0, sbExCode.Length) == rec.ExaminerCode.Substring(0, sbExCode.Length) && t.PaperCode == rec.PaperCode)
                         .FirstOrDefault();
-                    // Adds only when no team with this code prefix exists at the venue; otherwise
-                    // the call does nothing and logs nothing.
+                    // Adds only when no team with this code prefix exists on the paper at the
+                    // venue; otherwise the call does nothing and logs nothing.
                     if (oTeam == null)
                     {
                         db.Teams.AddObject(rec);//new team
@@ -271,9 +268,8 @@ namespace OfflineCOMES.Classes
                     Team oTeam = db.Teams.Where(t => t.MVCode == rec.MVCode
                         && t.ExaminerCode == rec.ExaminerCode).FirstOrDefault();
 
-                    // Same empty-table rule as in AddUpdateTeamData: Max throws when Teams has no
-                    // rows.
-                    long teamId = db.Teams.Max(c => c.TeamId) + 1;
+                    // Same empty-table rule as in AddUpdateTeamData: an empty Teams table gives 1.
+                    long teamId = (db.Teams.Max(c => (long?)c.TeamId) ?? 0) + 1;
 
 
                     // An existing match leaves the table unchanged and writes no audit entry.
@@ -345,8 +341,8 @@ namespace OfflineCOMES.Classes
             {
                 using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
-                    // Throws when Teams is empty, even if a matching row would be updated.
-                    long teamId = db.Teams.Max(c => c.TeamId) + 1;
+                    // An empty Teams table gives 1.
+                    long teamId = (db.Teams.Max(c => (long?)c.TeamId) ?? 0) + 1;
                     Team oTeam = db.Teams.Where(c => c.ExaminerId == rec.ExaminerId &&  c.PaperCode == rec.PaperCode && c.MVCode == ContextDataProvider.MVCODE)
                             .FirstOrDefault();
 
@@ -375,8 +371,8 @@ namespace OfflineCOMES.Classes
 
 
                     // tempTeam ids are counted apart from Team ids, so the two tables can give the
-                    // same examiner different ids; Max also throws on an empty tempTeam.
-                    teamId = db.tempTeams.Max(c => c.TeamId) + 1;
+                    // same examiner different ids; an empty tempTeam gives 1.
+                    teamId = (db.tempTeams.Max(c => (long?)c.TeamId) ?? 0) + 1;
                     tempTeam otempTeam = db.tempTeams.Where(c => c.ExaminerId == rec.ExaminerId &&  c.PaperCode == rec.PaperCode && c.MVCode == ContextDataProvider.MVCODE)
                             .FirstOrDefault();
 
@@ -449,7 +445,7 @@ namespace OfflineCOMES.Classes
             // Deletes every Team row, all venues, but copies back only the given venue's staging
             // rows, so other venues' teams are left out of Team afterwards.
             strQuery = "DELETE FROM [Team]; insert into [Team] select TeamId, MVCode, PaperCode, ExaminerId, ExaminerCode, Team, RankCode, [Group], NoOfScripts, isReallocated, ReallocatedToExaminerId from [tempTeam] where MVCode = @MVCode;";
-            SQLiteAccessor.ExecuteQuery(strQuery, pastParams);
+            SQLiteAccessor.ExecuteNonQuery(strQuery, pastParams);
         }
 
 

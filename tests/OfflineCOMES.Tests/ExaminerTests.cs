@@ -212,6 +212,56 @@ namespace OfflineCOMES.Tests
             Assert.Contains("Gate", place.StatusName);
         }
     
+        static void Empty(string sql)
+        {
+            using (var db = Db.Context())
+                db.ExecuteStoreCommand(sql);
+        }
+
+        [Fact]
+        public void FirstExaminerVacancyAndCodeOfAnEmptyVenueAreSaved()
+        {
+            AddMasterExaminer(91071, "Firstever", "TMA901");
+            Empty("DELETE FROM TempExaminerMaster; DELETE FROM Team; DELETE FROM tempTeam");
+            using (var frm = new frmExaminerDetails())
+            {
+                frm.Show();
+                frm.ShowExaminer(91071, "TMA901");
+                frm.cboTeam.Text = "F1";
+                frm.txtExaminerCode.Text = "F101";
+                Assert.Contains("Update Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
+                frm.Close();
+            }
+            Assert.Equal(91071, ExaminerIn("TMA901", "F101"));
+
+            Empty("DELETE FROM Team");
+            new ClsTeams().AddUpdateTeamVacancy(new Team { MVCode = MV, PaperCode = "TMA901", ExaminerId = 0, ExaminerCode = "F102", Team1 = "F1" });
+            Assert.Equal(0, ExaminerIn("TMA901", "F102"));
+
+            Empty("DELETE FROM Team; DELETE FROM tempTeam");
+            ClsTeams.UpdateEmptyExaminerCode(new vwTeamFinal { MVCode = MV, PaperCode = "TMA901", ExaminerId = 91071, ExaminerCode = "F103", Team = "F1" });
+            Assert.Equal(91071, ExaminerIn("TMA901", "F103"));
+            using (var db = Db.Context())
+                Assert.Equal("F103", db.tempTeams.Single(t => t.PaperCode == "TMA901").ExaminerCode);
+        }
+
+        [Fact]
+        public void GateCrasherTakesACodeHeldOnAnotherPaper()
+        {
+            AddMasterExaminer(91081, "Otherpaper", "TMA812");
+            AddExaminer(91082, "Holder", "TMA811", "K1", "K101");
+            using (var frm = new frmExaminerDetails())
+            {
+                frm.Show();
+                frm.ShowExaminer(91081, "TMA812");
+                frm.cboTeam.Text = "K1";
+                frm.txtExaminerCode.Text = "K101";
+                Assert.Contains("Update Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
+                frm.Close();
+            }
+            Assert.Equal(91081, ExaminerIn("TMA812", "K101"));
+        }
+
         [Fact]
         public void RestoringThePaperKeepsTheScriptsAllocated()
         {
@@ -287,6 +337,17 @@ namespace OfflineCOMES.Tests
             }
             Assert.Equal("0809999", ContextDataProvider.LoadExaminer(91031, "TMA401", true).Telephone);
             Assert.Equal("L1", ContextDataProvider.LoadTeam(91031).Team);
+        }
+
+        [Fact]
+        public void LookupByVenueAndNameFindsTheSurname()
+        {
+            AddMasterExaminer(91091, "Venuesearch", "TMA911");
+            var table = new System.Data.DataTable();
+            using (var reader = new ClsExaminerMaster().GetExaminerMasterByMarkingVenueAndName(new[] {
+                new System.Data.SQLite.SQLiteParameter("@SearchName1", 5), new System.Data.SQLite.SQLiteParameter("@SearchName2", "Venuese") }))
+                table.Load(reader);
+            Assert.Equal(91091L, table.Rows.Cast<System.Data.DataRow>().Single()["ExaminerID"]);
         }
     
         [Fact]
