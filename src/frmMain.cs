@@ -316,6 +316,7 @@ namespace OfflineCOMES
                     ints.Close();
                     ints.Dispose();
                     GetUserLoginDetails();                    
+                    if (IsDisposed) return;
                     // Login runs before the subject menus are built, so the menus reflect the data
                     // in place after setup and login.
                     ClsPapers.AddDefault();
@@ -352,6 +353,7 @@ namespace OfflineCOMES
             // not carry over on log off.
             ContextDataProvider.isHeadofvenue = false;
             login.ShowDialog();
+            if (!login.login_successful) { login.Dispose(); Dispose(); return; }
 
             ContextDataProvider.totalExaminers = ClsExaminerMaster.getTotalExaminers();
             if (!ContextDataProvider.isSubjectOfficer)
@@ -842,6 +844,7 @@ namespace OfflineCOMES
             if (db.Setups.Any())
             {
                 GetUserLoginDetails();                
+                if (IsDisposed) return;
                 SubMenu(examinerTeamsToolStripMenuItem, "Examiner Teams");                
                 SubMenu(provisionalListToolStripMenuItem, "Provisional List");
                 SubMenu(removeAbsentExaminersToolStripMenuItem, "Remove Absent Examiners");

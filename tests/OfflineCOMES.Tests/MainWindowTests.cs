@@ -58,5 +58,17 @@ namespace OfflineCOMES.Tests
                 Assert.False(entry.Available);
             }
         }
+
+        [Fact]
+        public void ClosingTheLoginAtLogOffEndsTheMainWindowAndDisposesTheLogin()
+        {
+            SampleVenueTests.Import();
+            frmLogin login = null;
+            var main = new frmMain();
+            Ui.Answer(() => typeof(frmMain).GetMethod("logOffToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, null }),
+                DialogResult.Cancel, f => { login = login ?? f as frmLogin; return false; });
+            Assert.True(main.IsDisposed);
+            Assert.True(login.IsDisposed);
+        }
     }
 }
