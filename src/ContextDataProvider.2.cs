@@ -46,7 +46,7 @@ namespace OfflineCOMES
                         }
                     }
 
-                    var staffProfile = (from u in Cdb.StaffProfiles where (u.Username == username || u.EmailAddress == email) select u).FirstOrDefault();
+                    var staffProfile = (from u in Cdb.StaffProfiles where (u.Username == username || u.Phone == phone || u.EmailAddress == email) select u).FirstOrDefault();
 
                     if (isHeadofvenue)
                         VENUEHEADID = (int)staffProfile.StaffId;

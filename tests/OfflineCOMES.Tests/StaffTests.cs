@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using OfflineCOMES;
 using Xunit;
 
@@ -7,6 +9,8 @@ namespace OfflineCOMES.Tests
     [Collection("db")]
     public class StaffTests
     {
+        public StaffTests() { Db.Context().Dispose(); }
+
         [Fact]
         public void AddLoginThenLoginChecksThePassword()
         {
@@ -22,6 +26,17 @@ namespace OfflineCOMES.Tests
             ContextDataProvider.MVCODE = 1;
             Ui.Answer(() => ContextDataProvider.AddLogin("Bola Eze", "Clerk", "HQ", "0802", "bola@x.example", 2, "bola", "pw", false, "LP2"));
             Assert.Contains("Contact the Administrator!", Ui.Answer(() => Assert.False(ContextDataProvider.Login("bola", "pw", false))));
+        }
+
+        [Fact]
+        public void SubjectsGoToAnExistingProfileFoundByItsPhone()
+        {
+            ContextDataProvider.MVCODE = 1;
+            Ui.Answer(() => ContextDataProvider.AddLogin("Chi Udo", "Clerk", "HQ", "0803", "chi@x.example", 2, "chi", "pw", true, "LP3"));
+            Assert.Equal(new[] { "Contact the Administrator!" }, Ui.Answer(() => Assert.True(ContextDataProvider.AddLogin("Chi Udo", "Clerk", "HQ", "0803",
+                "udo@x.example", 2, "udo", "pw", true, "LP3", new List<string> { "310005" })), DialogResult.Yes));
+            using (var db = Db.Context())
+                Assert.Equal(db.StaffProfiles.Single(s => s.Username == "chi").StaffId, db.StaffSubjects.Single(s => s.PaperCode == "310005").StaffId);
         }
     }
 }
