@@ -241,7 +241,7 @@ namespace OfflineCOMES
                     svc.Close();
 
                     svc = new localhost.examinersvc.UserServiceClient();
-                    var ret2 = svc.AddNewStaffAtMV(user.EmailAddress, user.FullName.Split(' ')[1], "", user.LPNo, user.FullName.Split(' ')[0], 
+                    var ret2 = svc.AddNewStaffAtMV(user.EmailAddress, user.FullName.Split(' ').ElementAtOrDefault(1) ?? "", "", user.LPNo, user.FullName.Split(' ')[0], 
                         ContextDataProvider.MVCODE, 0, 0, "", user.Phone, "", user.FullName.Split(' ')[0]);
 
                     MessageBox.Show(ret2, "::Online User Profile::", MessageBoxButtons.OK, MessageBoxIcon.Information);

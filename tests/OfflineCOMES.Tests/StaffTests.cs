@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using OfflineCOMES.Classes;
 using OfflineCOMES;
 using Xunit;
 
@@ -37,6 +38,26 @@ namespace OfflineCOMES.Tests
                 "udo@x.example", 2, "udo", "pw", true, "LP3", new List<string> { "310005" })), DialogResult.Yes));
             using (var db = Db.Context())
                 Assert.Equal(db.StaffProfiles.Single(s => s.Username == "chi").StaffId, db.StaffSubjects.Single(s => s.PaperCode == "310005").StaffId);
+        }
+    }
+
+    [Collection("db")]
+    public class StaffOnlineTests : IClassFixture<CentralServerFixture>
+    {
+        readonly CentralServer.Store server;
+
+        public StaffOnlineTests(CentralServerFixture fixture) { server = fixture.Store; }
+
+        [Fact]
+        public void AStaffNamedInOneWordGetsAnOnlineProfile()
+        {
+            ContextDataProvider.MVCODE = 3115;
+            ContextDataProvider.EXAMTYPEID = 1;
+            var staff = new StaffProfile { FullName = "Ngozi", EmailAddress = "ngozi@venue.example", LPNo = "LP15", Phone = "0815" };
+            bool ok = false;
+            Assert.Equal(new[] { "::Online User Profile::" }, Ui.Answer(() => COMESClasses.RunOnline(() => ok = ContextDataProvider.CheckOnlineLogin(staff))));
+            Assert.True(ok);
+            Assert.Equal("Ngozi", server.FindUser("ngozi@venue.example").FullName);
         }
     }
 }
