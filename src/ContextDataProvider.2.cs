@@ -138,6 +138,8 @@ namespace OfflineCOMES
                            Cdb.SaveChanges();
                             return true;
                         }
+                        else
+                            outMsg = "Invalid Username or Password!";
                     }
                     else
                         return false;
@@ -318,7 +320,7 @@ namespace OfflineCOMES
                 {
                     int staffID = Cdb.StaffProfiles.Any() ? login_staffid : 1;
 
-                    if (Cdb.Roles.Any(c => c.RoleName.Contains(rolname)))
+                    if (Cdb.Roles.Any(c => c.RoleName.ToLower() == rolname.ToLower()))
                     {
                         MessageBox.Show("The Role Name already exists", "Record Exists", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return false;
@@ -338,6 +340,7 @@ namespace OfflineCOMES
                 }
                 catch (Exception ex) { outMsg = ex.Message; }
 
+                MessageBox.Show(outMsg, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
@@ -388,6 +391,7 @@ namespace OfflineCOMES
                 }
                 catch (Exception ex) { outMsg = ex.Message; }
 
+                MessageBox.Show(outMsg, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return new List<Role>();
             }
         }
@@ -405,7 +409,7 @@ namespace OfflineCOMES
                 {
                     return (from r in _ctxobj.Roles orderby r.RoleID select r).Distinct().ToList();
                 }
-                catch (Exception ex) { outMsg = ex.Message; }
+                catch (Exception ex) { outMsg = ex.Message; MessageBox.Show(outMsg, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error); }
 
                 return new List<Role>();
             }
@@ -425,7 +429,7 @@ namespace OfflineCOMES
                         staffID = (int)staff.First().StaffId;
                     }
                 }
-                catch (Exception ex) { outMsg = ex.Message; }
+                catch (Exception ex) { outMsg = ex.Message; MessageBox.Show(outMsg, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error); }
 
                 return staffID;
             }

@@ -326,6 +326,7 @@ namespace OfflineCOMES
                 catch (Exception xn)
                 {
                     m = xn.Message;
+                    dp = null;
                 }
 
                 return dp;
