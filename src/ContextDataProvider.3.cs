@@ -46,9 +46,10 @@ namespace OfflineCOMES
                 }
                 catch (Exception exception)
                 {
-                    // A failed query is swallowed and the caller gets whatever was added before
-                    // the failure, often an empty list, with no message shown.
+                    // A failed query is shown; the caller gets whatever was added before the
+                    // failure, often an empty list.
                     EX = exception.Message;
+                    MessageBox.Show(EX, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
                 return d;

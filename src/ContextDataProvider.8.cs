@@ -98,11 +98,10 @@ namespace OfflineCOMES
             {
                 using (COMESEntities ctx = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
-                    // The OrderBy on SubjectCode has no effect on order, because every row already
-                    // shares the filtered code. Rows come back in the order the view returns them,
-                    // not sorted by paper code. A null Subj matches no rows.
+                    // The papers of the subject come back sorted by paper code. A null Subj matches
+                    // no rows.
                     dataSource =
-                        ctx.vwVenueSubjectPapers.Where(ex => ex.SubjectCode == Subj).OrderBy(ex => ex.SubjectCode).
+                        ctx.vwVenueSubjectPapers.Where(ex => ex.SubjectCode == Subj).OrderBy(ex => ex.PaperCode).
                         AsQueryable().Select(ex => new SubjectListing
                         {
                             SubjectCode = ex.PaperCode,
