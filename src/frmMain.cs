@@ -820,7 +820,6 @@ namespace OfflineCOMES
                     restoreFromCurrentExamBackupToolStripMenuItem.Enabled = false;
 
                 addRolesToolStripMenuItem.Enabled = true;
-                initializeDatabaseToolStripMenuItem.Enabled = true;
             }
         }
 
