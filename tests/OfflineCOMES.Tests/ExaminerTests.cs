@@ -221,26 +221,26 @@ namespace OfflineCOMES.Tests
         [Fact]
         public void FirstExaminerVacancyAndCodeOfAnEmptyVenueAreSaved()
         {
-            AddMasterExaminer(91071, "Firstever", "TMA901");
+            AddMasterExaminer(92071, "Firstever", "TMA901");
             Empty("DELETE FROM TempExaminerMaster; DELETE FROM Team; DELETE FROM tempTeam");
             using (var frm = new frmExaminerDetails())
             {
                 frm.Show();
-                frm.ShowExaminer(91071, "TMA901");
+                frm.ShowExaminer(92071, "TMA901");
                 frm.cboTeam.Text = "F1";
                 frm.txtExaminerCode.Text = "F101";
                 Assert.Contains("Update Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
                 frm.Close();
             }
-            Assert.Equal(91071, ExaminerIn("TMA901", "F101"));
+            Assert.Equal(92071, ExaminerIn("TMA901", "F101"));
 
             Empty("DELETE FROM Team");
             new ClsTeams().AddUpdateTeamVacancy(new Team { MVCode = MV, PaperCode = "TMA901", ExaminerId = 0, ExaminerCode = "F102", Team1 = "F1" });
             Assert.Equal(0, ExaminerIn("TMA901", "F102"));
 
             Empty("DELETE FROM Team; DELETE FROM tempTeam");
-            ClsTeams.UpdateEmptyExaminerCode(new vwTeamFinal { MVCode = MV, PaperCode = "TMA901", ExaminerId = 91071, ExaminerCode = "F103", Team = "F1" });
-            Assert.Equal(91071, ExaminerIn("TMA901", "F103"));
+            ClsTeams.UpdateEmptyExaminerCode(new vwTeamFinal { MVCode = MV, PaperCode = "TMA901", ExaminerId = 92071, ExaminerCode = "F103", Team = "F1" });
+            Assert.Equal(92071, ExaminerIn("TMA901", "F103"));
             using (var db = Db.Context())
                 Assert.Equal("F103", db.tempTeams.Single(t => t.PaperCode == "TMA901").ExaminerCode);
         }
@@ -248,18 +248,18 @@ namespace OfflineCOMES.Tests
         [Fact]
         public void GateCrasherTakesACodeHeldOnAnotherPaper()
         {
-            AddMasterExaminer(91081, "Otherpaper", "TMA812");
-            AddExaminer(91082, "Holder", "TMA811", "K1", "K101");
+            AddMasterExaminer(92081, "Otherpaper", "TMA822");
+            AddExaminer(92082, "Holder", "TMA821", "K1", "K101");
             using (var frm = new frmExaminerDetails())
             {
                 frm.Show();
-                frm.ShowExaminer(91081, "TMA812");
+                frm.ShowExaminer(92081, "TMA822");
                 frm.cboTeam.Text = "K1";
                 frm.txtExaminerCode.Text = "K101";
                 Assert.Contains("Update Successful", Ui.Answer(() => frm.btnSave.PerformClick()));
                 frm.Close();
             }
-            Assert.Equal(91081, ExaminerIn("TMA812", "K101"));
+            Assert.Equal(92081, ExaminerIn("TMA822", "K101"));
         }
 
         [Fact]
