@@ -41,6 +41,11 @@ namespace OfflineCOMES
             {
                 Application.Exit();
             }
+            // A login closed at start-up disposes the main form before Application.Run shows it.
+            catch (ObjectDisposedException)
+            {
+                Application.Exit();
+            }
         }
     }
 
