@@ -951,6 +951,15 @@ namespace OfflineCOMES.Classes
 				MessageBox.Show("No Item is Found In the Backup", "Data Restore...", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
+			foreach (DataRow drwe in myData.Tables[0].Rows)
+			{
+				if (!myData.Tables[0].TableName.Contains("vwFinalListForE"))
+				{
+					MessageBox.Show("The selected file is not a Final List File.?\n\nPlease select a final list file before you proceed.", "::Final List Import File Validation::", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+					return;
+				}
+				break;
+			}
             if (MessageBox.Show("Do you want to initialize all Database records?", "Delete Previous Data...", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
             {
                 ContextDataProvider.InitializeForRestore();
@@ -962,15 +971,6 @@ namespace OfflineCOMES.Classes
             }
 
 			DataContext dc = null;
-			foreach (DataRow drwe in myData.Tables[0].Rows)
-			{
-				if (!myData.Tables[0].TableName.Contains("vwFinalListForE"))
-				{
-					MessageBox.Show("The selected file is not a Final List File.?\n\nPlease select a final list file before you proceed.", "::Final List Import File Validation::", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
-					return;
-				}
-				break;
-			}
 
             {
                 try

@@ -95,6 +95,18 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void RestoreOfAFileThatIsNotABackupKeepsTheData()
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(BackupFile));
+            if (File.Exists(BackupFile)) File.SetAttributes(BackupFile, FileAttributes.Normal);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "ExaminerMasterData.emn"), BackupFile, true);
+            var seen = Ui.Answer(() => Open("Start Restore...").btnExport.PerformClick(), DialogResult.Yes);
+            File.Delete(BackupFile);
+            Assert.Contains("::Final List Import File Validation::", seen);
+            using (var db = Db.Context()) Assert.Equal(2, db.Teams.Count(t => t.MVCode == MV));
+        }
+
+        [Fact]
         public void ImportFinalListLoadsTheExportedFile()
         {
             using (var db = Db.Context())
