@@ -552,7 +552,8 @@ namespace OfflineCOMES.Classes
                             {
                                 entity.TempExaminerMasters.AddObject(examiner);
                                 var teamPaper = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
-                                entity.Teams.AddObject(teamPaper);
+                                if (teamPaper != null)
+                                    entity.Teams.AddObject(teamPaper);
                                 lstExaminerPresented.Add(examiner.ExaminerID);
                             }
                             else
@@ -575,9 +576,9 @@ namespace OfflineCOMES.Classes
                                 }
                                 else if(targetWithPhone != null && target == null && masterTarget != null && targetWithSN == null)
                                 {
-                                    examiner.ExaminerID = max;
-                                    updateImportedExaminer(examiner, target);
                                     Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
+                                    examiner.ExaminerID = max++;
+                                    entity.TempExaminerMasters.AddObject(examiner);
                                     if (team != null)
                                     {
                                         team.ExaminerId = examiner.ExaminerID; ClsTeams.AddUpdateTeam(team);
@@ -585,11 +586,11 @@ namespace OfflineCOMES.Classes
                                 }
                                 else if (targetWithPhone == null && target != null && targetWithSN != null)
                                 {
+                                    Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     examiner.ExaminerID = targetWithSN.ExaminerID;
                                     examiner.StatusId = targetWithSN.StatusId;
                                     updateImportedExaminer(examiner, target);
 
-                                    Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     if (team != null)
                                     {
                                         team.ExaminerId = examiner.ExaminerID; ClsTeams.AddUpdateTeam(team);
@@ -597,10 +598,10 @@ namespace OfflineCOMES.Classes
                                 }
                                 else if (targetWithPhone == null && target == null && targetWithSN != null)
                                 {
+                                    Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     examiner.ExaminerID = targetWithSN.ExaminerID;
                                     examiner.StatusId = targetWithSN.StatusId;
                                     entity.TempExaminerMasters.AddObject(examiner);
-                                    Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     if (team != null)
                                     {
                                         team.ExaminerId = examiner.ExaminerID; ClsTeams.AddUpdateTeam(team);

@@ -167,6 +167,45 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void ImportFinalListKeepingTheDataAddsAnExaminerWhoseIdIsAnotherExaminersHere()
+        {
+            using (var db = Db.Context())
+            {
+                db.TempExaminerMasters.AddObject(new TempExaminerMaster { ExaminerID = 906103, Uniquecode = "U906103", Surname = "Examiner3", Telephone = "0803", PaperCode = PaperCode, MVCode = MV, acMVCode = MV, StatusId = 1, RankCode = 1 });
+                db.Teams.AddObject(new Team { MVCode = MV, PaperCode = PaperCode, ExaminerId = 906103, ExaminerCode = PaperCode + "/03", Team1 = "T1", RankCode = 1, Group = 1 });
+                if (!db.ExaminerMasters.Any(x => x.ExaminerID == 906103)) db.ExaminerMasters.AddObject(new ExaminerMaster { ExaminerID = 906103, Uniquecode = "U906103", Surname = "Other", PaperCode = PaperCode, MVCode = 1 });
+                db.SaveChanges();
+            }
+            Backup();
+            using (var db = Db.Context()) { db.TempExaminerMasters.Single(x => x.ExaminerID == 906103).Telephone = "0999"; db.SaveChanges(); }
+            var frm = Open("Start Import...");
+            frm.oFile.FileName = BackupFile;
+            Answer(frm.btnExport.PerformClick, DialogResult.Yes, no: "::Please Be sure First::");
+            using (var db = Db.Context())
+            {
+                var added = db.TempExaminerMasters.Single(x => x.Telephone == "0803");
+                Assert.Equal(906104, added.ExaminerID);
+                Assert.Equal(added.ExaminerID, db.Teams.Single(t => t.ExaminerCode == PaperCode + "/03").ExaminerId);
+            }
+        }
+
+        [Fact]
+        public void ImportFinalListClearingTheDataTakesAnExaminerWithoutAPlace()
+        {
+            using (var db = Db.Context())
+            {
+                db.TempExaminerMasters.AddObject(new TempExaminerMaster { ExaminerID = 906105, Uniquecode = "U906105", Surname = "Examiner5", PaperCode = PaperCode, MVCode = MV, acMVCode = MV, StatusId = 1, RankCode = 1 });
+                db.SaveChanges();
+            }
+            Backup();
+            var frm = Open("Start Import...");
+            frm.oFile.FileName = BackupFile;
+            var seen = Answer(frm.btnExport.PerformClick, DialogResult.Yes);
+            Assert.DoesNotContain("", seen);
+            using (var db = Db.Context()) Assert.Equal(3, db.TempExaminerMasters.Count(x => x.acMVCode == MV));
+        }
+
+        [Fact]
         public void ResetEmptiesTheVenueDataSoTheNextStartAsksForSetup()
         {
             Ui.Answer(() => Open("Initialize Database").btnExport.PerformClick());
