@@ -206,6 +206,20 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void ImportFinalListTakesAFileWithAnEmptyOptionalColumn()
+        {
+            Backup();
+            string xml = clsCompression.Decompress(new FileInfo(BackupFile));
+            File.WriteAllText(xml, File.ReadAllText(xml).Replace("<JoinYear>0</JoinYear>", ""));
+            COMESClasses.CompressBackupFile(Path.GetDirectoryName(BackupFile), ".emn");
+            using (var db = Db.Context()) { db.TempExaminerMasters.Single(x => x.ExaminerID == 906102).PaperCode = "X"; db.SaveChanges(); }
+            var frm = Open("Start Import...");
+            frm.oFile.FileName = BackupFile;
+            Answer(frm.btnExport.PerformClick, DialogResult.Yes, no: "::Please Be sure First::");
+            using (var db = Db.Context()) Assert.Equal(PaperCode, db.TempExaminerMasters.Single(x => x.ExaminerID == 906102).PaperCode);
+        }
+
+        [Fact]
         public void ResetEmptiesTheVenueDataSoTheNextStartAsksForSetup()
         {
             Ui.Answer(() => Open("Initialize Database").btnExport.PerformClick());
