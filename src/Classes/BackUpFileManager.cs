@@ -817,8 +817,8 @@ namespace OfflineCOMES.Classes
             string DBFolder = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");
             if (ContextDataProvider.isOnlineConnectionStatrted)
             {
+                fileName = string.IsNullOrEmpty(fileToUpload) ? ContextDataProvider.fileToUpload : Path.Combine(DBFolder, fileToUpload);
                 fileToUpload = string.IsNullOrEmpty(fileToUpload) ? "ExaminersData.emn" : Path.GetFileName(fileToUpload);
-                fileName = string.IsNullOrEmpty(fileToUpload) ? Path.Combine(DBFolder, fileToUpload) : ContextDataProvider.fileToUpload;
                 string strDate = DateTime.Now.Year + "" + DateTime.Now.Month + "" + DateTime.Now.Day;
                 string strTokenValue = ContextDataProvider.userToUpload[0].EmailAddress.Split('@')[0].ToUpper() + "_" +
                     ContextDataProvider.MVCODE + DateTime.Now.Year + ContextDataProvider.userToUpload[0].StaffId;
