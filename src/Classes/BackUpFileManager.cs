@@ -1395,6 +1395,8 @@ namespace OfflineCOMES.Classes
 
             foreach (FileInfo finfo in myFolder.GetFiles("*.xml", SearchOption.TopDirectoryOnly))
             {
+                if (!File.Exists(Path.ChangeExtension(finfo.FullName, ".emn")))
+                    continue;
                 myData.ReadXml(finfo.FullName);
                 finfo.Delete();
             }

@@ -295,12 +295,14 @@ namespace OfflineCOMES.Tests
             docs.Rows.Add(2, "form.pdf", ".pdf", new byte[] { 3 });
             set.WriteXml(Path.Combine(folder, "MVDocuments.xml"), System.Data.XmlWriteMode.WriteSchema);
             COMESClasses.CompressBackupFile(folder, ".emn");
+            File.WriteAllText(Path.Combine(folder, "notes.xml"), "<notes><note>kept</note></notes>");
 
             ContextDataProvider.fileToImport = Path.Combine(folder, "MVDocuments.emn");
             ContextDataProvider.folderToImport = "";
             Assert.Contains("-::Action Completed::-", Answer(BackUpFileManager.RestoreMVDocuments, DialogResult.Yes, folder));
             using (var db = Db.Context())
                 Assert.Equal(new[] { "form.pdf", "guide.pdf" }, db.AvailableDocuments.Select(d => d.FileName).OrderBy(n => n).ToArray());
+            Assert.True(File.Exists(Path.Combine(folder, "notes.xml")));
         }
 
         /// <summary>
