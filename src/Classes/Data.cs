@@ -823,9 +823,7 @@ namespace OfflineCOMES.Classes
         /// <summary>
         /// Builds the full export set, one table per local source, in the order they are added.
         /// Each getter returns null when its read fails. DataTableCollection.Add throws on a null
-        /// table, and the catch below then ends the export early. In that case the returned set
-        /// holds only the tables added before the failing one, and the caller gets no signal of the
-        /// failure.
+        /// table, and the catch below passes that on to the caller.
         /// </summary>
         public DataSet ExportData()
         {
@@ -834,8 +832,8 @@ namespace OfflineCOMES.Classes
             try
             {
                 // Everything from here to the last Add runs under one try, so a failure in any
-                // getter stops all the Adds after it. Reordering these calls changes which tables
-                // survive a partial failure, as well as the table order in the set.
+                // getter stops all the Adds after it. Reordering these calls changes the table
+                // order in the set.
                 fullData.Tables.Add(GetFinalListToExport());
                 fullData.Tables.Add(GetFinalListTeamsToExport());
                 fullData.Tables.Add(GetUploadedImages());
@@ -857,14 +855,14 @@ namespace OfflineCOMES.Classes
                 
 
             }catch(Exception ex){
-             
+                throw;
             }
 
             return fullData;
         }
         /// <summary>
-        /// Builds the smaller set used for quality-control export. The same partial-result rule as
-        /// ExportData applies: the first null table ends the set.
+        /// Builds the smaller set used for quality-control export. As in ExportData, the first
+        /// null table ends the export with an exception to the caller.
         /// </summary>
         public DataSet ExportQualityControlData()
         {
@@ -880,7 +878,7 @@ namespace OfflineCOMES.Classes
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
             return fullData;
@@ -908,7 +906,7 @@ namespace OfflineCOMES.Classes
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
             return fullData;
