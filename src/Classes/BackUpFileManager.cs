@@ -389,6 +389,7 @@ namespace OfflineCOMES.Classes
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                ContextDataProvider.errorMessage = exc.Message;
             }
         }
 
@@ -798,7 +799,7 @@ namespace OfflineCOMES.Classes
                         catch (Exception exc)
                         {
                             string msg = exc.Message;
-                            ContextDataProvider.displayMessage = uploadResult.ResponseMessage + "\n\n" + msg;
+                            uploadResult.ResponseMessage = uploadResult.ResponseMessage + "\n\n" + msg;
                         }
 
                         ContextDataProvider.displayMessage = uploadResult.ResponseMessage;
