@@ -389,6 +389,7 @@ namespace OfflineCOMES.Classes
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                ContextDataProvider.errorMessage = exc.Message;
             }
         }
 
@@ -478,27 +479,27 @@ namespace OfflineCOMES.Classes
                             TempExaminer.Surname = dre[2].ToString();
                             TempExaminer.FirstName = dre[3].ToString();
                             TempExaminer.OtherName = dre[4].ToString();
-                            TempExaminer.TitleId = Convert.ToInt32(dre[5] == null ? 0 : dre[5]);
+                            TempExaminer.TitleId = Convert.ToInt32(dre[5] is DBNull ? 0 : dre[5]);
                             TempExaminer.RankCode = Convert.ToInt32(dre[6]);
                             TempExaminer.DOB = Convert.ToDateTime(System.DateTime.Now);
-                            TempExaminer.ContactState = Convert.ToInt32(dre[8] == null ? 0 : dre[8]);
+                            TempExaminer.ContactState = Convert.ToInt32(dre[8] is DBNull ? 0 : dre[8]);
                             TempExaminer.ContactAddress = dre[9].ToString();
                             TempExaminer.Telephone = dre[10].ToString();
-                            TempExaminer.QualCode = Convert.ToInt32(dre[11] == null ? 0 : dre[11]);
-                            TempExaminer.JoinExamType = Convert.ToInt32(dre[12] == null ? 0 : dre[12]);
-                            TempExaminer.JoinYear = Convert.ToInt32(dre[13] == null ? 0 : dre[13]);
-                            TempExaminer.NoOfMarking = Convert.ToInt32(dre[14] == null ? 0 : dre[14]);
-                            TempExaminer.MVCode = Convert.ToInt32(dre[15] == null ? 0 : dre[15]);
+                            TempExaminer.QualCode = Convert.ToInt32(dre[11] is DBNull ? 0 : dre[11]);
+                            TempExaminer.JoinExamType = Convert.ToInt32(dre[12] is DBNull ? 0 : dre[12]);
+                            TempExaminer.JoinYear = Convert.ToInt32(dre[13] is DBNull ? 0 : dre[13]);
+                            TempExaminer.NoOfMarking = Convert.ToInt32(dre[14] is DBNull ? 0 : dre[14]);
+                            TempExaminer.MVCode = Convert.ToInt32(dre[15] is DBNull ? 0 : dre[15]);
                             TempExaminer.PaperCode = dre[17].ToString();
-                            TempExaminer.FirstPromoExamType = Convert.ToInt32(dre[18] == null ? 0 : dre[18]);
-                            TempExaminer.FirstPromoYear = Convert.ToInt32(dre[19] == null ? 0 : dre[19]);
-                            TempExaminer.AllocateSW = Convert.ToBoolean(dre[20] == null ? 0 : dre[20]);
-                            TempExaminer.MarkedPrevious = Convert.ToBoolean(dre[21] == null ? 0 : dre[21]);
+                            TempExaminer.FirstPromoExamType = Convert.ToInt32(dre[18] is DBNull ? 0 : dre[18]);
+                            TempExaminer.FirstPromoYear = Convert.ToInt32(dre[19] is DBNull ? 0 : dre[19]);
+                            TempExaminer.AllocateSW = Convert.ToBoolean(dre[20] is DBNull ? 0 : dre[20]);
+                            TempExaminer.MarkedPrevious = Convert.ToBoolean(dre[21] is DBNull ? 0 : dre[21]);
                             TempExaminer.EmailAddress = dre[22].ToString();
                             TempExaminer.ContactTown = dre[23].ToString();
                             TempExaminer.StatusId = Convert.ToInt32(dre[24]);
 							TempExaminer.acMVCode = Convert.ToInt32(dre[16]);
-                            TempExaminer.CourseID = Convert.ToInt32(dre[25] == null ? 0 : dre[25]);
+                            TempExaminer.CourseID = Convert.ToInt32(dre[25] is DBNull ? 0 : dre[25]);
 							examiners.Add(TempExaminer);
 						}
 					}
@@ -552,7 +553,8 @@ namespace OfflineCOMES.Classes
                             {
                                 entity.TempExaminerMasters.AddObject(examiner);
                                 var teamPaper = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
-                                entity.Teams.AddObject(teamPaper);
+                                if (teamPaper != null)
+                                    entity.Teams.AddObject(teamPaper);
                                 lstExaminerPresented.Add(examiner.ExaminerID);
                             }
                             else
@@ -575,9 +577,9 @@ namespace OfflineCOMES.Classes
                                 }
                                 else if(targetWithPhone != null && target == null && masterTarget != null && targetWithSN == null)
                                 {
-                                    examiner.ExaminerID = max;
-                                    updateImportedExaminer(examiner, target);
                                     Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
+                                    examiner.ExaminerID = max++;
+                                    entity.TempExaminerMasters.AddObject(examiner);
                                     if (team != null)
                                     {
                                         team.ExaminerId = examiner.ExaminerID; ClsTeams.AddUpdateTeam(team);
@@ -585,11 +587,11 @@ namespace OfflineCOMES.Classes
                                 }
                                 else if (targetWithPhone == null && target != null && targetWithSN != null)
                                 {
+                                    Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     examiner.ExaminerID = targetWithSN.ExaminerID;
                                     examiner.StatusId = targetWithSN.StatusId;
                                     updateImportedExaminer(examiner, target);
 
-                                    Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     if (team != null)
                                     {
                                         team.ExaminerId = examiner.ExaminerID; ClsTeams.AddUpdateTeam(team);
@@ -597,10 +599,10 @@ namespace OfflineCOMES.Classes
                                 }
                                 else if (targetWithPhone == null && target == null && targetWithSN != null)
                                 {
+                                    Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     examiner.ExaminerID = targetWithSN.ExaminerID;
                                     examiner.StatusId = targetWithSN.StatusId;
                                     entity.TempExaminerMasters.AddObject(examiner);
-                                    Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     if (team != null)
                                     {
                                         team.ExaminerId = examiner.ExaminerID; ClsTeams.AddUpdateTeam(team);
@@ -701,29 +703,29 @@ namespace OfflineCOMES.Classes
                                     temp.Surname = drRol[2].ToString();
                                     temp.FirstName = drRol[3].ToString();
                                     temp.OtherName = drRol[4].ToString();
-                                    temp.TitleId = Convert.ToInt32(drRol[5] == null ? 0 : drRol[5]);
+                                    temp.TitleId = Convert.ToInt32(drRol[5] is DBNull ? 0 : drRol[5]);
                                     temp.RankCode = Convert.ToInt32(drRol[6]);
                                     temp.DOB = Convert.ToDateTime(System.DateTime.Now);
-                                    temp.ContactState = Convert.ToInt32(drRol[8] == null ? 0 : drRol[8]);
+                                    temp.ContactState = Convert.ToInt32(drRol[8] is DBNull ? 0 : drRol[8]);
                                     temp.ContactAddress = drRol[9].ToString();
                                     temp.Telephone = drRol[10].ToString();
-                                    temp.QualCode = Convert.ToInt32(drRol[11] == null ? 0 : drRol[11]);
-                                    temp.JoinExamType = Convert.ToInt32(drRol[12] == null ? 0 : drRol[12]);
-                                    temp.JoinYear = Convert.ToInt32(drRol[13] == null ? 0 : drRol[13]);
-                                    temp.NoOfMarking = Convert.ToInt32(drRol[14] == null ? 0 : drRol[14]);
-                                    temp.MVCode = Convert.ToInt32(drRol[15] == null ? 0 : drRol[15]);
-                                    temp.acMVCode = Convert.ToInt32(drRol[16] == null ? 0 : drRol[16]);
+                                    temp.QualCode = Convert.ToInt32(drRol[11] is DBNull ? 0 : drRol[11]);
+                                    temp.JoinExamType = Convert.ToInt32(drRol[12] is DBNull ? 0 : drRol[12]);
+                                    temp.JoinYear = Convert.ToInt32(drRol[13] is DBNull ? 0 : drRol[13]);
+                                    temp.NoOfMarking = Convert.ToInt32(drRol[14] is DBNull ? 0 : drRol[14]);
+                                    temp.MVCode = Convert.ToInt32(drRol[15] is DBNull ? 0 : drRol[15]);
+                                    temp.acMVCode = Convert.ToInt32(drRol[16] is DBNull ? 0 : drRol[16]);
                                     temp.PaperCode = drRol[17].ToString();
-                                    temp.FirstPromoExamType = Convert.ToInt32(drRol[18] == null ? 0 : drRol[18]);
-                                    temp.FirstPromoYear = Convert.ToInt32(drRol[19] == null ? 0 : drRol[19]);
-                                    temp.AllocateSW = Convert.ToBoolean(drRol[20] == null ? 0 : drRol[20]);
-                                    temp.MarkedPrevious =  Convert.ToBoolean(drRol[21] == null ? 0 : drRol[21]);
+                                    temp.FirstPromoExamType = Convert.ToInt32(drRol[18] is DBNull ? 0 : drRol[18]);
+                                    temp.FirstPromoYear = Convert.ToInt32(drRol[19] is DBNull ? 0 : drRol[19]);
+                                    temp.AllocateSW = Convert.ToBoolean(drRol[20] is DBNull ? 0 : drRol[20]);
+                                    temp.MarkedPrevious =  Convert.ToBoolean(drRol[21] is DBNull ? 0 : drRol[21]);
                                     temp.EmailAddress =  drRol[22].ToString();
                                     temp.ContactTown =  drRol[23].ToString();
                                     temp.StatusId =  Convert.ToInt32(drRol[24]);
-                                    temp.CurrentExaminerID = Convert.ToInt32(drRol[25] == null ? 0 : drRol[25]);
+                                    temp.CurrentExaminerID = Convert.ToInt32(drRol[25] is DBNull ? 0 : drRol[25]);
                                     temp.ReplaceType = drRol[26].ToString();
-                                    temp.CourseID = Convert.ToInt32(drRol[27] == null ? 0 : drRol[27]);
+                                    temp.CourseID = Convert.ToInt32(drRol[27] is DBNull ? 0 : drRol[27]);
                                     int rowCount = entity.TempExaminerMasterChanges.Where(c => c.ExaminerID == temp.ExaminerID).Count();
                                     if (rowCount <= 0)
                                     {
@@ -797,7 +799,7 @@ namespace OfflineCOMES.Classes
                         catch (Exception exc)
                         {
                             string msg = exc.Message;
-                            ContextDataProvider.displayMessage = uploadResult.ResponseMessage + "\n\n" + msg;
+                            uploadResult.ResponseMessage = uploadResult.ResponseMessage + "\n\n" + msg;
                         }
 
                         ContextDataProvider.displayMessage = uploadResult.ResponseMessage;
@@ -816,8 +818,8 @@ namespace OfflineCOMES.Classes
             string DBFolder = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");
             if (ContextDataProvider.isOnlineConnectionStatrted)
             {
+                fileName = string.IsNullOrEmpty(fileToUpload) ? ContextDataProvider.fileToUpload : Path.Combine(DBFolder, fileToUpload);
                 fileToUpload = string.IsNullOrEmpty(fileToUpload) ? "ExaminersData.emn" : Path.GetFileName(fileToUpload);
-                fileName = string.IsNullOrEmpty(fileToUpload) ? Path.Combine(DBFolder, fileToUpload) : ContextDataProvider.fileToUpload;
                 string strDate = DateTime.Now.Year + "" + DateTime.Now.Month + "" + DateTime.Now.Day;
                 string strTokenValue = ContextDataProvider.userToUpload[0].EmailAddress.Split('@')[0].ToUpper() + "_" +
                     ContextDataProvider.MVCODE + DateTime.Now.Year + ContextDataProvider.userToUpload[0].StaffId;
@@ -951,6 +953,15 @@ namespace OfflineCOMES.Classes
 				MessageBox.Show("No Item is Found In the Backup", "Data Restore...", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
+			foreach (DataRow drwe in myData.Tables[0].Rows)
+			{
+				if (!myData.Tables[0].TableName.Contains("vwFinalListForE"))
+				{
+					MessageBox.Show("The selected file is not a Final List File.?\n\nPlease select a final list file before you proceed.", "::Final List Import File Validation::", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+					return;
+				}
+				break;
+			}
             if (MessageBox.Show("Do you want to initialize all Database records?", "Delete Previous Data...", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
             {
                 ContextDataProvider.InitializeForRestore();
@@ -962,15 +973,6 @@ namespace OfflineCOMES.Classes
             }
 
 			DataContext dc = null;
-			foreach (DataRow drwe in myData.Tables[0].Rows)
-			{
-				if (!myData.Tables[0].TableName.Contains("vwFinalListForE"))
-				{
-					MessageBox.Show("The selected file is not a Final List File.?\n\nPlease select a final list file before you proceed.", "::Final List Import File Validation::", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
-					return;
-				}
-				break;
-			}
 
             {
                 try
@@ -1394,6 +1396,8 @@ namespace OfflineCOMES.Classes
 
             foreach (FileInfo finfo in myFolder.GetFiles("*.xml", SearchOption.TopDirectoryOnly))
             {
+                if (!File.Exists(Path.ChangeExtension(finfo.FullName, ".emn")))
+                    continue;
                 myData.ReadXml(finfo.FullName);
                 finfo.Delete();
             }

@@ -95,6 +95,18 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void RestoreOfAFileThatIsNotABackupKeepsTheData()
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(BackupFile));
+            if (File.Exists(BackupFile)) File.SetAttributes(BackupFile, FileAttributes.Normal);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "ExaminerMasterData.emn"), BackupFile, true);
+            var seen = Ui.Answer(() => Open("Start Restore...").btnExport.PerformClick(), DialogResult.Yes);
+            File.Delete(BackupFile);
+            Assert.Contains("::Final List Import File Validation::", seen);
+            using (var db = Db.Context()) Assert.Equal(2, db.Teams.Count(t => t.MVCode == MV));
+        }
+
+        [Fact]
         public void ImportFinalListLoadsTheExportedFile()
         {
             using (var db = Db.Context())
@@ -152,6 +164,59 @@ namespace OfflineCOMES.Tests
                 Assert.Equal((long?)MV, db.TempExaminerMasters.Single(x => x.ExaminerID == 906102).acMVCode);
                 Assert.Equal(PaperCode + "/02", db.Teams.Single(t => t.ExaminerId == 906102).ExaminerCode);
             }
+        }
+
+        [Fact]
+        public void ImportFinalListKeepingTheDataAddsAnExaminerWhoseIdIsAnotherExaminersHere()
+        {
+            using (var db = Db.Context())
+            {
+                db.TempExaminerMasters.AddObject(new TempExaminerMaster { ExaminerID = 906103, Uniquecode = "U906103", Surname = "Examiner3", Telephone = "0803", PaperCode = PaperCode, MVCode = MV, acMVCode = MV, StatusId = 1, RankCode = 1 });
+                db.Teams.AddObject(new Team { MVCode = MV, PaperCode = PaperCode, ExaminerId = 906103, ExaminerCode = PaperCode + "/03", Team1 = "T1", RankCode = 1, Group = 1 });
+                if (!db.ExaminerMasters.Any(x => x.ExaminerID == 906103)) db.ExaminerMasters.AddObject(new ExaminerMaster { ExaminerID = 906103, Uniquecode = "U906103", Surname = "Other", PaperCode = PaperCode, MVCode = 1 });
+                db.SaveChanges();
+            }
+            Backup();
+            using (var db = Db.Context()) { db.TempExaminerMasters.Single(x => x.ExaminerID == 906103).Telephone = "0999"; db.SaveChanges(); }
+            var frm = Open("Start Import...");
+            frm.oFile.FileName = BackupFile;
+            Answer(frm.btnExport.PerformClick, DialogResult.Yes, no: "::Please Be sure First::");
+            using (var db = Db.Context())
+            {
+                var added = db.TempExaminerMasters.Single(x => x.Telephone == "0803");
+                Assert.Equal(906104, added.ExaminerID);
+                Assert.Equal(added.ExaminerID, db.Teams.Single(t => t.ExaminerCode == PaperCode + "/03").ExaminerId);
+            }
+        }
+
+        [Fact]
+        public void ImportFinalListClearingTheDataTakesAnExaminerWithoutAPlace()
+        {
+            using (var db = Db.Context())
+            {
+                db.TempExaminerMasters.AddObject(new TempExaminerMaster { ExaminerID = 906105, Uniquecode = "U906105", Surname = "Examiner5", PaperCode = PaperCode, MVCode = MV, acMVCode = MV, StatusId = 1, RankCode = 1 });
+                db.SaveChanges();
+            }
+            Backup();
+            var frm = Open("Start Import...");
+            frm.oFile.FileName = BackupFile;
+            var seen = Answer(frm.btnExport.PerformClick, DialogResult.Yes);
+            Assert.DoesNotContain("", seen);
+            using (var db = Db.Context()) Assert.Equal(3, db.TempExaminerMasters.Count(x => x.acMVCode == MV));
+        }
+
+        [Fact]
+        public void ImportFinalListTakesAFileWithAnEmptyOptionalColumn()
+        {
+            Backup();
+            string xml = clsCompression.Decompress(new FileInfo(BackupFile));
+            File.WriteAllText(xml, File.ReadAllText(xml).Replace("<JoinYear>0</JoinYear>", ""));
+            COMESClasses.CompressBackupFile(Path.GetDirectoryName(BackupFile), ".emn");
+            using (var db = Db.Context()) { db.TempExaminerMasters.Single(x => x.ExaminerID == 906102).PaperCode = "X"; db.SaveChanges(); }
+            var frm = Open("Start Import...");
+            frm.oFile.FileName = BackupFile;
+            Answer(frm.btnExport.PerformClick, DialogResult.Yes, no: "::Please Be sure First::");
+            using (var db = Db.Context()) Assert.Equal(PaperCode, db.TempExaminerMasters.Single(x => x.ExaminerID == 906102).PaperCode);
         }
 
         [Fact]
@@ -230,12 +295,14 @@ namespace OfflineCOMES.Tests
             docs.Rows.Add(2, "form.pdf", ".pdf", new byte[] { 3 });
             set.WriteXml(Path.Combine(folder, "MVDocuments.xml"), System.Data.XmlWriteMode.WriteSchema);
             COMESClasses.CompressBackupFile(folder, ".emn");
+            File.WriteAllText(Path.Combine(folder, "notes.xml"), "<notes><note>kept</note></notes>");
 
             ContextDataProvider.fileToImport = Path.Combine(folder, "MVDocuments.emn");
             ContextDataProvider.folderToImport = "";
             Assert.Contains("-::Action Completed::-", Answer(BackUpFileManager.RestoreMVDocuments, DialogResult.Yes, folder));
             using (var db = Db.Context())
                 Assert.Equal(new[] { "form.pdf", "guide.pdf" }, db.AvailableDocuments.Select(d => d.FileName).OrderBy(n => n).ToArray());
+            Assert.True(File.Exists(Path.Combine(folder, "notes.xml")));
         }
 
         /// <summary>
