@@ -195,12 +195,14 @@ namespace OfflineCOMES
                 // refer to it. The insert copies columns by position, so this select list has to
                 // match the column order of Team.
                 strQuery = "PRAGMA foreign_keys = OFF;DELETE FROM [Team];Insert into [Team] select TeamId, MVCode, PaperCode, ExaminerId, ExaminerCode, Team, RankCode, [Group], NoOfScripts, isReallocated, ReallocatedToExaminerId from [tempTeam];";
-                // Failures are written to the console only. The method returns 0 either way.
+                // The method returns 0 on success and -1 on a failure, which is also written to
+                // the console.
                 SQLiteAccessor.ExecuteQuery(strQuery);
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                returnValue = -1;
             }
             return returnValue;
         }

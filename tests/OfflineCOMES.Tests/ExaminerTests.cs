@@ -212,6 +212,21 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void ReloadingTeamsFromTempTeamReportsAFailure()
+        {
+            // A place with no venue code cannot go into Team; the teams are put back afterwards.
+            SQLiteAccessor.ExecuteQuery("DROP TABLE IF EXISTS TeamKept;CREATE TABLE TeamKept AS SELECT * FROM Team;INSERT INTO tempTeam (PaperCode, ExaminerId) VALUES ('TMA801', 91081);");
+            try
+            {
+                Assert.Equal(-1, ContextDataProvider.LoadTeamsfromTempTeams());
+            }
+            finally
+            {
+                SQLiteAccessor.ExecuteQuery("PRAGMA foreign_keys = OFF;DELETE FROM tempTeam WHERE PaperCode = 'TMA801';DELETE FROM Team;INSERT INTO Team SELECT * FROM TeamKept;DROP TABLE TeamKept;");
+            }
+        }
+
+        [Fact]
         public void GateCrasherInAVacantPlaceTakesThePlacesRankAndGroup()
         {
             AddMasterExaminer(91061, "Vacancyfill", "TMA701");
