@@ -117,12 +117,13 @@ namespace OfflineCOMES
             try
             {
                 SqlDataAdapter da = new SqlDataAdapter(mycommand);
-                // Fill opens and closes the connection itself. If the call fails, nothing is
-                // thrown and the caller gets back a DataSet with no tables.
+                // Fill opens and closes the connection itself. If the call fails, the error is
+                // passed on to the caller.
                 da.Fill(ds);
             }
             catch (Exception)
             {
+                throw;
             }
             return ds;
         }
