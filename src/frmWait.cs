@@ -82,13 +82,13 @@ namespace OfflineCOMES
                             // lines gives 25, and 10000 gives 100.
                             int value = Convert.ToInt32((RCount * 100) / 10000);
                             strProgressReport = String.Format((ContextDataProvider.TotalUploaded.ToString() + " - ") + RCount.ToString() + " record(s) processed");
-                            bgWorker.ReportProgress(value);
+                            bgWorker.ReportProgress(value, strProgressReport);
 
                             if (RCount == 10000)
                             {
                                 strProgressReport = "Transfering record(s) to Database";
                                 // Keeps the bar where it is while only the message changes.
-                                bgWorker.ReportProgress(pgBar.Value);
+                                bgWorker.ReportProgress(pgBar.Value, strProgressReport);
                                 PageCount++;
 
                                 //Transfer this page of the file to the database
@@ -99,7 +99,7 @@ namespace OfflineCOMES
                                 // An empty message makes ProgressChanged reset the bar to 0
                                 // without touching the label.
                                 strProgressReport = "";
-                                bgWorker.ReportProgress(0);
+                                bgWorker.ReportProgress(0, strProgressReport);
                             }
                         }
                     }
@@ -108,14 +108,14 @@ namespace OfflineCOMES
                     if (lstCentres.Count() > 0)
                     {
                         strProgressReport = "Transfering record(s) to Database";
-                        bgWorker.ReportProgress(pgBar.Value);
+                        bgWorker.ReportProgress(pgBar.Value, strProgressReport);
 
                         //Transfer this page of the file to the database
                         DataTableHelper.BulkCopyToDatabase<Centre>(lstCentres, "Centre", Dr);
                         lstCentres = new List<Centre>();
                         RCount = 0;
                         strProgressReport = "";
-                        bgWorker.ReportProgress(0);
+                        bgWorker.ReportProgress(0, strProgressReport);
                     }
                 }
                 catch (Exception ex)
@@ -179,18 +179,17 @@ namespace OfflineCOMES
         }
 
         /// <summary>
-        /// Runs on the UI thread and reads the strProgressReport value set by the worker just
-        /// before ReportProgress.
+        /// Runs on the UI thread and reads the message the worker passed with ReportProgress.
         /// </summary>
         private void bgWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            if (string.IsNullOrEmpty(strProgressReport))
+            if (string.IsNullOrEmpty((string)e.UserState))
             {
                 this.pgBar.Value = 0;
             }
             else
             {
-                this.Label2.Text = strProgressReport;
+                this.Label2.Text = (string)e.UserState;
                 this.Label2.Refresh();
                 this.pgBar.Value = e.ProgressPercentage;
             }
