@@ -59,14 +59,14 @@ namespace OfflineCOMES
                     List<Centre> lstCentres = new List<Centre>(); ;
                     while (FILE.Peek() >= 0)
                     {
-                        // Both counters include blank lines. TotalUploaded counts every line in
-                        // the file, while RCount counts lines in the current page.
-                        ContextDataProvider.TotalUploaded++;
-                        RCount++;
-
                         string iLine = FILE.ReadLine().Trim();
                         if (!string.IsNullOrEmpty(iLine))
                         {
+                            // Both counters skip blank lines. TotalUploaded counts the lines of
+                            // the file, while RCount counts lines in the current page.
+                            ContextDataProvider.TotalUploaded++;
+                            RCount++;
+
                             // Each line is trimmed first, so its columns are counted after the
                             // trim. Characters 0 to 1 are skipped, 2 to 8 form the centre number,
                             // and the rest is the name. A line shorter than 9 characters throws,
@@ -121,6 +121,8 @@ namespace OfflineCOMES
                 catch (Exception ex)
                 {
                     Console.WriteLine("Error: " + ex.Message);
+                    // The lines of the page not copied are taken off the total.
+                    ContextDataProvider.TotalUploaded -= RCount;
                     // The exception is handled here, so RunWorkerCompleted sees no Error and takes
                     // its success branch.
                     MessageBox.Show("Error: " + ex.Message, "::Error::", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

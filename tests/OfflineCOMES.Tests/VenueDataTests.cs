@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -206,6 +207,31 @@ namespace OfflineCOMES.Tests
             Assert.Equal(3, ContextDataProvider.TotalUploaded);
             using (var db = Db.Context())
                 Assert.Equal(new[] { "9061001", "9061002", "9061003" }, db.Centres.Select(c => c.CentreNo).OrderBy(c => c).ToArray());
+        }
+
+        /// <summary>frmWait for a centre data file of the given lines, as frmImportData opens it.</summary>
+        static frmWait CentreImport(IEnumerable<string> lines, out BackgroundWorker worker)
+        {
+            ContextDataProvider.fileToImport = Path.Combine(Db.Folder, "centres.txt");
+            File.WriteAllLines(ContextDataProvider.fileToImport, lines);
+            var wait = new frmWait();
+            worker = (BackgroundWorker)typeof(frmWait).GetField("bgWorker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wait);
+            return wait;
+        }
+
+        [Fact]
+        public void ImportCentresCopiesAPageEndingInABlankLine()
+        {
+            var lines = Enumerable.Range(1, 10200).Select(i => "01" + (9100000 + i) + " CENTRE").ToArray();
+            lines[9999] = "";
+            BackgroundWorker worker;
+            var wait = CentreImport(lines, out worker);
+            var shown = new List<string>();
+            worker.ProgressChanged += (s, e) => { string text = Ui.Find<Label>(wait, "Label2").Text; if (shown.LastOrDefault() != text) shown.Add(text); };
+            Ui.Answer(() => wait.ShowDialog(), DialogResult.OK, f => f == wait);
+            using (var db = Db.Context()) Assert.Equal(10199, db.Centres.Count());
+            new ClsCentre().DeleteAllCentre();
+            Assert.Equal(2, shown.Count(t => t.StartsWith("Transfering")));
         }
 
         [Fact]
