@@ -121,15 +121,18 @@ namespace OfflineCOMES
                 catch (Exception ex)
                 {
                     Console.WriteLine("Error: " + ex.Message);
-                    // The lines of the page not copied are taken off the total.
+                    // The lines of the page not copied are taken off the total. The message is
+                    // shown on the form's thread, and the exception goes on to RunWorkerCompleted
+                    // as its Error.
                     ContextDataProvider.TotalUploaded -= RCount;
-                    // The exception is handled here, so RunWorkerCompleted sees no Error and takes
-                    // its success branch.
-                    MessageBox.Show("Error: " + ex.Message, "::Error::", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    Invoke((MethodInvoker)(() => MessageBox.Show(this, "Error: " + ex.Message, "::Error::", MessageBoxButtons.OK, MessageBoxIcon.Exclamation)));
+                    throw;
                 }
-
-                FILE.Close();
-                FILE.Dispose();
+                finally
+                {
+                    FILE.Close();
+                    FILE.Dispose();
+                }
             }
         }
 

@@ -220,6 +220,15 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void ImportCentresShowsAFailedLineAsAnError()
+        {
+            BackgroundWorker worker;
+            var wait = CentreImport(new[] { "019061001 FIRST CENTRE", "0190" }, out worker);
+            Assert.Contains("::Error::", Ui.Answer(() => wait.ShowDialog(), DialogResult.OK, f => f == wait));
+            Assert.Equal("An Error Occured..Please Wait", Ui.Find<Label>(wait, "Label1").Text);
+        }
+
+        [Fact]
         public void ImportCentresCopiesAPageEndingInABlankLine()
         {
             var lines = Enumerable.Range(1, 10200).Select(i => "01" + (9100000 + i) + " CENTRE").ToArray();
