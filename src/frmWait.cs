@@ -57,7 +57,8 @@ namespace OfflineCOMES
                     // partway, only the pages already copied remain.
                     clsCentre.DeleteAllCentre();
                     List<Centre> lstCentres = new List<Centre>(); ;
-                    while (FILE.Peek() >= 0)
+                    // A Cancel ends the reading before the next line.
+                    while (FILE.Peek() >= 0 && !bgWorker.CancellationPending)
                     {
                         string iLine = FILE.ReadLine().Trim();
                         if (!string.IsNullOrEmpty(iLine))
@@ -141,7 +142,7 @@ namespace OfflineCOMES
             try
             {
                 // The button text holds the state. Text starting with "Start" begins the import;
-                // anything else cancels and closes the form.
+                // anything else cancels a running import, or closes the form when none runs.
                 if (btnClose.Text.StartsWith("Start"))
                 {
                     Label1.Text = "Please wait...";
@@ -152,9 +153,10 @@ namespace OfflineCOMES
                 }
                 else
                 {
-                    // CancelAsync only sets a flag, and DoWork reads it after ImportData returns.
+                    // CancelAsync only sets a flag, which ImportData reads before each line. The
+                    // form closes once the worker has finished, when RunWorkerCompleted calls this.
                     if (bgWorker.IsBusy) { bgWorker.CancelAsync(); }
-                    this.Close();
+                    else { this.Close(); }
                 }
             }
             catch (Exception ex)

@@ -244,6 +244,20 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
+        public void CancelStopsTheCentreImportBeforeTheFormCloses()
+        {
+            BackgroundWorker worker;
+            var wait = CentreImport(Enumerable.Range(1, 50000).Select(i => "01" + (9100000 + i) + " CENTRE"), out worker);
+            // Cancel is pressed when the first progress is shown.
+            worker.ProgressChanged += (s, e) => { if (!worker.CancellationPending) Ui.Find<Button>(wait, "btnClose").PerformClick(); };
+            Ui.Answer(() => wait.ShowDialog(), DialogResult.OK, f => f == wait);
+            Assert.False(worker.IsBusy);
+            using (var db = Db.Context()) Assert.Equal(ContextDataProvider.TotalUploaded, db.Centres.Count());
+            new ClsCentre().DeleteAllCentre();
+            Assert.True(ContextDataProvider.TotalUploaded < 50000);
+        }
+
+        [Fact]
         public void RestoreMarkingVenueDocumentsLoadsADocumentsFile()
         {
             string folder = Path.Combine(Db.Folder, "mvdocs");
