@@ -166,12 +166,13 @@ namespace OfflineCOMES
             {
 
                 // Any failure in the checks, the decompression or a table write ends here. The
-                // user sees only the message, and no rollback of earlier tables happens.
+                // user sees the message, the error goes on to RunWorkerCompleted, and no rollback
+                // of earlier tables happens.
                 System.Console.WriteLine("Error: " + ex.Message);
 
                 MessageBox.Show("Error: " + ex.Message, "::Error::", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                return;
+                throw;
 
             }
 
@@ -2059,7 +2060,7 @@ namespace OfflineCOMES
 
                 MessageBox.Show("Error: " + ex.Message, "::Error::", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                return;
+                throw;
 
             }
 
