@@ -2087,11 +2087,12 @@ namespace OfflineCOMES
                 else
                 {
                     // Cancellation is only requested here. The import loops never check for it, so
-                    // the form closes while the worker may still be running.
+                    // the form stays open until the worker has finished and RunWorkerCompleted
+                    // calls this again to close it.
                     if (bgWorker.IsBusy)
                         bgWorker.CancelAsync();
-
-                    Close();
+                    else
+                        Close();
                 }
             }
             catch (Exception Ex)
@@ -2173,8 +2174,8 @@ namespace OfflineCOMES
             // The new text sends the next click through the close branch.
             btnClose.Text = "Close";
 
-            // With the button text now "Close", this call closes the form. If the worker were
-            // still busy, it would first request cancellation.
+            // With the button text now "Close", this call closes the form, since the worker
+            // has finished.
             btnClose_Click(sender, e);
         }
 
