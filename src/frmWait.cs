@@ -57,16 +57,17 @@ namespace OfflineCOMES
                     // partway, only the pages already copied remain.
                     clsCentre.DeleteAllCentre();
                     List<Centre> lstCentres = new List<Centre>(); ;
-                    while (FILE.Peek() >= 0)
+                    // A Cancel ends the reading before the next line.
+                    while (FILE.Peek() >= 0 && !bgWorker.CancellationPending)
                     {
-                        // Both counters include blank lines. TotalUploaded counts every line in
-                        // the file, while RCount counts lines in the current page.
-                        ContextDataProvider.TotalUploaded++;
-                        RCount++;
-
                         string iLine = FILE.ReadLine().Trim();
                         if (!string.IsNullOrEmpty(iLine))
                         {
+                            // Both counters skip blank lines. TotalUploaded counts the lines of
+                            // the file, while RCount counts lines in the current page.
+                            ContextDataProvider.TotalUploaded++;
+                            RCount++;
+
                             // Each line is trimmed first, so its columns are counted after the
                             // trim. Characters 0 to 1 are skipped, 2 to 8 form the centre number,
                             // and the rest is the name. A line shorter than 9 characters throws,
@@ -82,13 +83,13 @@ namespace OfflineCOMES
                             // lines gives 25, and 10000 gives 100.
                             int value = Convert.ToInt32((RCount * 100) / 10000);
                             strProgressReport = String.Format((ContextDataProvider.TotalUploaded.ToString() + " - ") + RCount.ToString() + " record(s) processed");
-                            bgWorker.ReportProgress(value);
+                            bgWorker.ReportProgress(value, strProgressReport);
 
                             if (RCount == 10000)
                             {
                                 strProgressReport = "Transfering record(s) to Database";
                                 // Keeps the bar where it is while only the message changes.
-                                bgWorker.ReportProgress(pgBar.Value);
+                                bgWorker.ReportProgress(pgBar.Value, strProgressReport);
                                 PageCount++;
 
                                 //Transfer this page of the file to the database
@@ -99,7 +100,7 @@ namespace OfflineCOMES
                                 // An empty message makes ProgressChanged reset the bar to 0
                                 // without touching the label.
                                 strProgressReport = "";
-                                bgWorker.ReportProgress(0);
+                                bgWorker.ReportProgress(0, strProgressReport);
                             }
                         }
                     }
@@ -108,26 +109,31 @@ namespace OfflineCOMES
                     if (lstCentres.Count() > 0)
                     {
                         strProgressReport = "Transfering record(s) to Database";
-                        bgWorker.ReportProgress(pgBar.Value);
+                        bgWorker.ReportProgress(pgBar.Value, strProgressReport);
 
                         //Transfer this page of the file to the database
                         DataTableHelper.BulkCopyToDatabase<Centre>(lstCentres, "Centre", Dr);
                         lstCentres = new List<Centre>();
                         RCount = 0;
                         strProgressReport = "";
-                        bgWorker.ReportProgress(0);
+                        bgWorker.ReportProgress(0, strProgressReport);
                     }
                 }
                 catch (Exception ex)
                 {
                     Console.WriteLine("Error: " + ex.Message);
-                    // The exception is handled here, so RunWorkerCompleted sees no Error and takes
-                    // its success branch.
-                    MessageBox.Show("Error: " + ex.Message, "::Error::", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    // The lines of the page not copied are taken off the total. The message is
+                    // shown on the form's thread, and the exception goes on to RunWorkerCompleted
+                    // as its Error.
+                    ContextDataProvider.TotalUploaded -= RCount;
+                    Invoke((MethodInvoker)(() => MessageBox.Show(this, "Error: " + ex.Message, "::Error::", MessageBoxButtons.OK, MessageBoxIcon.Exclamation)));
+                    throw;
                 }
-
-                FILE.Close();
-                FILE.Dispose();
+                finally
+                {
+                    FILE.Close();
+                    FILE.Dispose();
+                }
             }
         }
 
@@ -136,7 +142,7 @@ namespace OfflineCOMES
             try
             {
                 // The button text holds the state. Text starting with "Start" begins the import;
-                // anything else cancels and closes the form.
+                // anything else cancels a running import, or closes the form when none runs.
                 if (btnClose.Text.StartsWith("Start"))
                 {
                     Label1.Text = "Please wait...";
@@ -147,9 +153,10 @@ namespace OfflineCOMES
                 }
                 else
                 {
-                    // CancelAsync only sets a flag, and DoWork reads it after ImportData returns.
+                    // CancelAsync only sets a flag, which ImportData reads before each line. The
+                    // form closes once the worker has finished, when RunWorkerCompleted calls this.
                     if (bgWorker.IsBusy) { bgWorker.CancelAsync(); }
-                    this.Close();
+                    else { this.Close(); }
                 }
             }
             catch (Exception ex)
@@ -179,18 +186,17 @@ namespace OfflineCOMES
         }
 
         /// <summary>
-        /// Runs on the UI thread and reads the strProgressReport value set by the worker just
-        /// before ReportProgress.
+        /// Runs on the UI thread and reads the message the worker passed with ReportProgress.
         /// </summary>
         private void bgWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            if (string.IsNullOrEmpty(strProgressReport))
+            if (string.IsNullOrEmpty((string)e.UserState))
             {
                 this.pgBar.Value = 0;
             }
             else
             {
-                this.Label2.Text = strProgressReport;
+                this.Label2.Text = (string)e.UserState;
                 this.Label2.Refresh();
                 this.pgBar.Value = e.ProgressPercentage;
             }

@@ -166,12 +166,13 @@ namespace OfflineCOMES
             {
 
                 // Any failure in the checks, the decompression or a table write ends here. The
-                // user sees only the message, and no rollback of earlier tables happens.
+                // user sees the message, the error goes on to RunWorkerCompleted, and no rollback
+                // of earlier tables happens.
                 System.Console.WriteLine("Error: " + ex.Message);
 
                 MessageBox.Show("Error: " + ex.Message, "::Error::", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                return;
+                throw;
 
             }
 
@@ -2059,7 +2060,7 @@ namespace OfflineCOMES
 
                 MessageBox.Show("Error: " + ex.Message, "::Error::", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                return;
+                throw;
 
             }
 
@@ -2086,11 +2087,12 @@ namespace OfflineCOMES
                 else
                 {
                     // Cancellation is only requested here. The import loops never check for it, so
-                    // the form closes while the worker may still be running.
+                    // the form stays open until the worker has finished and RunWorkerCompleted
+                    // calls this again to close it.
                     if (bgWorker.IsBusy)
                         bgWorker.CancelAsync();
-
-                    Close();
+                    else
+                        Close();
                 }
             }
             catch (Exception Ex)
@@ -2172,8 +2174,8 @@ namespace OfflineCOMES
             // The new text sends the next click through the close branch.
             btnClose.Text = "Close";
 
-            // With the button text now "Close", this call closes the form. If the worker were
-            // still busy, it would first request cancellation.
+            // With the button text now "Close", this call closes the form, since the worker
+            // has finished.
             btnClose_Click(sender, e);
         }
 
