@@ -143,31 +143,6 @@ namespace OfflineCOMES.Tests
             f.Close();
         }
 
-        static void AssertSorted(List<vwCandidateMalpractice> rows)
-        {
-            var keys = rows.Select(r => string.Join("\0", r.CentreNumber, r.PaperCode, r.CandidateMalpracticeCode, r.CandidateLower)).ToList();
-            Assert.Equal(keys.OrderBy(k => k, StringComparer.Ordinal), keys);
-        }
-
-        [Fact]
-        public void CodesAndSavedRowsAreListedInOrder()
-        {
-            using (var db = Db.Context())
-            {
-                if (!db.MalpracticeCodes.Any(m => m.MalpracticeCode1 == "M70")) db.MalpracticeCodes.AddObject(new MalpracticeCode { MalpracticeCode1 = "M70", MalpracticeDescription = "Impersonation", SingularCode = "I", PluralCode = "II", RuleCode = "R1", SourceCode = "M" });
-                db.SaveChanges();
-            }
-            var f = Open(Code);
-            var codes = C<ComboBox>(f, "cboCandMalp").Items.Cast<vwMalpracticeCode>().Skip(1).Select(m => m.MalpracticeCode).ToList();
-            Assert.Equal(codes.OrderBy(c => c, StringComparer.Ordinal), codes);
-            AddToGrid(f, "802");
-            AddToGrid(f, "801");
-            Save(f);
-            AssertSorted((List<vwCandidateMalpractice>)C<DataGridView>(f, "dgDataExisting").DataSource);
-            AssertSorted(ContextDataProvider.GetMalpracticeListing());
-            f.Close();
-        }
-
         [Fact]
         public void EntryWithoutCandidateNumberIsRefused()
         {

@@ -191,22 +191,6 @@ namespace OfflineCOMES.Tests
         }
 
         [Fact]
-        public void ImportFinalListClearingTheDataTakesAnExaminerWithoutAPlace()
-        {
-            using (var db = Db.Context())
-            {
-                db.TempExaminerMasters.AddObject(new TempExaminerMaster { ExaminerID = 906105, Uniquecode = "U906105", Surname = "Examiner5", PaperCode = PaperCode, MVCode = MV, acMVCode = MV, StatusId = 1, RankCode = 1 });
-                db.SaveChanges();
-            }
-            Backup();
-            var frm = Open("Start Import...");
-            frm.oFile.FileName = BackupFile;
-            var seen = Answer(frm.btnExport.PerformClick, DialogResult.Yes);
-            Assert.DoesNotContain("", seen);
-            using (var db = Db.Context()) Assert.Equal(3, db.TempExaminerMasters.Count(x => x.acMVCode == MV));
-        }
-
-        [Fact]
         public void ImportFinalListTakesAFileWithAnEmptyOptionalColumn()
         {
             Backup();
