@@ -45,21 +45,21 @@ namespace OfflineCOMES.Classes
                     if (!dc.finPaymentSettings.Any())
                     {
                         decimal VATRate = decimal.Parse("0.05");
-                        frmExaminerSearch frmrefresh = new frmExaminerSearch();
-                        frmrefresh.label1.Text = "Reset the VAT Rate setting for the Finance Operations (optional)";
-                        frmrefresh.Text = "Confirm VAT Rate";
+                        frmExaminerSearch vatRateDialog = new frmExaminerSearch();
+                        vatRateDialog.label1.Text = "Reset the VAT Rate setting for the Finance Operations (optional)";
+                        vatRateDialog.Text = "Confirm VAT Rate";
                         // The dialog is pre-filled with 0.05, so simply accepting it stores a 5%
                         // rate.
-                        frmrefresh.tbUserName.Text = "0.05";
+                        vatRateDialog.tbUserName.Text = "0.05";
                         // The dialog reopens until ResultValue is non-empty, so cancelling does
                         // not skip the prompt.
-                        while (string.IsNullOrEmpty(frmrefresh.ResultValue))
+                        while (string.IsNullOrEmpty(vatRateDialog.ResultValue))
                         {
-                            if (frmrefresh.ShowDialog() == DialogResult.OK)
+                            if (vatRateDialog.ShowDialog() == DialogResult.OK)
                             {
                                 // Convert.ToDecimal parses with the current culture. Text that is
                                 // not numeric throws, and the method then throws.
-                                VATRate = String.IsNullOrEmpty(frmrefresh.ResultValue) ? decimal.Parse("0.05") : Convert.ToDecimal(frmrefresh.ResultValue);
+                                VATRate = String.IsNullOrEmpty(vatRateDialog.ResultValue) ? decimal.Parse("0.05") : Convert.ToDecimal(vatRateDialog.ResultValue);
                             }
                         }
 
@@ -74,15 +74,15 @@ namespace OfflineCOMES.Classes
                     else if (forceUpdate)
                     {
                         decimal VATRate = decimal.Parse("0.05");
-                        frmExaminerSearch frmrefresh = new frmExaminerSearch();
-                        frmrefresh.label1.Text = "Update the VAT Rate setting for the Finance Operations (optional)";
-                        frmrefresh.Text = "Confirm VAT Rate";
+                        frmExaminerSearch vatRateDialog = new frmExaminerSearch();
+                        vatRateDialog.label1.Text = "Update the VAT Rate setting for the Finance Operations (optional)";
+                        vatRateDialog.Text = "Confirm VAT Rate";
 
-                        while (string.IsNullOrEmpty(frmrefresh.ResultValue))
+                        while (string.IsNullOrEmpty(vatRateDialog.ResultValue))
                         {
-                            if (frmrefresh.ShowDialog() == DialogResult.OK)
+                            if (vatRateDialog.ShowDialog() == DialogResult.OK)
                             {
-                                VATRate = String.IsNullOrEmpty(frmrefresh.ResultValue) ? decimal.Parse("0.05") : Convert.ToDecimal(frmrefresh.ResultValue);
+                                VATRate = String.IsNullOrEmpty(vatRateDialog.ResultValue) ? decimal.Parse("0.05") : Convert.ToDecimal(vatRateDialog.ResultValue);
                             }
                         }
 
