@@ -22,7 +22,6 @@ namespace OfflineCOMES.Classes
         {
             bool result = true;
             resultMsg = "No operation carried out at the moment. Please try again later";
-            List<tempFinPaymentTemplateHistory> data = new List<tempFinPaymentTemplateHistory>();
             try
             {
                 using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
@@ -73,24 +72,24 @@ namespace OfflineCOMES.Classes
                     // The payment template is added or updated even when the history change was
                     // refused (its script count only when accepted, a new one's 0 when refused).
                     // Both are written by the single SaveChanges below.
-                    finPaymentTemplate Excupdate = db.finPaymentTemplates.Where(c => c.ExaminerID == paytemp.ExaminerID).FirstOrDefault();
+                    finPaymentTemplate existingTemplate = db.finPaymentTemplates.Where(c => c.ExaminerID == paytemp.ExaminerID).FirstOrDefault();
 
-                    if (Excupdate == null)
+                    if (existingTemplate == null)
                     {
                         if (!result) paytemp.NoOfScripts = 0;
                         db.finPaymentTemplates.AddObject(paytemp);
                     }
                     else
                     {
-                        Excupdate.AccountNo = paytemp.AccountNo;
-                        Excupdate.PaperCode = paytemp.PaperCode;
-                        Excupdate.AccountName = paytemp.AccountName;
-                        Excupdate.BankBranchID = paytemp.BankBranchID;
-                        Excupdate.Vetted = paytemp.Vetted;
-                        Excupdate.Reported = paytemp.Reported;
-                        Excupdate.MVCode = paytemp.MVCode;
-                        Excupdate.MarkingStatusID = paytemp.MarkingStatusID;
-                        if (result) Excupdate.NoOfScripts = paytemp.NoOfScripts;
+                        existingTemplate.AccountNo = paytemp.AccountNo;
+                        existingTemplate.PaperCode = paytemp.PaperCode;
+                        existingTemplate.AccountName = paytemp.AccountName;
+                        existingTemplate.BankBranchID = paytemp.BankBranchID;
+                        existingTemplate.Vetted = paytemp.Vetted;
+                        existingTemplate.Reported = paytemp.Reported;
+                        existingTemplate.MVCode = paytemp.MVCode;
+                        existingTemplate.MarkingStatusID = paytemp.MarkingStatusID;
+                        if (result) existingTemplate.NoOfScripts = paytemp.NoOfScripts;
                     }
 
                     // One SaveChanges commits the history and template changes together.
@@ -185,8 +184,8 @@ namespace OfflineCOMES.Classes
                     var objs = (from team in db.vwTeamFinals
                                 join paytemp in db.finPaymentTemplateHistories
                                 on team.ExaminerId equals paytemp.ExaminerID
-                                into myj
-                                from paytemp in myj.DefaultIfEmpty()
+                                into histories
+                                from paytemp in histories.DefaultIfEmpty()
                                 where team.acMvCode == ContextDataProvider.MVCODE &&
                                 team.PaperCode == paperCode
                                 orderby team.Group,
@@ -248,8 +247,8 @@ namespace OfflineCOMES.Classes
                     var objs = (from team in db.vwTeamFinals
                                 join paytemp in db.finPaymentTemplateHistories
                                 on team.ExaminerId equals paytemp.ExaminerID
-                                into myj
-                                from paytemp in myj.DefaultIfEmpty()
+                                into histories
+                                from paytemp in histories.DefaultIfEmpty()
                                 where team.acMvCode == ContextDataProvider.MVCODE &&
                                 team.PaperCode == paperCode && paytemp.ExaminerCode == examinerCode
                                 orderby team.Group,
@@ -319,9 +318,9 @@ namespace OfflineCOMES.Classes
                         // Reading .Value throws if a markable paper has no MarkFee.
                         paperFee = item.MarkFee.Value;
 
-                        finPaymentTemplates.ForEach((a) =>
+                        finPaymentTemplates.ForEach((template) =>
                         {
-                            var curExaminer = paperExaminers.Where(c => c.ExaminerId == a.ExaminerID).FirstOrDefault();
+                            var curExaminer = paperExaminers.Where(c => c.ExaminerId == template.ExaminerID).FirstOrDefault();
                                 // An examiner no longer in the paper's team view is not listed in
                                 // Examiner Payments, so the template is left as it is.
                                 if (curExaminer == null) return;
@@ -331,14 +330,14 @@ namespace OfflineCOMES.Classes
                                              .Where(c => c.RankCode == curExaminer.RankCode).Select(c => c.LumpSum).FirstOrDefault() ?? 0;
                                 // Marking pay is scripts times the paper's fee. For example, 40
                                 // scripts at 50 gives 2000.
-                                a.MarkingAmount = ((decimal)a.NoOfScripts * item.MarkFee);
+                                template.MarkingAmount = ((decimal)template.NoOfScripts * item.MarkFee);
                                 // Tax is the marking amount times VATRate from the payment
                                 // settings. A rate of 0.075 on 2000 gives 150.
-                                a.CalculatedTax = a.MarkingAmount * paySettings.VATRate;
+                                template.CalculatedTax = template.MarkingAmount * paySettings.VATRate;
                                 // Examiners whose rank name contains "assit" or "assistant" (any
                                 // case) are paid per script instead of the rank lump sum. For
                                 // example, 40 scripts at a fee of 50 gives 2000.
-                                a.LumpSum = curExaminer.RankName.ToLower().Contains("assit") || curExaminer.RankName.ToLower().Contains("assistant") ? (a.NoOfScripts * paperFee) : lumpsum;
+                                template.LumpSum = curExaminer.RankName.ToLower().Contains("assit") || curExaminer.RankName.ToLower().Contains("assistant") ? (template.NoOfScripts * paperFee) : lumpsum;
                         });
 
                         
