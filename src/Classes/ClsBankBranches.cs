@@ -16,10 +16,10 @@ namespace OfflineCOMES.Classes
 			{
 				using (COMESEntities torredexdb = new COMESEntities(SQLiteAccessor.EntityConnectionString))
 				{
-					var _obj = (from c in torredexdb.finBankBranches
+					var query = (from c in torredexdb.finBankBranches
 					orderby c.BankID ascending, c.BranchName
                             select c);
-					NewData = _obj.ToList();
+					NewData = query.ToList();
 				}                
 			}
 			catch (Exception ex)
@@ -35,11 +35,11 @@ namespace OfflineCOMES.Classes
 			{
 				using (COMESEntities torredexdb = new COMESEntities(SQLiteAccessor.EntityConnectionString))
 				{
-					var _obj = (from c in torredexdb.finBankBranches
+					var query = (from c in torredexdb.finBankBranches
 					where (c.BankID == bankId)
 					orderby c.BankID ascending, c.BranchName
                             select c);
-					NewData = _obj.ToList();
+					NewData = query.ToList();
 				}                
 			}
 			catch (Exception ex)
@@ -58,11 +58,11 @@ namespace OfflineCOMES.Classes
 			{
 				using (COMESEntities torredexdb = new COMESEntities(SQLiteAccessor.EntityConnectionString))
 				{
-					var _obj = (from c in torredexdb.finBankBranches
+					var query = (from c in torredexdb.finBankBranches
 					where (c.BankID == bankId && c.ID == branchId)
 					orderby c.BankID ascending, c.BranchName
                         select c);
-					NewData = _obj.ToList();
+					NewData = query.ToList();
 				}                
 			}
 			catch (Exception ex)
@@ -71,14 +71,13 @@ namespace OfflineCOMES.Classes
 			}
 			return NewData;
 		}
-		public static bool addUpdateBankBranches(List<finBankBranch> _obj)
+		public static bool addUpdateBankBranches(List<finBankBranch> branches)
 		{
-			bool succeed;
 			try
 			{
 				using (COMESEntities torredexdb = new COMESEntities(SQLiteAccessor.EntityConnectionString))
 				{
-					foreach (finBankBranch item in _obj)
+					foreach (finBankBranch item in branches)
 					{
 						var bankBranch = (from t in torredexdb.finBankBranches
 						where (t.ID == item.ID)
@@ -116,8 +115,7 @@ namespace OfflineCOMES.Classes
 				throw ex;
 			}
 			// Only reached when every item saved, so this method never returns false.
-			succeed = true;
-			return succeed;
+			return true;
 		}
 	}
 }

@@ -133,12 +133,12 @@ namespace OfflineCOMES.Classes
 
         }
 
-        public static bool UpdateRankFees(List<Rank> _obj)
+        public static bool UpdateRankFees(List<Rank> ranks)
         {
             Rank rank;
             using (COMESEntities ent = new COMESEntities(SQLiteAccessor.EntityConnectionString))
             {
-                foreach (var item in _obj)
+                foreach (var item in ranks)
                 {
                     rank = ent.Ranks.Where(t => t.RankCode == item.RankCode).FirstOrDefault();
 
