@@ -38,8 +38,8 @@ namespace OfflineCOMES
             // loadSubjectPapers because of the IsNullOrEmpty check.
             cboPaper.Items.Add(new Paper() { PaperName = "(select)", PaperCode = "" });
             bool IsFinalExamPaymentState = true;
-            List<Paper> _paperholder = ClsPapers.get(IsFinalExamPaymentState);
-            foreach (Paper paper in _paperholder)
+            List<Paper> papers = ClsPapers.get(IsFinalExamPaymentState);
+            foreach (Paper paper in papers)
             {
                 cboPaper.Items.Add(paper);
             }
@@ -53,7 +53,6 @@ namespace OfflineCOMES
         {
             if (cboPaper.Items.Count > 0)
             {
-                ClsTeams clsTeams = new ClsTeams();
                 objPayment = ClsExaminerPayment.getPaymentTemplate(paperCode, ContextDataProvider.MVCODE);
                 if (objPayment.Count > 0)
                 {
@@ -124,10 +123,10 @@ namespace OfflineCOMES
             }
         }
 
-        private void loadPayRecords(List<tempFinPaymentTemplate> objSelectedPayement)
+        private void loadPayRecords(List<tempFinPaymentTemplate> payments)
         {
-            string uniqueCode = "";
-            string previousUniqueCode = "";
+            string currentTeam = "";
+            string previousTeam = "";
           
            
             try
@@ -136,16 +135,16 @@ namespace OfflineCOMES
                 // cboTeam until another paper is loaded, which clears them.
                 if(cboTeam.Items.Count <= 0)
                     cboTeam.Items.Add("--Select--");
-                if (objSelectedPayement.Count > 0)
+                if (payments.Count > 0)
                 {
                     // Inserting into the list being walked shifts later rows up, so every insert
                     // is paired with an extra i++ to step past the added row and land on the next
                     // real record.
-                    for (int i = 0; i <= (objSelectedPayement.Count - 1); i++)
+                    for (int i = 0; i <= (payments.Count - 1); i++)
                     {
-                        var objPaymentTemplate = objSelectedPayement[i];
-                        uniqueCode = objPaymentTemplate.Team;
-                        previousUniqueCode = objPaymentTemplate.Team; 
+                        var objPaymentTemplate = payments[i];
+                        currentTeam = objPaymentTemplate.Team;
+                        previousTeam = objPaymentTemplate.Team; 
                         //Setting Drop down for teams
                         if (!lstTeams.Contains(objPaymentTemplate.Team))
                         {
@@ -155,7 +154,7 @@ namespace OfflineCOMES
 
                       
                         if (i > 0)
-                            previousUniqueCode = objSelectedPayement[i - 1].Team;
+                            previousTeam = payments[i - 1].Team;
 
 
                         if (objPaymentTemplate != null)
@@ -166,14 +165,14 @@ namespace OfflineCOMES
                                 // Only the third record gets this check. If the first record has
                                 // no team and is a "Team Leader In", a "TEAM x" heading taken from
                                 // the third record's team is placed in front of the second record.
-                                string thirdUniqueCode = objSelectedPayement[i - 2].Team;
-                                if (!String.IsNullOrEmpty(uniqueCode)
-                                    && String.IsNullOrEmpty(thirdUniqueCode)
-                                    && objSelectedPayement[i - 2].ActingRankName.Contains("Team Leader In"))
+                                string teamTwoRowsBack = payments[i - 2].Team;
+                                if (!String.IsNullOrEmpty(currentTeam)
+                                    && String.IsNullOrEmpty(teamTwoRowsBack)
+                                    && payments[i - 2].ActingRankName.Contains("Team Leader In"))
                                 {
                                     tempFinPaymentTemplate tempPayment = new tempFinPaymentTemplate
                                     {
-                                        Uniquecode = "TEAM " + uniqueCode,
+                                        Uniquecode = "TEAM " + currentTeam,
                                         ExaminerCode = "",
                                         Surname = "",
                                         FirstName = "",
@@ -184,7 +183,7 @@ namespace OfflineCOMES
                                     // In" row two places back and the row before this one. The
                                     // current row moves to i + 1 and the i++ below keeps it from
                                     // being processed twice.
-                                    objSelectedPayement.Insert(i - 1, tempPayment);// Adding the Heading between Head(Principal/Reader) and Team;
+                                    payments.Insert(i - 1, tempPayment);// Adding the Heading between Head(Principal/Reader) and Team;
                                     i++;
                                 }
 
@@ -194,10 +193,10 @@ namespace OfflineCOMES
                                 // A change of team from the previous record, or the very first
                                 // record, starts a new group, and a row is inserted in front of
                                 // it.
-                                if ((uniqueCode != previousUniqueCode || i == 0))
+                                if ((currentTeam != previousTeam || i == 0))
                                 {
                                     //Adding for blank row in the list between teams without number
-                                    if ((String.IsNullOrEmpty(uniqueCode) && i > 0))
+                                    if ((String.IsNullOrEmpty(currentTeam) && i > 0))
                                     {
                                         tempFinPaymentTemplate tempPayment = new tempFinPaymentTemplate
                                         {
@@ -208,26 +207,26 @@ namespace OfflineCOMES
                                             OtherName = "",
                                             ActingRankName = ""
                                         };
-                                        objSelectedPayement.Insert(i, tempPayment);//Adding Empty List between team
+                                        payments.Insert(i, tempPayment);//Adding Empty List between team
                                     }
                                     else
                                     {
-                                        if (!String.IsNullOrEmpty(uniqueCode))
+                                        if (!String.IsNullOrEmpty(currentTeam))
                                         {
                                             tempFinPaymentTemplate tempPayment = new tempFinPaymentTemplate
                                             {
                                                 Uniquecode = "",
-                                                ExaminerCode = "TEAM " + uniqueCode,
+                                                ExaminerCode = "TEAM " + currentTeam,
                                                 Surname = "",
                                                 FirstName = "",
                                                 OtherName = "",
                                                 ActingRankName = ""
                                             };
-                                            objSelectedPayement.Insert(i, tempPayment);//Adding Heading between team list
+                                            payments.Insert(i, tempPayment);//Adding Heading between team list
                                         }
                                     }
                                     // Only a row inserted above needs stepping past.
-                                    if (i > 0 || !String.IsNullOrEmpty(uniqueCode))
+                                    if (i > 0 || !String.IsNullOrEmpty(currentTeam))
                                         i++;
                                 }
                             }
@@ -238,7 +237,7 @@ namespace OfflineCOMES
                     // Inserted heading and blank rows are in the bound list itself, so the grid
                     // shows them as ordinary rows, and a later filter or reload starts from a list
                     // that already holds them.
-                    dgData.DataSource = objSelectedPayement;
+                    dgData.DataSource = payments;
            
                     foreach (DataGridViewRow row in dgData.Rows)
                     {
@@ -376,9 +375,9 @@ namespace OfflineCOMES
         {
             if (cboPaper.SelectedIndex > -1)
             {
-                Paper selectedPapers = (Paper) cboPaper.SelectedItem;
-                paperTitle = selectedPapers.PaperName;
-                paperCode = selectedPapers.PaperCode;
+                Paper selectedPaper = (Paper) cboPaper.SelectedItem;
+                paperTitle = selectedPaper.PaperName;
+                paperCode = selectedPaper.PaperCode;
                 btnSubmit.Text = "-::Save all changes for ::- " + paperTitle;
                 loadSubjectPapers(paperCode);
             }
