@@ -106,50 +106,50 @@ namespace OfflineCOMES
             return sha.ComputeHash(data);
         }
         
-        public static bool Login(string p, string p_2, bool remember)
+        public static bool Login(string username, string password, bool remember)
         { 
-            string m;
-            StaffProfile dp;
-            byte[] dpassword;
+            string message;
+            StaffProfile staff;
+            byte[] passwordHash;
             string staffPassword;
             using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
             {
-                m = "";
+                message = "";
                 
                 try
                 {
-                    dp = db.StaffProfiles.Where(u => u.Username == p).FirstOrDefault();
-                    if (dp != null)
+                    staff = db.StaffProfiles.Where(u => u.Username == username).FirstOrDefault();
+                    if (staff != null)
                     {
-                        dpassword = dp.Password;
+                        passwordHash = staff.Password;
                         
-                        staffPassword = Convert.ToBase64String(dpassword);
+                        staffPassword = Convert.ToBase64String(passwordHash);
 
-                        p_2 = Convert.ToBase64String(EncryptPassword(p_2));
+                        password = Convert.ToBase64String(EncryptPassword(password));
                         
-                        if (!(staffPassword == p_2))
+                        if (!(staffPassword == password))
                         {
-                            m = "Invalid Username or Password!";
+                            message = "Invalid Username or Password!";
                         }
                         else
                         {
-                            login_staffid = Convert.ToInt32(dp.StaffId);
-                            staff_phoneNo = dp.Phone;
-                            staff_username =  dp.Username;
+                            login_staffid = Convert.ToInt32(staff.StaffId);
+                            staff_phoneNo = staff.Phone;
+                            staff_username =  staff.Username;
 
-                            staff_username = dp.FullName.Replace(" ", "").Replace(".", "").Replace("'", "").Replace("-", "");
-                            if (dp.shouldLogin.Value)
+                            staff_username = staff.FullName.Replace(" ", "").Replace(".", "").Replace("'", "").Replace("-", "");
+                            if (staff.shouldLogin.Value)
                             {
                                 if (remember)
                                 {
-                                    dp.rememberPassword = true;
+                                    staff.rememberPassword = true;
                                 }
                                 else
                                 {
-                                    dp.rememberPassword = false;
+                                    staff.rememberPassword = false;
                                 }
 
-                                updateSetup(db, dp);
+                                updateSetup(db, staff);
 
                                 db.SaveChanges();
 
@@ -167,16 +167,16 @@ namespace OfflineCOMES
                     }
                     else
                     {
-                        m = "Invalid Username or Password!";
+                        message = "Invalid Username or Password!";
                     }
                   
                 }
-                catch (Exception ch)
+                catch (Exception ex)
                 {
-                    m = ch.Message;
+                    message = ex.Message;
                    
                 }
-                MessageBox.Show(m, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(message, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             
@@ -201,23 +201,23 @@ namespace OfflineCOMES
             isHeadofvenue =
             isSecretary = isSubjectOfficer = isMalpracticeOfficer = isAccountOfficer = false;
 
-            Role sub = db.Roles.Where(u => u.RoleID == user.RoleID).FirstOrDefault();
-            if (sub != null)
+            Role role = db.Roles.Where(u => u.RoleID == user.RoleID).FirstOrDefault();
+            if (role != null)
             {
-                var y = db.Setups.Where(u => u.MvCode == MVCODE).FirstOrDefault();
-                if (y != null)
+                var setup = db.Setups.Where(u => u.MvCode == MVCODE).FirstOrDefault();
+                if (setup != null)
                 {
-                    if (sub.RoleName.ToLower().Contains("head") || sub.RoleName.ToLower().Contains("sec"))
+                    if (role.RoleName.ToLower().Contains("head") || role.RoleName.ToLower().Contains("sec"))
                     {
-                        if (sub.RoleName.ToLower().Contains("head"))
+                        if (role.RoleName.ToLower().Contains("head"))
                         {
-                            y.HeadofVenueId = Convert.ToInt32(user.StaffId);
+                            setup.HeadofVenueId = Convert.ToInt32(user.StaffId);
                             VENUEHEADID = Convert.ToInt32(user.StaffId);
                             isHeadofvenue = true;
                         }
                         else
                         {
-                            y.OperatorId = Convert.ToInt32(user.StaffId);
+                            setup.OperatorId = Convert.ToInt32(user.StaffId);
                             OPERATORID = Convert.ToInt32(user.StaffId);
                             isSecretary = true;
                         }
@@ -225,21 +225,21 @@ namespace OfflineCOMES
                     }
                     else
                     {
-                        if (sub.RoleName.ToLower().Contains("subject"))
+                        if (role.RoleName.ToLower().Contains("subject"))
                         {
-                            y.SubjectOfficerId = user.StaffId;
+                            setup.SubjectOfficerId = user.StaffId;
                             SUBJECTOFFICERID = Convert.ToInt32(user.StaffId);
                             isSubjectOfficer = true;
                         }
-                        if (sub.RoleName.ToLower().Contains("malp"))
+                        if (role.RoleName.ToLower().Contains("malp"))
                         {
-                            y.MalpOfficerId = Convert.ToInt32(user.StaffId);
+                            setup.MalpOfficerId = Convert.ToInt32(user.StaffId);
                             MALPOFFICERID = Convert.ToInt32(user.StaffId);
                             isMalpracticeOfficer = true;
                         }
-                        if (sub.RoleName.ToLower().Contains("accou"))
+                        if (role.RoleName.ToLower().Contains("accou"))
                         {
-                            y.AccountOfficerId = Convert.ToInt32(user.StaffId);
+                            setup.AccountOfficerId = Convert.ToInt32(user.StaffId);
                             ACCOUNTOFFICERID = Convert.ToInt32(user.StaffId);
                             isAccountOfficer = true;
                         }
@@ -251,33 +251,33 @@ namespace OfflineCOMES
 
         }
 
-        public static bool Login(string p, bool remember)
+        public static bool Login(string username, bool remember)
         {
             using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
             {
-                string m = "";
-                StaffProfile dp = new StaffProfile();
+                string message = "";
+                StaffProfile staff = new StaffProfile();
                 try
                 {
-                    dp = db.StaffProfiles.Where(u => u.Username == p && u.rememberPassword == true).FirstOrDefault();
-                    if (dp != null)
+                    staff = db.StaffProfiles.Where(u => u.Username == username && u.rememberPassword == true).FirstOrDefault();
+                    if (staff != null)
                     {
 
-                        login_staffid = Convert.ToInt32(dp.StaffId);
-                        staff_phoneNo = dp.Phone;
-                        staff_username = dp.Username;
+                        login_staffid = Convert.ToInt32(staff.StaffId);
+                        staff_phoneNo = staff.Phone;
+                        staff_username = staff.Username;
 
-                        if (dp.shouldLogin.Value)
+                        if (staff.shouldLogin.Value)
                         {
                             if (remember)
                             {
-                                dp.rememberPassword = true;
+                                staff.rememberPassword = true;
                             }
                             else
                             {
-                                dp.rememberPassword = false;
+                                staff.rememberPassword = false;
                             }
-                            updateSetup(db, dp);
+                            updateSetup(db, staff);
                             db.SaveChanges();
 
                             return true;
@@ -292,13 +292,13 @@ namespace OfflineCOMES
                     }
                     else
                     {
-                        m = "Please review your login setting!";
+                        message = "Please review your login setting!";
                     }
 
                 }
-                catch (Exception xn)
+                catch (Exception ex)
                 {
-                    m = xn.Message;
+                    message = ex.Message;
                 }
                 return false;
             }
@@ -307,36 +307,36 @@ namespace OfflineCOMES
 
         public static StaffProfile  Login(string username)
         {
-            string m = "";
-            StaffProfile dp = new StaffProfile();
+            string message = "";
+            StaffProfile staff = new StaffProfile();
             using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
             {
                 try
                 {
-                   dp = db.StaffProfiles.Where(u => u.Username == username).FirstOrDefault();
-                    if (dp != null)
+                   staff = db.StaffProfiles.Where(u => u.Username == username).FirstOrDefault();
+                    if (staff != null)
                     {
-                        updateSetup(db, dp);
+                        updateSetup(db, staff);
                         db.SaveChanges();
                     }
                     else
-                        m = "Invalid user login details";
+                        message = "Invalid user login details";
                   
                 }
-                catch (Exception xn)
+                catch (Exception ex)
                 {
-                    m = xn.Message;
-                    dp = null;
+                    message = ex.Message;
+                    staff = null;
                 }
 
-                return dp;
+                return staff;
             }
             
         }
 
         public static bool AddLogin(string fullname,string destination,string office, string phone, string email, int role, string username, string password, bool shouldLogin, string lpNo)
         {
-            string m = "";
+            string message = "";
             int staffId;
             bool result = false;
             using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
@@ -352,7 +352,7 @@ namespace OfflineCOMES
                     }
                     
                     SQLiteAccessor.AddStaffProfile(fullname, destination, office, phone, email, role, username, password, shouldLogin, staffId, MVCODE, lpNo);
-                    StaffProfile dp = new StaffProfile();
+                    StaffProfile staff = new StaffProfile();
                     Role objRole = db.Roles.Where(u => u.RoleID == role).FirstOrDefault();
                     
                     if (objRole != null)
@@ -360,10 +360,10 @@ namespace OfflineCOMES
                         if (objRole.RoleName.ToLower().Contains("head") || objRole.RoleName.ToLower().Contains("sec")  || objRole.RoleName.ToLower().Contains("malp")
                             || objRole.RoleName.ToLower().Contains("subj") || objRole.RoleName.ToLower().Contains("accou"))
                         {
-                            dp = db.StaffProfiles.Where(u => u.RoleID == objRole.RoleID && u.Username == username).FirstOrDefault();
-                            if (dp != null)
+                            staff = db.StaffProfiles.Where(u => u.RoleID == objRole.RoleID && u.Username == username).FirstOrDefault();
+                            if (staff != null)
                             {
-                                updateSetup(db, dp);
+                                updateSetup(db, staff);
                                 db.SaveChanges();
                                 restoreSessionRoles();
                             }
@@ -374,11 +374,11 @@ namespace OfflineCOMES
                     return true;
                    
                 }
-                catch (Exception un)
+                catch (Exception ex)
                 {
-                    m = un.Message;
+                    message = ex.Message;
                 }
-                MessageBox.Show(m, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(message, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 result = false;
                
             }
