@@ -48,12 +48,12 @@ namespace OfflineCOMES
         public static string folderToImport;
         public static long TotalUploaded;
         public static int importController;
-        public static bool isOnlineConnectionStatrted;
+        public static bool isOnlineConnectionStarted;
         public static string uploadMarkingYear;
         public static long uploadUserID;
         public static string displayMessage;
         public static string errorMessage;
-        public static bool DataUploadStarted { get { return isOnlineConnectionStatrted; } set { isOnlineConnectionStatrted = value; } }
+        public static bool DataUploadStarted { get { return isOnlineConnectionStarted; } set { isOnlineConnectionStarted = value; } }
         public static string fileToUpload;
         public static string fileNameToUpload;
         public static long totalExaminers;

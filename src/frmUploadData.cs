@@ -37,7 +37,7 @@ namespace OfflineCOMES
         /// With a password the login goes through OnlineLogin; without one, CheckOnlineLogin checks the
         /// logged-in staff member's profile at the venue by e-mail and registers it when missing.
         /// While the backup and upload run, the upload flag (DataUploadStarted, the same value as
-        /// isOnlineConnectionStatrted) is raised, and userToUpload holds the logged-in staff member.
+        /// isOnlineConnectionStarted) is raised, and userToUpload holds the logged-in staff member.
         /// </summary>
         private void btnUpload_Click(object sender, EventArgs e)
         {

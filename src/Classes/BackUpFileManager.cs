@@ -83,7 +83,7 @@ namespace OfflineCOMES.Classes
                 var schemeFileName = Path.Combine(folderName, strFileName + ".xml");
 
                 //Check for existence of the file
-                if (File.Exists(fullFileName) && !ContextDataProvider.isOnlineConnectionStatrted)
+                if (File.Exists(fullFileName) && !ContextDataProvider.isOnlineConnectionStarted)
                 {
                     if (MessageBox.Show("File already exists.\r\nDo you want to overwrite the existing file?",
 						"::File Exists::", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
@@ -97,7 +97,7 @@ namespace OfflineCOMES.Classes
 						return;
 					}
                 }
-                else if (File.Exists(fullFileName) && ContextDataProvider.isOnlineConnectionStatrted)
+                else if (File.Exists(fullFileName) && ContextDataProvider.isOnlineConnectionStarted)
                 {
                     File.SetAttributes(fullFileName, FileAttributes.Normal);
                     File.Delete(fullFileName);
@@ -112,7 +112,7 @@ namespace OfflineCOMES.Classes
                 File.SetAttributes(fullFileName, FileAttributes.ReadOnly);
 
                 ContextDataProvider.UpdateBackupCreated(ContextDataProvider.MVCODE);
-				if (!ContextDataProvider.isOnlineConnectionStatrted || !ContextDataProvider.isHeadofvenue)
+				if (!ContextDataProvider.isOnlineConnectionStarted || !ContextDataProvider.isHeadofvenue)
                 {
                     MessageBox.Show("Your List of Objects were successfully Exported and encrypted into " + folderName, "Backup...", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     System.Diagnostics.Process.Start(folderName, "explorer.exe");
@@ -176,7 +176,7 @@ namespace OfflineCOMES.Classes
                 var schemeFileName = Path.Combine(folderName, strFileName + ".xml");
 
                 //Check for existence of the file
-                if (File.Exists(fullFileName) && !ContextDataProvider.isOnlineConnectionStatrted)
+                if (File.Exists(fullFileName) && !ContextDataProvider.isOnlineConnectionStarted)
                 {
                     if (MessageBox.Show("File already exists.\r\nDo you want to overwrite the existing file?",
                         "::File Exists::", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
@@ -190,7 +190,7 @@ namespace OfflineCOMES.Classes
                         return;
                     }
                 }
-                else if (File.Exists(fullFileName) && ContextDataProvider.isOnlineConnectionStatrted)
+                else if (File.Exists(fullFileName) && ContextDataProvider.isOnlineConnectionStarted)
                 {
                     File.SetAttributes(fullFileName, FileAttributes.Normal);
                     File.Delete(fullFileName);
@@ -205,7 +205,7 @@ namespace OfflineCOMES.Classes
                 File.SetAttributes(fullFileName, FileAttributes.ReadOnly);
 
                 ContextDataProvider.UpdateBackupCreated(ContextDataProvider.MVCODE);
-                if (!ContextDataProvider.isOnlineConnectionStatrted)
+                if (!ContextDataProvider.isOnlineConnectionStarted)
                 {
                     MessageBox.Show("Your Malpractice details were successfully Exported and encrypted into " + folderName, "Malpractice Data Export...", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     System.Diagnostics.Process.Start(folderName, "explorer.exe");
@@ -267,7 +267,7 @@ namespace OfflineCOMES.Classes
                 var schemeFileName = Path.Combine(folderName, strFileName + ".xml");
 
                 //Check for existence of the file
-                if (File.Exists(fullFileName) && !ContextDataProvider.isOnlineConnectionStatrted)
+                if (File.Exists(fullFileName) && !ContextDataProvider.isOnlineConnectionStarted)
                 {
                     if (MessageBox.Show("File already exists.\r\nDo you want to overwrite the existing file?",
                         "::File Exists::", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
@@ -281,7 +281,7 @@ namespace OfflineCOMES.Classes
                         return;
                     }
                 }
-                else if (File.Exists(fullFileName) && ContextDataProvider.isOnlineConnectionStatrted)
+                else if (File.Exists(fullFileName) && ContextDataProvider.isOnlineConnectionStarted)
                 {
                     File.SetAttributes(fullFileName, FileAttributes.Normal);
                     File.Delete(fullFileName);
@@ -298,7 +298,7 @@ namespace OfflineCOMES.Classes
                 ContextDataProvider.UpdateBackupCreated(ContextDataProvider.MVCODE);
                 ContextDataProvider.fileToUpload = fullFileName;
                 UploadQCToOnlineServer(ContextDataProvider.fileToUpload);
-                if (!ContextDataProvider.isOnlineConnectionStatrted || !ContextDataProvider.isHeadofvenue)
+                if (!ContextDataProvider.isOnlineConnectionStarted || !ContextDataProvider.isHeadofvenue)
                 {
                     MessageBox.Show("Your List of Objects were successfully Exported and encrypted into " + folderName, "Backup...", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     System.Diagnostics.Process.Start(folderName, "explorer.exe");
@@ -769,7 +769,7 @@ namespace OfflineCOMES.Classes
             string fileName = "";
             string fileToUpload = "";
             string DBFolder = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");
-            if (ContextDataProvider.isOnlineConnectionStatrted)
+            if (ContextDataProvider.isOnlineConnectionStarted)
             {
                 fileName = ContextDataProvider.fileNameToUpload;
                 fileToUpload = Path.Combine(DBFolder, fileName);
@@ -816,7 +816,7 @@ namespace OfflineCOMES.Classes
         {
             string fileName = "";
             string DBFolder = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");
-            if (ContextDataProvider.isOnlineConnectionStatrted)
+            if (ContextDataProvider.isOnlineConnectionStarted)
             {
                 fileName = string.IsNullOrEmpty(fileToUpload) ? ContextDataProvider.fileToUpload : Path.Combine(DBFolder, fileToUpload);
                 fileToUpload = string.IsNullOrEmpty(fileToUpload) ? "ExaminersData.emn" : Path.GetFileName(fileToUpload);
@@ -861,7 +861,7 @@ namespace OfflineCOMES.Classes
         }
 		public static void UploadQCToOnlineServer(string fileToUpload)
 		{
-			if (ContextDataProvider.isOnlineConnectionStatrted)
+			if (ContextDataProvider.isOnlineConnectionStarted)
 			{
 				string fileName = "";
 				string DBFolder = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");

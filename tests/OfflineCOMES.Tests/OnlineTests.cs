@@ -121,7 +121,7 @@ namespace OfflineCOMES.Tests
             Assert.Equal("HOVONE_91012026" + ContextDataProvider.login_staffid + ".emn", Path.GetFileName(received[0]));
             Assert.Equal(File.ReadAllBytes(ContextDataProvider.fileToUpload), File.ReadAllBytes(received[0]));
             Assert.Equal("File " + Path.GetFileName(received[0]) + " (" + new FileInfo(received[0]).Length + " bytes) was received.", ContextDataProvider.displayMessage);
-            Assert.False(ContextDataProvider.isOnlineConnectionStatrted);
+            Assert.False(ContextDataProvider.isOnlineConnectionStarted);
         }
 
         [Fact]

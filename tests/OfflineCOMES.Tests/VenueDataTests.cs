@@ -24,7 +24,7 @@ namespace OfflineCOMES.Tests
             ContextDataProvider.isSubjectOfficer = false;
             ContextDataProvider.isAccountOfficer = false;
             ContextDataProvider.DataUploadStarted = false;
-            ContextDataProvider.isOnlineConnectionStatrted = false;
+            ContextDataProvider.isOnlineConnectionStarted = false;
             ContextDataProvider.staff_username = "hov";
             using (var db = Db.Context())
             {
