@@ -37,10 +37,10 @@ namespace OfflineCOMES
                         var objRole = (from u in Cdb.Roles where u.RoleID == role select u).FirstOrDefault();
                         if (objRole != null)
                         {
-                            var pp = (from u in Cdb.StaffProfiles where u.RoleID == objRole.RoleID && u.Username == username select u).FirstOrDefault();
-                            if (pp != null)
+                            var newStaff = (from u in Cdb.StaffProfiles where u.RoleID == objRole.RoleID && u.Username == username select u).FirstOrDefault();
+                            if (newStaff != null)
                             {
-                                updateSetup(Cdb, pp);
+                                updateSetup(Cdb, newStaff);
                                 Cdb.SaveChanges();
                             }
                         }
@@ -60,8 +60,6 @@ namespace OfflineCOMES
                         MALPOFFICERID = (int)staffProfile.StaffId;
                     if (isAccountOfficer)
                         ACCOUNTOFFICERID = (int)staffProfile.StaffId;
-
-                    int cycle = subjectList.Count;
 
                     foreach (var paper in subjectList)
                     {
@@ -201,8 +199,8 @@ namespace OfflineCOMES
                                 {
                                     if (ret.MVCode == ContextDataProvider.MVCODE)
                                     {
-                                        uploadMarkingYear = (string)ret.MarkingYear;
-                                        uploadUserID = (long)ret.UserID;
+                                        uploadMarkingYear = ret.MarkingYear;
+                                        uploadUserID = ret.UserID;
                                         return true;
                                     }
                                     else
@@ -274,8 +272,8 @@ namespace OfflineCOMES
                                 {
                                     if (ret.MVCode == ContextDataProvider.MVCODE)
                                     {
-                                        uploadMarkingYear = (string)ret.MarkingYear;
-                                        uploadUserID = (long)ret.UserID;
+                                        uploadMarkingYear = ret.MarkingYear;
+                                        uploadUserID = ret.UserID;
                                         return true;
                                     }
                                     else
@@ -310,7 +308,7 @@ namespace OfflineCOMES
         /// <summary>
         /// Add Role
         /// </summary>
-        public static bool AddRoles(string rolname, Role objRole)
+        public static bool AddRoles(string roleName, Role objRole)
         {
             using (COMESEntities Cdb = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
             {
@@ -320,17 +318,17 @@ namespace OfflineCOMES
                 {
                     int staffID = Cdb.StaffProfiles.Any() ? login_staffid : 1;
 
-                    if (Cdb.Roles.Any(c => c.RoleName.ToLower() == rolname.ToLower()))
+                    if (Cdb.Roles.Any(c => c.RoleName.ToLower() == roleName.ToLower()))
                     {
                         MessageBox.Show("The Role Name already exists", "Record Exists", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return false;
                     }
                     var role = new Role
                     {
-                        RoleName = rolname
+                        RoleName = roleName
                     };
 
-                    var ar = new AuditTrail { StaffId = staffID, ActionPerformed = "Add", OperationDescription = "Added a Role: " + rolname, OperationDate = DateTime.Now };
+                    var ar = new AuditTrail { StaffId = staffID, ActionPerformed = "Add", OperationDescription = "Added a Role: " + roleName, OperationDate = DateTime.Now };
                     Cdb.Roles.AddObject(role);
                     Cdb.AuditTrails.AddObject(ar);
                     Cdb.SaveChanges();
@@ -415,7 +413,7 @@ namespace OfflineCOMES
             }
         }
 
-        public static int GetStaffId(string p, string p_2)
+        public static int GetStaffId(string username, string phone)
         {
             using (var _ctxobj = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
             {
@@ -423,7 +421,7 @@ namespace OfflineCOMES
                 int staffID = 0;
                 try
                 {
-                    var staff = from u in _ctxobj.StaffProfiles where (u.Username == p && u.Phone == p_2) select u;
+                    var staff = from u in _ctxobj.StaffProfiles where (u.Username == username && u.Phone == phone) select u;
                     if (staff.Any())
                     {
                         staffID = (int)staff.First().StaffId;
