@@ -18,50 +18,50 @@ namespace OfflineCOMES
             // after the method returns.
             using (COMESEntities entities = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
             {
-                List<vwPaperListing> d = new List<vwPaperListing>();
-                string EX = "";
+                List<vwPaperListing> papers = new List<vwPaperListing>();
+                string message = "";
                 try
                 {
-                    List<vwVenuePaper> rs = new List<vwVenuePaper>();
+                    List<vwVenuePaper> venuePapers = new List<vwVenuePaper>();
                     // Subject officers see only papers linked to them in StaffSubjects; every
                     // other role sees every venue paper. Both branches sort by PaperCode.
                     if (isSubjectOfficer)
                     {
-                        rs = (from a in entities.vwVenuePapers
+                        venuePapers = (from a in entities.vwVenuePapers
                               join b in entities.StaffSubjects on a.PaperCode equals b.PaperCode
                               where b.StaffId == login_staffid
                               select a).OrderBy(x => x.PaperCode).ToList();
                     }
                     else
                     {
-                        rs = entities.vwVenuePapers.OrderBy(c => c.PaperCode).ToList();
+                        venuePapers = entities.vwVenuePapers.OrderBy(c => c.PaperCode).ToList();
                     }
 
-                    foreach (vwVenuePaper paper in rs)
+                    foreach (vwVenuePaper paper in venuePapers)
                     {
                         // The display name joins code and name, e.g. code "101" and name "Maths"
                         // become "101-Maths", while PaperCode keeps the bare code for lookups.
-                        d.Add(new vwPaperListing { PaperCode = paper.PaperCode, PaperName = paper.PaperCode + "-" + paper.PaperName });
+                        papers.Add(new vwPaperListing { PaperCode = paper.PaperCode, PaperName = paper.PaperCode + "-" + paper.PaperName });
                     }
                 }
                 catch (Exception exception)
                 {
                     // A failed query is shown; the caller gets whatever was added before the
                     // failure, often an empty list.
-                    EX = exception.Message;
-                    MessageBox.Show(EX, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    message = exception.Message;
+                    MessageBox.Show(message, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
-                return d;
+                return papers;
             }
         }
 
         // Check if the setup has been created (for the first time)
-        public static Boolean AddSetup(Int32 mv, Int32 op, Int32 et, Int32 myear, Int32 hid)
+        public static Boolean AddSetup(Int32 mvCode, Int32 operatorId, Int32 examTypeId, Int32 markingYear, Int32 headOfVenueId)
         {
             using (COMESEntities entities = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
             {
-                String o = "";
+                String message = "";
                 try
                 {
                     // Only one setup row is allowed; if any exists this overload refuses and warns
@@ -77,10 +77,10 @@ namespace OfflineCOMES
                         // Before any staff profile exists, the audit entry is attributed to staff
                         // id 1; afterwards it goes to the signed-in staff member.
                         int intUser = (entities.StaffProfiles.Any() == true ? login_staffid : 1);
-                        Setup se = new Setup { MvCode = mv, OperatorId = op, ExamTypeId = et, ImportedVenueData = false, BackupCreated = false, MarkingYear = myear, HeadofVenueId = hid };
-                        // First() throws if no marking venue has code mv; the exception is caught
+                        Setup se = new Setup { MvCode = mvCode, OperatorId = operatorId, ExamTypeId = examTypeId, ImportedVenueData = false, BackupCreated = false, MarkingYear = markingYear, HeadofVenueId = headOfVenueId };
+                        // First() throws if no marking venue has code mvCode; the exception is caught
                         // below and nothing is saved, since SaveChanges has not run yet.
-                        AuditTrail at = new AuditTrail { StaffId = intUser, ActionPerformed = "Add", OperationDescription = "Added Setup Details for Marking Venue Code: " + entities.MarkingVenues.Where(m => m.MVCode == mv).First().MVName, OperationDate = DateTime.Now };
+                        AuditTrail at = new AuditTrail { StaffId = intUser, ActionPerformed = "Add", OperationDescription = "Added Setup Details for Marking Venue Code: " + entities.MarkingVenues.Where(m => m.MVCode == mvCode).First().MVName, OperationDate = DateTime.Now };
                         entities.Setups.AddObject(se);
                         entities.AuditTrails.AddObject(at);
                         // The setup row and its audit entry are saved together in one SaveChanges
@@ -91,39 +91,39 @@ namespace OfflineCOMES
                 }
                 catch (Exception ex)
                 {                    
-                    o = ex.Message;
+                    message = ex.Message;
                 }
 
                 // Reached only when an exception was caught, because both branches of the try
                 // return.
-                MessageBox.Show(o, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(message, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
 
         // Check if the setup has been created (for the second time)
-        public static Boolean AddSetup(Int32 mv, Int32 et, Int32 myear)
+        public static Boolean AddSetup(Int32 mvCode, Int32 examTypeId, Int32 markingYear)
         {
             using (COMESEntities entities = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
             {
-                String o = "";
+                String message = "";
                 try
                 {
                     // When a setup already exists this overload updates the officer ids on the row
-                    // for MVCODE, not for the mv argument, and still returns false; true means a
+                    // for MVCODE, not for the mvCode argument, and still returns false; true means a
                     // new row was created.
                     if (entities.Setups.Any())
                     {
-                        var ss = entities.Setups.Where(u => u.MvCode == MVCODE).FirstOrDefault();
-                        if (ss != null)
+                        var setup = entities.Setups.Where(u => u.MvCode == MVCODE).FirstOrDefault();
+                        if (setup != null)
                         {
                             // A zero or negative officer id leaves the stored value unchanged, so
                             // a caller can update one officer without clearing the others.
-                            if (SUBJECTOFFICERID > 0) ss.SubjectOfficerId = SUBJECTOFFICERID;
-                            if (VENUEHEADID > 0) ss.HeadofVenueId = VENUEHEADID;
-                            if (OPERATORID > 0) ss.OperatorId = OPERATORID;
-                            if (MALPOFFICERID > 0) ss.MalpOfficerId = MALPOFFICERID;
-                            if (ACCOUNTOFFICERID > 0) ss.AccountOfficerId = ACCOUNTOFFICERID;
+                            if (SUBJECTOFFICERID > 0) setup.SubjectOfficerId = SUBJECTOFFICERID;
+                            if (VENUEHEADID > 0) setup.HeadofVenueId = VENUEHEADID;
+                            if (OPERATORID > 0) setup.OperatorId = OPERATORID;
+                            if (MALPOFFICERID > 0) setup.MalpOfficerId = MALPOFFICERID;
+                            if (ACCOUNTOFFICERID > 0) setup.AccountOfficerId = ACCOUNTOFFICERID;
                             entities.SaveChanges();
                         }
 
@@ -133,9 +133,9 @@ namespace OfflineCOMES
                     {
                         // An officer id that is not above zero is stored as 0, so the new row
                         // never holds a negative id.
-                        Setup se = new Setup { MvCode = mv, ExamTypeId = et, ImportedVenueData = false, BackupCreated = false, MarkingYear = myear, HeadofVenueId = (VENUEHEADID > 0 ? VENUEHEADID : 0), OperatorId = (OPERATORID > 0 ? OPERATORID : 0), SubjectOfficerId = (SUBJECTOFFICERID > 0 ? SUBJECTOFFICERID : 0), MalpOfficerId = (MALPOFFICERID > 0 ? MALPOFFICERID : 0), AccountOfficerId = (ACCOUNTOFFICERID > 0 ? ACCOUNTOFFICERID : 0) };
+                        Setup se = new Setup { MvCode = mvCode, ExamTypeId = examTypeId, ImportedVenueData = false, BackupCreated = false, MarkingYear = markingYear, HeadofVenueId = (VENUEHEADID > 0 ? VENUEHEADID : 0), OperatorId = (OPERATORID > 0 ? OPERATORID : 0), SubjectOfficerId = (SUBJECTOFFICERID > 0 ? SUBJECTOFFICERID : 0), MalpOfficerId = (MALPOFFICERID > 0 ? MALPOFFICERID : 0), AccountOfficerId = (ACCOUNTOFFICERID > 0 ? ACCOUNTOFFICERID : 0) };
                         // Unlike the other overload, this audit entry sets no StaffId.
-                        AuditTrail at = new AuditTrail { ActionPerformed = "Add", OperationDescription = "Added Setup Details for Marking Venue Code: " + entities.MarkingVenues.Where(m => m.MVCode == mv).First().MVName, OperationDate = DateTime.Now };
+                        AuditTrail at = new AuditTrail { ActionPerformed = "Add", OperationDescription = "Added Setup Details for Marking Venue Code: " + entities.MarkingVenues.Where(m => m.MVCode == mvCode).First().MVName, OperationDate = DateTime.Now };
                         entities.Setups.AddObject(se);
                         entities.AuditTrails.AddObject(at);
                         entities.SaveChanges();
@@ -144,54 +144,54 @@ namespace OfflineCOMES
                 }
                 catch (Exception ex)
                 {
-                    o = ex.Message;
+                    message = ex.Message;
                 }
 
-                MessageBox.Show(o, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(message, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
 
         // Check if the Data has already been imported into the desktop CBT Application
-        public static Boolean GetDataImport(Int32 mv)
+        public static Boolean GetDataImport(Int32 mvCode)
         {
             using (COMESEntities entities = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
             {
-                string r = "";
+                string message = "";
                 try
                 {
-                    // Counts imported setups across all rows; the mv argument is not used in the
+                    // Counts imported setups across all rows; the mvCode argument is not used in the
                     // filter.
-                    int temp = entities.Setups.Count(c => c.ImportedVenueData == true);
+                    int importedCount = entities.Setups.Count(c => c.ImportedVenueData == true);
                     // True when at least one setup row has ImportedVenueData set.
-                    return (temp > 0) ? true : false;
+                    return (importedCount > 0) ? true : false;
                 }
                 catch (Exception exception)
                 {
-                    r = exception.Message;
+                    message = exception.Message;
                 }
 
-                MessageBox.Show(r, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(message, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
 
         // Local Backup Created???
-        public static Boolean UpdateBackupCreated(Int32 mv)
+        public static Boolean UpdateBackupCreated(Int32 mvCode)
         {
             using (COMESEntities entities = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
             {
-                string ERR = "";
+                string message = "";
                 try
                 {
                     if (entities.Setups.Any())
                     {
                         // AsEnumerable loads every setup row into memory and filters there by
-                        // MVCODE; the mv argument is not used.
-                        Setup Objset = entities.Setups.AsEnumerable().Where(s => s.MvCode == MVCODE).FirstOrDefault();
-                        if (Objset != null)
+                        // MVCODE; the mvCode argument is not used.
+                        Setup setup = entities.Setups.AsEnumerable().Where(s => s.MvCode == MVCODE).FirstOrDefault();
+                        if (setup != null)
                         {
-                            Objset.BackupCreated = true;
+                            setup.BackupCreated = true;
                             entities.SaveChanges();
                             // The global flag is set only after SaveChanges succeeds, so it never
                             // runs ahead of the stored value.
@@ -211,10 +211,10 @@ namespace OfflineCOMES
                 }
                 catch (Exception exception)
                 {
-                    ERR = exception.Message;
+                    message = exception.Message;
                 }
 
-                MessageBox.Show(ERR, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(message, "Authentication Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
@@ -224,7 +224,7 @@ namespace OfflineCOMES
         {
             using (var entities = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
             {
-                string ex = "";
+                string message = "";
                 // "Others" is returned when the staff member has no matching role row or when the
                 // lookup fails.
                 string _role = "Others";
@@ -241,8 +241,8 @@ namespace OfflineCOMES
                 }
                 catch (Exception e)
                 {
-                    ex = e.Message;
-                    MessageBox.Show(ex);
+                    message = e.Message;
+                    MessageBox.Show(message);
                 }
 
                 return _role;
@@ -262,7 +262,7 @@ namespace OfflineCOMES
         }
 
         // Practically Send The Globals as Class Parameters
-        public static void GetSetUpDetails(Int32 nUser)
+        public static void GetSetUpDetails(Int32 staffId)
         {
             using (COMESEntities entities = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
             {
@@ -270,29 +270,29 @@ namespace OfflineCOMES
                 {
                     // Only a setup with a positive MvCode is loaded; with none, every global keeps
                     // its earlier value.
-                    Setup nSetup = entities.Setups.Where(u => u.MvCode > 0).FirstOrDefault();                    
-                    if (nSetup != null)
+                    Setup setup = entities.Setups.Where(u => u.MvCode > 0).FirstOrDefault();                    
+                    if (setup != null)
                     {
                         // staff, venue and the exam type and document type lookups below are used
                         // without null checks, so a missing row ends in an exception that is
                         // rethrown to the caller.
-                        vwStaffProfile staff = entities.vwStaffProfiles.Where(j => j.StaffId == nUser).FirstOrDefault();
-                        vwActingMarkingVenue venue = entities.vwActingMarkingVenues.Where(c => c.acMVCode == nSetup.MvCode).FirstOrDefault();
+                        vwStaffProfile staff = entities.vwStaffProfiles.Where(j => j.StaffId == staffId).FirstOrDefault();
+                        vwActingMarkingVenue venue = entities.vwActingMarkingVenues.Where(c => c.acMVCode == setup.MvCode).FirstOrDefault();
 
                         // MVCODE and EXAMTYPEID are assigned before GetAllCentres and
                         // GetVenueSubjectPapersInTemp run at the end, which read these globals.
-                        MVCODE = (int)nSetup.MvCode;
-                        EXAMTYPEID = (int)nSetup.ExamTypeId;
-                        MARKINGYEAR = (int)(nSetup.MarkingYear);
-                        isDATAIMPORTED = nSetup.ImportedVenueData;
-                        isBACKUPCREATED = nSetup.BackupCreated;
+                        MVCODE = (int)setup.MvCode;
+                        EXAMTYPEID = (int)setup.ExamTypeId;
+                        MARKINGYEAR = (int)(setup.MarkingYear);
+                        isDATAIMPORTED = setup.ImportedVenueData;
+                        isBACKUPCREATED = setup.BackupCreated;
                         MARKINGVENUE = venue.MVName.ToUpper();
                         // The title also shows totalExaminers, which this method does not set, so
                         // its value depends on when that global was last updated.
                         strAppTitle = "WELCOME TO " + MARKINGVENUE + " MARKING VENUE @ " + entities.ExamTypes.Where(x => x.ExamTypeId == EXAMTYPEID).FirstOrDefault().ExamTypeName + " " + MARKINGYEAR + " [ " + staff.RoleName + ": " + staff.FullName + " ]. TOTAL EX. " + totalExaminers;
                         pictureID = (int)entities.DocumentTypes.Where(c => c.isDefault == true).FirstOrDefault().ID;
                         globalStatus = entities.Status.ToList();
-                        MARKINGEXAM = nSetup.ExamType.ExamTypeName.ToUpper();
+                        MARKINGEXAM = setup.ExamType.ExamTypeName.ToUpper();
                         ALLCENTRES = GetAllCentres(EXAMTYPEID);
                         AllPapers = GetVenueSubjectPapersInTemp();
                     }
