@@ -26,10 +26,10 @@ namespace OfflineCOMES
                     // unlike the other lists, which show the full code. Substring(0, 3) throws if
                     // a code is shorter than three characters, and the error is rethrown below.
                     dataSource =
-                        ctx.vwVenueSubjects.OrderBy(ex => ex.SubjectCode).AsQueryable().Select(ex => new SubjectListing
+                        ctx.vwVenueSubjects.OrderBy(subject => subject.SubjectCode).AsQueryable().Select(subject => new SubjectListing
                         {
-                            SubjectCode = ex.SubjectCode,
-                            SubjectName = ex.SubjectCode.Substring(0, 3) + "-" + ex.SubjectName.ToUpper()
+                            SubjectCode = subject.SubjectCode,
+                            SubjectName = subject.SubjectCode.Substring(0, 3) + "-" + subject.SubjectName.ToUpper()
                         }).ToList();
 
                     return dataSource;
@@ -52,10 +52,10 @@ namespace OfflineCOMES
                 using (COMESEntities ctx = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                     dataSource =
-                        ctx.vwAvailableSubjects.OrderBy(ex => ex.SubjectCode).AsQueryable().Select(ex => new SubjectListing
+                        ctx.vwAvailableSubjects.OrderBy(subject => subject.SubjectCode).AsQueryable().Select(subject => new SubjectListing
                         {
-                            SubjectCode = ex.SubjectCode,
-                            SubjectName = ex.SubjectCode + "-" + ex.SubjectName.ToUpper()
+                            SubjectCode = subject.SubjectCode,
+                            SubjectName = subject.SubjectCode + "-" + subject.SubjectName.ToUpper()
                         }).ToList();
 
                     return dataSource;
@@ -77,10 +77,10 @@ namespace OfflineCOMES
                 using (COMESEntities ctx = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                     dataSource =
-                        ctx.vwVenueSubjects.OrderBy(ex => ex.SubjectCode).AsQueryable().Select(ex => new SubjectListing
+                        ctx.vwVenueSubjects.OrderBy(subject => subject.SubjectCode).AsQueryable().Select(subject => new SubjectListing
                         {
-                            SubjectCode = ex.SubjectCode,
-                            SubjectName = ex.SubjectCode + "-" + ex.SubjectName.ToUpper()
+                            SubjectCode = subject.SubjectCode,
+                            SubjectName = subject.SubjectCode + "-" + subject.SubjectName.ToUpper()
                         }).ToList();
                 }
             }
@@ -101,11 +101,11 @@ namespace OfflineCOMES
                     // The papers of the subject come back sorted by paper code. A null Subj matches
                     // no rows.
                     dataSource =
-                        ctx.vwVenueSubjectPapers.Where(ex => ex.SubjectCode == Subj).OrderBy(ex => ex.PaperCode).
-                        AsQueryable().Select(ex => new SubjectListing
+                        ctx.vwVenueSubjectPapers.Where(paper => paper.SubjectCode == Subj).OrderBy(paper => paper.PaperCode).
+                        AsQueryable().Select(paper => new SubjectListing
                         {
-                            SubjectCode = ex.PaperCode,
-                            SubjectName = ex.PaperCode + "-" + ex.PaperName.ToUpper()
+                            SubjectCode = paper.PaperCode,
+                            SubjectName = paper.PaperCode + "-" + paper.PaperName.ToUpper()
                         }).ToList();
                 }
 
@@ -128,7 +128,7 @@ namespace OfflineCOMES
             {
                 using (COMESEntities ctx = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
-                    var all_centres = ctx.vwCentres.Select(ex => ex).ToList();
+                    var all_centres = ctx.vwCentres.ToList();
                     foreach (var x in all_centres)
                     {
                         // Centres are matched on the exam type id as a text prefix of CentreNo, so
@@ -189,26 +189,26 @@ namespace OfflineCOMES
                     // the view, and a paper assigned twice would be listed twice.
                     if (ContextDataProvider.isSubjectOfficer)
                     {
-                        dataSource = (from ex in ctx.StaffSubjects
-                                      join d in ctx.vwVenueSubjectsInTemps on ex.PaperCode equals d.PaperCode
-                                      where ex.StaffId == ContextDataProvider.login_staffid
-                                      orderby ex.PaperCode
+                        dataSource = (from staffSubject in ctx.StaffSubjects
+                                      join paper in ctx.vwVenueSubjectsInTemps on staffSubject.PaperCode equals paper.PaperCode
+                                      where staffSubject.StaffId == ContextDataProvider.login_staffid
+                                      orderby staffSubject.PaperCode
                                       select new SubjectListing
                                       {
-                                          SubjectCode = ex.PaperCode,
-                                          SubjectName = ex.PaperCode + "-" + d.PaperName.ToUpper()
+                                          SubjectCode = staffSubject.PaperCode,
+                                          SubjectName = staffSubject.PaperCode + "-" + paper.PaperName.ToUpper()
                                       }).ToList();
                     }
                     else
                     {
                         // For a non-subject officer the list does not depend on login_staffid,
                         // even though it was set above.
-                        dataSource = (from ex in ctx.vwVenueSubjectsInTemps
-                                      orderby ex.PaperCode
+                        dataSource = (from paper in ctx.vwVenueSubjectsInTemps
+                                      orderby paper.PaperCode
                                       select new SubjectListing
                                       {
-                                          SubjectCode = ex.PaperCode,
-                                          SubjectName = ex.PaperCode + "-" + ex.PaperName.ToUpper()
+                                          SubjectCode = paper.PaperCode,
+                                          SubjectName = paper.PaperCode + "-" + paper.PaperName.ToUpper()
                                       }).ToList();
                     }
                 }
