@@ -441,15 +441,15 @@ namespace OfflineCOMES
         }
         
         /// <summary>
-        /// This builds a subject drop-down under MnuItems and, for three of the four labels, a
-        /// matching context menu for the toolbar buttons. The var argument must equal one of the
+        /// This builds a subject drop-down under parentItem and, for three of the four labels, a
+        /// matching context menu for the toolbar buttons. The menuLabel argument must equal one of the
         /// four literal labels exactly; any other value adds nothing. Each call appends to
         /// DropDownItems, and the context menu for that label is replaced by a new one.
         /// </summary>
-        public void SubMenu(ToolStripMenuItem MnuItems, string var)
+        public void SubMenu(ToolStripMenuItem parentItem, string menuLabel)
         {
             ToolStripMenuItem MenuItem;
-            if (var == "Examiner Teams")
+            if (menuLabel == "Examiner Teams")
             {
                 teamsContext = new ContextMenu();
                 List<SubjectListing> papers = ContextDataProvider.GetVenueSubjectPapersInTemp();
@@ -457,14 +457,14 @@ namespace OfflineCOMES
                 {
                     string text = paper.SubjectName;
                     MenuItem = new ToolStripMenuItem(text, null, this.ChildClick);
-                    // This recursive call receives the subject name as var. It adds nothing unless
+                    // This recursive call receives the subject name as menuLabel. It adds nothing unless
                     // a subject is named exactly like one of the four labels.
                     SubMenu(MenuItem, text);
-                    MnuItems.DropDownItems.Add(MenuItem);
+                    parentItem.DropDownItems.Add(MenuItem);
                     teamsContext.MenuItems.Add(text, new System.EventHandler(this.ChildClick));
                 }
             }
-            if (var == "Provisional List")
+            if (menuLabel == "Provisional List")
             {
                 provisionalContext = new ContextMenu();
                 List<SubjectListing> papers = ContextDataProvider.GetVenueSubjectPapersInTemp();
@@ -472,36 +472,36 @@ namespace OfflineCOMES
                 // drop-down and the context menu.
                 ToolStripMenuItem MenuItem2 = new ToolStripMenuItem("(Show All)", null, this.reportChildClick);
                 SubMenu(MenuItem2, "(Show All)");
-                MnuItems.DropDownItems.Add(MenuItem2);
+                parentItem.DropDownItems.Add(MenuItem2);
                 provisionalContext.MenuItems.Add("(Show All)", new System.EventHandler(this.reportChildClick));
                 foreach (SubjectListing paper in papers)
                 {
                     string text = paper.SubjectName;
                     MenuItem = new ToolStripMenuItem(text, null, this.reportChildClick);
                     SubMenu(MenuItem, text);
-                    MnuItems.DropDownItems.Add(MenuItem);
+                    parentItem.DropDownItems.Add(MenuItem);
                     provisionalContext.MenuItems.Add(text, new System.EventHandler(this.reportChildClick));
                 }
             }
-            if (var == "Final List")
+            if (menuLabel == "Final List")
             {
                 finalContext = new ContextMenu();
                 List<SubjectListing> papers = ContextDataProvider.GetVenueSubjectPapersInTemp();
                 ToolStripMenuItem MenuItem2 = new ToolStripMenuItem("(Show All)", null, this.finalListChildClick);
                 SubMenu(MenuItem2, "(Show All)");
-                MnuItems.DropDownItems.Add(MenuItem2);
+                parentItem.DropDownItems.Add(MenuItem2);
                 finalContext.MenuItems.Add("(Show All)", new System.EventHandler(this.finalListChildClick));
                 foreach (SubjectListing paper in papers)
                 {
                     string text = paper.SubjectName;
                     MenuItem = new ToolStripMenuItem(text, null, this.finalListChildClick);
                     SubMenu(MenuItem, text);
-                    MnuItems.DropDownItems.Add(MenuItem);
+                    parentItem.DropDownItems.Add(MenuItem);
                     finalContext.MenuItems.Add(text, new System.EventHandler(this.finalListChildClick));
                 }
             }
             // Absent-examiner entries get no toolbar context menu; only the drop-down is filled.
-            if (var == "Remove Absent Examiners")
+            if (menuLabel == "Remove Absent Examiners")
             {
                 List<SubjectListing> papers = ContextDataProvider.GetVenueSubjectPapersInTemp();
                 foreach (SubjectListing paper in papers)
@@ -509,7 +509,7 @@ namespace OfflineCOMES
                     string text = paper.SubjectName;
                     MenuItem = new ToolStripMenuItem(text, null, this.absentChildClick);
                     SubMenu(MenuItem, text);
-                    MnuItems.DropDownItems.Add(MenuItem);
+                    parentItem.DropDownItems.Add(MenuItem);
                 }
             }
         }
@@ -518,10 +518,10 @@ namespace OfflineCOMES
         /// This rebuilds the per-label context menus the same way SubMenu does, and removes from
         /// the drop-down the subject items (and "(Show All)") that SubMenu added, matched by text.
         /// </summary>
-        public void RemoveSubMenu(ToolStripMenuItem MnuItems, string var)
+        public void RemoveSubMenu(ToolStripMenuItem parentItem, string menuLabel)
         {
             ToolStripMenuItem MenuItem;
-            if (var == "Examiner Teams")
+            if (menuLabel == "Examiner Teams")
             {
                 teamsContext = new ContextMenu();
                 List<SubjectListing> papers = ContextDataProvider.GetVenueSubjectPapersInTemp();
@@ -530,49 +530,49 @@ namespace OfflineCOMES
                     string text = paper.SubjectName;
                     MenuItem = new ToolStripMenuItem(text, null, this.ChildClick);
                     SubMenu(MenuItem, text);
-                    MnuItems.DropDownItems.Remove(MnuItems.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) ?? MenuItem);
+                    parentItem.DropDownItems.Remove(parentItem.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) ?? MenuItem);
                 }
             }
-            if (var == "Provisional List")
+            if (menuLabel == "Provisional List")
             {
                 provisionalContext = new ContextMenu();
                 List<SubjectListing> papers = ContextDataProvider.GetVenueSubjectPapersInTemp();
                 ToolStripMenuItem MenuItem2 = new ToolStripMenuItem("(Show All)", null, this.reportChildClick);
                 SubMenu(MenuItem2, "(Show All)");
-                MnuItems.DropDownItems.Remove(MnuItems.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == "(Show All)") ?? MenuItem2);
+                parentItem.DropDownItems.Remove(parentItem.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == "(Show All)") ?? MenuItem2);
                 provisionalContext.MenuItems.Add("(Show All)", new System.EventHandler(this.reportChildClick));
                 foreach (SubjectListing paper in papers)
                 {
                     string text = paper.SubjectName;
                     MenuItem = new ToolStripMenuItem(text, null, this.reportChildClick);
                     SubMenu(MenuItem, text);
-                    MnuItems.DropDownItems.Remove(MnuItems.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) ?? MenuItem);
+                    parentItem.DropDownItems.Remove(parentItem.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) ?? MenuItem);
                 }
             }
-            if (var == "Final List")
+            if (menuLabel == "Final List")
             {
                 finalContext = new ContextMenu();
                 List<SubjectListing> papers = ContextDataProvider.GetVenueSubjectPapersInTemp();
                 ToolStripMenuItem MenuItem2 = new ToolStripMenuItem("(Show All)", null, this.finalListChildClick);
                 SubMenu(MenuItem2, "(Show All)");
-                MnuItems.DropDownItems.Remove(MnuItems.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == "(Show All)") ?? MenuItem2);
+                parentItem.DropDownItems.Remove(parentItem.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == "(Show All)") ?? MenuItem2);
                 finalContext.MenuItems.Add("(Show All)", new System.EventHandler(this.finalListChildClick));
                 foreach (SubjectListing paper in papers)
                 {
                     string text = paper.SubjectName;
                     MenuItem = new ToolStripMenuItem(text, null, this.finalListChildClick);
                     SubMenu(MenuItem, text);
-                    MnuItems.DropDownItems.Remove(MnuItems.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) ?? MenuItem);
+                    parentItem.DropDownItems.Remove(parentItem.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) ?? MenuItem);
                 }
             }
-            if (var == "Remove Absent Examiners")
+            if (menuLabel == "Remove Absent Examiners")
             {
                 List<SubjectListing> papers = ContextDataProvider.GetVenueSubjectPapersInTemp();
                 foreach (SubjectListing paper in papers)
                 {
                     string text = paper.SubjectName;
                     MenuItem = new ToolStripMenuItem(text, null, this.absentChildClick);
-                    MnuItems.DropDownItems.Remove(MnuItems.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) ?? MenuItem);
+                    parentItem.DropDownItems.Remove(parentItem.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) ?? MenuItem);
                 }
             }
         }
@@ -588,17 +588,17 @@ namespace OfflineCOMES
             // taken from after the last colon. For example, "System.Windows.Forms.MenuItem,
             // Items.Count: 0, Text: ABC123 Some Paper" gives "ABC123 Some Paper".
             String text = sender.ToString();
-            int p = text.LastIndexOf(':');
+            int colonIndex = text.LastIndexOf(':');
             if (text.StartsWith("System."))
             {
                 // The paper code is the first six characters of the subject caption. A caption
                 // shorter than six characters throws ArgumentOutOfRangeException. A caption with
                 // its own colon is cut at that colon.
-                ms.PaperCode = text.Substring(p + 1).Trim().Substring(0, 6);
-                ms.PaperTitle = text.Substring(p + 1).Trim();
+                ms.PaperCode = text.Substring(colonIndex + 1).Trim().Substring(0, 6);
+                ms.PaperTitle = text.Substring(colonIndex + 1).Trim();
                 // Every team view opened from a menu records its paper code here as the
                 // session-wide current paper.
-                ContextDataProvider.sessionPaperCode = text.Substring(p + 1).Trim().Substring(0, 6);
+                ContextDataProvider.sessionPaperCode = text.Substring(colonIndex + 1).Trim().Substring(0, 6);
             }
             else
             {
@@ -626,12 +626,12 @@ namespace OfflineCOMES
             frmExaminerAbsentTeams ms = new frmExaminerAbsentTeams();
 
             String text = sender.ToString();
-            int p = text.LastIndexOf(':');
+            int colonIndex = text.LastIndexOf(':');
             if (text.StartsWith("System."))
             {
-                ms.PaperCode = text.Substring(p + 1).Trim().Substring(0, 6);
-                ms.PaperTitle = text.Substring(p + 1).Trim();
-                ContextDataProvider.sessionPaperCode = text.Substring(p + 1).Trim().Substring(0, 6);
+                ms.PaperCode = text.Substring(colonIndex + 1).Trim().Substring(0, 6);
+                ms.PaperTitle = text.Substring(colonIndex + 1).Trim();
+                ContextDataProvider.sessionPaperCode = text.Substring(colonIndex + 1).Trim().Substring(0, 6);
             }
             else
             {
@@ -652,9 +652,9 @@ namespace OfflineCOMES
             // The caption is parsed the same way as in ChildClick. Only the six-character prefix
             // is kept; the title is not passed to the report.
             String text = sender.ToString();
-            int p = text.LastIndexOf(':');
+            int colonIndex = text.LastIndexOf(':');
             if (text.StartsWith("System."))
-                ms.PaperCode = text.Substring(p + 1).Trim().Substring(0, 6);
+                ms.PaperCode = text.Substring(colonIndex + 1).Trim().Substring(0, 6);
             else
                 ms.PaperCode = sender.ToString().Substring(0, 6);
             // "(Show All)" cut to six characters is "(Show ", so it matches "show" and selects the
@@ -675,9 +675,9 @@ namespace OfflineCOMES
             frmReports ms = new frmReports();
 
             String text = sender.ToString();
-            int p = text.LastIndexOf(':');
+            int colonIndex = text.LastIndexOf(':');
             if (text.StartsWith("System."))
-                ms.PaperCode = text.Substring(p + 1).Trim().Substring(0, 6);
+                ms.PaperCode = text.Substring(colonIndex + 1).Trim().Substring(0, 6);
             else
                 ms.PaperCode = sender.ToString().Substring(0, 6);
             // This follows the same rule as the provisional list, but with codes 4 (all papers)
