@@ -168,20 +168,20 @@ namespace OfflineCOMES
             {
                 this.Hide();
 
-                frmIntro ints = new frmIntro();
-                ints.Show();
-                ints.label8.Text = "Welcome Coordination Offline Module Examiners Subsystem (COMESS)";
-                ints.label8.Refresh();
-                ints.label1.Text = "Please wait...";
-                ints.label1.Refresh();                
-                ints.pictureBox1.BackgroundImage = (OfflineCOMES.Properties.Resources.comesAppIcon);
-                ints.pictureBox1.Refresh();
-                ints.lblDisplayInfo.Text = "Checking setup details for current marking venue";
-                ints.lblDisplayInfo.Refresh();
-                ints.btnClose.Text = "Close";
-                ints.btnClose.Refresh();
-                ints.groupBox1.BackColor = Color.SteelBlue;
-                ints.groupBox1.Refresh();
+                frmIntro introForm = new frmIntro();
+                introForm.Show();
+                introForm.label8.Text = "Welcome Coordination Offline Module Examiners Subsystem (COMESS)";
+                introForm.label8.Refresh();
+                introForm.label1.Text = "Please wait...";
+                introForm.label1.Refresh();                
+                introForm.pictureBox1.BackgroundImage = (OfflineCOMES.Properties.Resources.comesAppIcon);
+                introForm.pictureBox1.Refresh();
+                introForm.lblDisplayInfo.Text = "Checking setup details for current marking venue";
+                introForm.lblDisplayInfo.Refresh();
+                introForm.btnClose.Text = "Close";
+                introForm.btnClose.Refresh();
+                introForm.groupBox1.BackColor = Color.SteelBlue;
+                introForm.groupBox1.Refresh();
 
                 // The officer IDs on the first Setup row decide the role menus before anyone logs
                 // in. GetUserLoginDetails later overrides some of the same items for the head of
@@ -198,12 +198,12 @@ namespace OfflineCOMES
                 this.openBroadSheetReportToolStripMenuItem.Visible = false;
                 if (set == null)
                 {
-                    frmSetup fstp = new frmSetup();
-                    fstp.Left = 150;
-                    ints.Hide();
-                    fstp.ShowDialog();
-                    fstp.Dispose();
-                    ints.Show();
+                    frmSetup setupForm = new frmSetup();
+                    setupForm.Left = 150;
+                    introForm.Hide();
+                    setupForm.ShowDialog();
+                    setupForm.Dispose();
+                    introForm.Show();
                 }
                 else
                 {
@@ -252,34 +252,34 @@ namespace OfflineCOMES
 
                 // This is a separate check from the null-Setup case. A Setup row that exists but
                 // has no ImportedVenueData flag still sends the user to frmSetup.
-                Setup import = db.Setups.Where(d => d.ImportedVenueData == true).FirstOrDefault();
-                if (import == null)
+                Setup importedSetup = db.Setups.Where(d => d.ImportedVenueData == true).FirstOrDefault();
+                if (importedSetup == null)
                 {
-                    frmSetup fstp = new frmSetup();
-                    fstp.Left = 150;
-                    ints.Hide();
-                    fstp.ShowDialog();
-                    ints.Show();
-                    fstp.Dispose();
+                    frmSetup setupForm = new frmSetup();
+                    setupForm.Left = 150;
+                    introForm.Hide();
+                    setupForm.ShowDialog();
+                    introForm.Show();
+                    setupForm.Dispose();
                 }
-                ints.lblDisplayInfo.Text = "Verifying examiner details for current marking venue";
-                ints.lblDisplayInfo.Refresh();
+                introForm.lblDisplayInfo.Text = "Verifying examiner details for current marking venue";
+                introForm.lblDisplayInfo.Refresh();
                 // GetDataImport is called with whatever MVCODE holds at this point. MVCODE is only
                 // reloaded from the defaults two steps later.
                 ContextDataProvider.isDATAIMPORTED = ContextDataProvider.GetDataImport(ContextDataProvider.MVCODE);
                 if (!ContextDataProvider.isDATAIMPORTED)
                 {
-                    frmSetup fstp = new frmSetup();
-                    fstp.Left = 150;
-                    ints.Hide();
-                    fstp.ShowDialog();
-                    ints.Show();
-                    fstp.Dispose();
+                    frmSetup setupForm = new frmSetup();
+                    setupForm.Left = 150;
+                    introForm.Hide();
+                    setupForm.ShowDialog();
+                    introForm.Show();
+                    setupForm.Dispose();
                 }                                
-                ints.lblDisplayInfo.Text = "Extracting default parameters";
+                introForm.lblDisplayInfo.Text = "Extracting default parameters";
                 ContextDataProvider.MVCODE = ContextDataProvider.GetDefaultMvCode();
-                ints.lblDisplayInfo.Text = "Verifying initial users profile for Head of Venue and Secretary";
-                ints.lblDisplayInfo.Refresh();
+                introForm.lblDisplayInfo.Text = "Verifying initial users profile for Head of Venue and Secretary";
+                introForm.lblDisplayInfo.Refresh();
                 // The head of venue and secretary check applies only to a venue that is not set up
                 // for a subject, malpractice or account officer.
                 if (!ContextDataProvider.isSubjectOfficer && !ContextDataProvider.isMalpracticeOfficer && !ContextDataProvider.isAccountOfficer)
@@ -289,23 +289,23 @@ namespace OfflineCOMES
                     // there.
                     if (db.Setups.Count(c => c.HeadofVenueId > 0) <= 0 || db.Setups.Count(c => c.OperatorId > 0) <= 0)
                     {
-                        frmInstruction fstp = new frmInstruction();
-                        fstp.Left = 150;
-                        fstp.tmrCheck.Enabled = false;
-                        fstp.lnkImportData.Enabled = false;
-                        fstp.lnkMvDetails.Enabled = false;
-                        fstp.pictureBox4.Enabled = false;                        
-                        fstp.pictureBox6.Enabled = false;
-                        ints.Hide();
-                        fstp.ShowDialog();
-                        fstp.Dispose();
-                        ints.Show();
+                        frmInstruction instructionForm = new frmInstruction();
+                        instructionForm.Left = 150;
+                        instructionForm.tmrCheck.Enabled = false;
+                        instructionForm.lnkImportData.Enabled = false;
+                        instructionForm.lnkMvDetails.Enabled = false;
+                        instructionForm.pictureBox4.Enabled = false;                        
+                        instructionForm.pictureBox6.Enabled = false;
+                        introForm.Hide();
+                        instructionForm.ShowDialog();
+                        instructionForm.Dispose();
+                        introForm.Show();
                     }
 
                     
                 }
-                ints.lblDisplayInfo.Text = "Configuring menu items for the current marking venue";
-                ints.lblDisplayInfo.Refresh();
+                introForm.lblDisplayInfo.Text = "Configuring menu items for the current marking venue";
+                introForm.lblDisplayInfo.Refresh();
 
 
                 // frmSetup and frmInstruction can close without saving. This check is the last
@@ -313,8 +313,8 @@ namespace OfflineCOMES
                 // main form.
                 if (db.Setups.Any())
                 {                    
-                    ints.Close();
-                    ints.Dispose();
+                    introForm.Close();
+                    introForm.Dispose();
                     GetUserLoginDetails();                    
                     if (IsDisposed) return;
                     // Login runs before the subject menus are built, so the menus reflect the data
