@@ -13,14 +13,14 @@ namespace OfflineCOMES.Classes
     /// </summary>
     public class UserDatabase : List<tempExaminerBiometricTemplate>
     {
-       public void AddRecords(List<tempExaminerBiometricTemplate> _obj)
+       public void AddRecords(List<tempExaminerBiometricTemplate> templates)
         {
             try
             {
                 using (var conn = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
 
-                    foreach (var item in _obj)
+                    foreach (var item in templates)
                     {
                         // BiometricID.Value throws when the item has no ID, before anything for
                         // that item is queried or saved.
@@ -66,7 +66,7 @@ namespace OfflineCOMES.Classes
                     // with no stored fingerprint; for them BiometricID and FingerImageByte come
                     // back null.
                     var prevBiometrics = (from team in db.vwTeamFinals
-                                          from paytemp in db.ExaminerBiometrics.Where(paytemp => paytemp.UniqueCode == team.Uniquecode).DefaultIfEmpty()
+                                          from biometric in db.ExaminerBiometrics.Where(biometric => biometric.UniqueCode == team.Uniquecode).DefaultIfEmpty()
                                           where team.acMvCode == ContextDataProvider.MVCODE 
                                           orderby team.Group, team.Team, team.ExaminerCode, team.NoOfMarking descending
                                           select new tempExaminerBiometricTemplate()
@@ -78,8 +78,8 @@ namespace OfflineCOMES.Classes
                                               Surname= team.Surname, 
                                               FirstName= team.FirstName, 
                                               OtherName= team.OtherName, 
-                                              BiometricID = paytemp.ID ,
-                                              FingerImageByte = paytemp.FingerImage
+                                              BiometricID = biometric.ID ,
+                                              FingerImageByte = biometric.FingerImage
                                           }).ToList();
 
                     foreach (var item in prevBiometrics)
@@ -118,7 +118,7 @@ namespace OfflineCOMES.Classes
                 using (var db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                     var prevBiometrics = (from team in db.vwTeamFinals
-                                          from paytemp in db.ExaminerBiometrics.Where(paytemp => paytemp.UniqueCode == team.Uniquecode).DefaultIfEmpty()                                          
+                                          from biometric in db.ExaminerBiometrics.Where(biometric => biometric.UniqueCode == team.Uniquecode).DefaultIfEmpty()                                          
                                           where team.acMvCode == ContextDataProvider.MVCODE && team.PaperCode == paperCode
                                           orderby team.Group, team.Team, team.ExaminerCode, team.NoOfMarking descending
                                           select new tempExaminerBiometricTemplate()
@@ -130,8 +130,8 @@ namespace OfflineCOMES.Classes
                                               Surname = team.Surname,
                                               FirstName = team.FirstName,
                                               OtherName = team.OtherName,
-                                              BiometricID = paytemp.ID,
-                                              FingerImageByte = paytemp.FingerImage
+                                              BiometricID = biometric.ID,
+                                              FingerImageByte = biometric.FingerImage
                                           }).ToList();
 
                     foreach (var item in prevBiometrics)
@@ -169,8 +169,8 @@ namespace OfflineCOMES.Classes
                     // this ID are returned, and the session filter is not applied. A marker listed
                     // under several papers yields one row per paper.
                     var prevBiometrics = (from team in db.vwTeamFinals
-                                          from paytemp in db.ExaminerBiometrics.Where(paytemp => paytemp.UniqueCode == team.Uniquecode)
-                                          where paytemp.ID == id
+                                          from biometric in db.ExaminerBiometrics.Where(biometric => biometric.UniqueCode == team.Uniquecode)
+                                          where biometric.ID == id
                                           select new tempExaminerBiometricTemplate()
                                           {
                                               PaperCode = team.PaperCode,
@@ -180,8 +180,8 @@ namespace OfflineCOMES.Classes
                                               Surname = team.Surname,
                                               FirstName = team.FirstName,
                                               OtherName = team.OtherName,
-                                              BiometricID = paytemp.ID,
-                                              FingerImageByte = paytemp.FingerImage
+                                              BiometricID = biometric.ID,
+                                              FingerImageByte = biometric.FingerImage
                                           }).ToList();
 
                     foreach (var item in prevBiometrics)
