@@ -63,7 +63,6 @@ namespace OfflineCOMES
 
         void this_StartupNextInstance(object sender, StartupNextInstanceEventArgs e)
         {
-            var form = MainForm as frmMain;
         }
 
         /// <summary>
