@@ -31,7 +31,6 @@ namespace OfflineCOMES
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.captureQualityControlSampleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
