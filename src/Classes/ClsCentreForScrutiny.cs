@@ -74,9 +74,9 @@ namespace OfflineCOMES.Classes
             return lst;
         }
 
-        public static bool addUpdateBanks(List<finBank> _obj)
+        public static bool addUpdateBanks(List<finBank> banks)
         {
-            foreach (finBank item in _obj)
+            foreach (finBank item in banks)
             {
                 // Each bank gets its own context and SaveChanges, so a failure partway leaves the
                 // earlier banks already saved.

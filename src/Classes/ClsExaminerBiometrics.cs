@@ -18,10 +18,10 @@ namespace OfflineCOMES.Classes
             {
                 // Each call opens its own context over the SQLite connection string and disposes
                 // it before returning, so returned entities are detached.
-                using (COMESEntities x = new COMESEntities(SQLiteAccessor.EntityConnectionString))
+                using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                     // Newest examiner IDs come first; an empty table gives an empty list.
-                    lst = x.ExaminerBiometrics.OrderByDescending(c => c.ExaminerID).ToList();
+                    lst = db.ExaminerBiometrics.OrderByDescending(c => c.ExaminerID).ToList();
                     return lst;
                 }
             }
@@ -42,13 +42,13 @@ namespace OfflineCOMES.Classes
             List<tempExaminerBiometricTemplate> bms = new List<tempExaminerBiometricTemplate>();
             try
             {
-                using (COMESEntities x = new COMESEntities(SQLiteAccessor.EntityConnectionString))
+                using (COMESEntities db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                     // Inner join: examiners with no stored biometric row are left out, and an
                     // examiner with several rows appears once per row.
-                    var getmarketers = (from team in x.vwTeamFinals
-                                        join paytemp in x.ExaminerBiometrics
-                                        on team.Uniquecode equals paytemp.UniqueCode
+                    var fingerprints = (from team in db.vwTeamFinals
+                                        join biometric in db.ExaminerBiometrics
+                                        on team.Uniquecode equals biometric.UniqueCode
                                         where team.acMvCode == ContextDataProvider.MVCODE && team.PaperCode == paperCode
                                         orderby team.Group, team.Team, team.ExaminerCode, team.NoOfMarking descending
                                         select new tempExaminerBiometricTemplate
@@ -60,14 +60,14 @@ namespace OfflineCOMES.Classes
                                             Surname = team.Surname,
                                             FirstName = team.FirstName,
                                             OtherName = team.OtherName,
-                                            BiometricID = paytemp.ID,
-                                            FingerImageByte = paytemp.FingerImage,
+                                            BiometricID = biometric.ID,
+                                            FingerImageByte = biometric.FingerImage,
                                         }).ToList();
 
                     // Copies every projected row into a new list, turning the bytes into an image,
                     // which cannot run inside the database query; the result keeps the query's
                     // order.
-                    foreach (var p in getmarketers)
+                    foreach (var p in fingerprints)
                     {
                         bms.Add(new tempExaminerBiometricTemplate()
                         {
@@ -93,18 +93,18 @@ namespace OfflineCOMES.Classes
             }
         }
 
-        public static bool UpdateExaminerBiometric(ExaminerBiometric _obj)
+        public static bool UpdateExaminerBiometric(ExaminerBiometric biometric)
         {
             using (COMESEntities ent = new COMESEntities(SQLiteAccessor.EntityConnectionString))
             {
                 // Matches on ExaminerID and takes the first row if several share it.
-                ExaminerBiometric up = ent.ExaminerBiometrics.Where(t => t.ExaminerID == _obj.ExaminerID).FirstOrDefault();
-                if (up != null)
+                ExaminerBiometric stored = ent.ExaminerBiometrics.Where(t => t.ExaminerID == biometric.ExaminerID).FirstOrDefault();
+                if (stored != null)
                 {
                     // A call without a new image keeps the stored one.
-                    if (_obj.FingerImage != null)
+                    if (biometric.FingerImage != null)
                     {
-                        up.FingerImage = _obj.FingerImage;
+                        stored.FingerImage = biometric.FingerImage;
                         ent.SaveChanges();
                     }
                 }
