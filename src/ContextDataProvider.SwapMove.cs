@@ -17,12 +17,12 @@ namespace OfflineCOMES
             List<vwTempExaminerMaster> list = new List<vwTempExaminerMaster>();
             try
             {
-                using (COMESEntities cOMESEntity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
+                using (COMESEntities entities = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                     // Keeps examiners on the given paper whose surname contains name. The match is
                     // a substring match run in the database; the projection runs in memory.
                     // StatusName is left empty here.
-                    list = cOMESEntity.ExaminerMasters.Where(e => e.Surname.ToString().Contains(name)
+                    list = entities.ExaminerMasters.Where(e => e.Surname.ToString().Contains(name)
                         && e.PaperCode == paperCode).AsEnumerable()
                         .Select(e => new vwTempExaminerMaster()
                         {
@@ -74,14 +74,14 @@ namespace OfflineCOMES
         {
             try
             {
-                using (COMESEntities cOMESEntity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
+                using (COMESEntities entities = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                     // The swap is written through SQLiteAccessor and not through this context. The
                     // Refresh afterwards has the context reload vwTempExaminerMasters from the
                     // store, so rows it holds are replaced by the stored values.
                     SQLiteAccessor.SwapExaminerTeams(ExaminerIDOnSwap, ExaminerIDToSwap, ExaminerCodeOnSwap,
                     ExaminerCodeToSwap, TeamOnSwap, TeamToSwap, PaperCode);
-                    cOMESEntity.Refresh(RefreshMode.StoreWins, cOMESEntity.vwTempExaminerMasters);
+                    entities.Refresh(RefreshMode.StoreWins, entities.vwTempExaminerMasters);
                 }
 
             }
@@ -96,7 +96,6 @@ namespace OfflineCOMES
         /// </summary>
         public static void SwapExaminersRepository(MoveSwapClass rec)
         {
-            int transactionID = 0;
             try
             {
                 swapExaminerRepository.Add(rec);
@@ -114,11 +113,8 @@ namespace OfflineCOMES
                 examinerTeamReporsitory.Remove(teamExaminerON);
                 examinerTeamReporsitory.Remove(teamExaminerTO);
 
-                // Team, code and acting rank of the first examiner are saved before they are
-                // overwritten, since the second examiner takes these saved values (an acting rank
-                // may have no value).
-                var tempTeamON = teamExaminerON.Team;
-                var tempCodeON = teamExaminerON.ExaminerCode;
+                // The acting rank of the first examiner is saved before it is overwritten, since
+                // the second examiner takes these saved values (an acting rank may have no value).
                 var tempRacodeON = teamExaminerON.ActingRankcode;
                 var tempRankON = teamExaminerON.ActingRankName;
                 // The two examiners trade teams, examiner codes and acting ranks in the cache.
@@ -145,7 +141,6 @@ namespace OfflineCOMES
         /// </summary>
         public static void MoveExaminersRepository(MoveSwapClass rec)
         {
-            int transactionID = 0;
             try
             {
                 moveExaminerRepository.Add(rec);
@@ -282,9 +277,9 @@ namespace OfflineCOMES
             List<vwInactiveExaminer> list = new List<vwInactiveExaminer>();
             try
             {
-                using (COMESEntities cOMESEntity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
+                using (COMESEntities entities = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
-                    list = cOMESEntity.ExaminerMasters.Where(e => e.Surname.ToString().Contains(name) ||
+                    list = entities.ExaminerMasters.Where(e => e.Surname.ToString().Contains(name) ||
                         e.StatusId == statusId).Select(e => new vwInactiveExaminer()
                         {
                             ExaminerID = e.ExaminerID,
