@@ -59,7 +59,7 @@ namespace OfflineCOMES
             }
         }
 
-        public static List<TeamList> LoadVancancyTeam()
+        public static List<TeamList> LoadVacancyTeam()
         {
             try
             {
@@ -108,8 +108,7 @@ namespace OfflineCOMES
             }
             // Sorting happens after the dedupe and outside the try block, so an empty list is
             // returned when no team matches.
-            var list = items.OrderBy(c => c.Team).ToList();
-            return list;
+            return items.OrderBy(c => c.Team).ToList();
         }
 
         #region Temporary Examiner Master

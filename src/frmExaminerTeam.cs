@@ -53,7 +53,7 @@ namespace OfflineCOMES
             cboTeam.SelectedIndex = Math.Max(0, cboTeam.Items.IndexOf(team));
 
             cboVacancyTeam.Items.Clear();
-            foreach (TeamList t in ContextDataProvider.LoadVancancyTeam().Where(c => c.PaperCode == PaperCode))
+            foreach (TeamList t in ContextDataProvider.LoadVacancyTeam().Where(c => c.PaperCode == PaperCode))
                 cboVacancyTeam.Items.Add(t.Team);
         }
 
