@@ -22,9 +22,9 @@ namespace OfflineCOMES
                 {
                     // Rows are materialised before the loop so the casing helpers run in memory
                     // rather than being sent to the database.
-                    var list1 = context.vwTeamFinals.Where(e => e.PaperCode == papercode && e.acMvCode == mvcode).OrderBy(e => e.Group).ThenBy(e => e.Team).ThenBy(e => e.ExaminerCode).ThenByDescending(e => e.NoOfMarking).ToList();
+                    var teams = context.vwTeamFinals.Where(e => e.PaperCode == papercode && e.acMvCode == mvcode).OrderBy(e => e.Group).ThenBy(e => e.Team).ThenBy(e => e.ExaminerCode).ThenByDescending(e => e.NoOfMarking).ToList();
 
-                    foreach (var v in list1)
+                    foreach (var v in teams)
                     {
                         // Each row is copied into a new detached object so the names and address
                         // can be retitled without the context tracking or saving the change.
@@ -85,10 +85,9 @@ namespace OfflineCOMES
                     // Ordering here is by team, then acting rank code descending, unlike the
                     // group-first order of the final team list; printed sheets depend on this
                     // sequence.
-                    var list1 =context.vwTeamsWithAbsents.Where(e =>e.PaperCode == papercode && e.acMvCode == mvcode).OrderBy(e => e.Team).ThenByDescending(e => e.ActingRankcode).ThenBy(e => e.ExaminerCode).ThenByDescending(e => e.NoOfMarking).ToList();
+                    ls = context.vwTeamsWithAbsents.Where(e =>e.PaperCode == papercode && e.acMvCode == mvcode).OrderBy(e => e.Team).ThenByDescending(e => e.ActingRankcode).ThenBy(e => e.ExaminerCode).ThenByDescending(e => e.NoOfMarking).ToList();
                     // The query result replaces the empty list, so a paper with no teams returns
                     // an empty list, never null.
-                    ls = list1;                 
                 }
                 return ls;
             }
@@ -110,8 +109,8 @@ namespace OfflineCOMES
                 {
                     // The filter and order run in the database; the SentenceCase calls and the
                     // projection run in memory, at ToList below.
-                    var list1 = (from e in context.vwProvisionalLetters
-                                 where (e.PaperCode == papercode && e.acMvCode ==(long)mvcode && e.Team==team)
+                    var teams = (from e in context.vwProvisionalLetters
+                                 where (e.PaperCode == papercode && e.acMvCode == mvcode && e.Team==team)
                                  orderby e.Group, e.Team, e.ExaminerCode, e.NoOfMarking descending
                                  select e).AsEnumerable().Select(e => new vwTeamFinal {
 
@@ -150,7 +149,7 @@ namespace OfflineCOMES
                                      CourseName = ""
                                  });
 
-                    ls = list1.ToList();
+                    ls = teams.ToList();
 
 
                 }
@@ -167,18 +166,18 @@ namespace OfflineCOMES
         /// </summary>
         public static string GetCourseOfStudy(int ExaminerId)
         {
-            TempExaminerQualificationListing v = new TempExaminerQualificationListing();
+            TempExaminerQualificationListing listing = new TempExaminerQualificationListing();
         
             try
             {
                 using (var context = new COMESEntities(OfflineCOMES.Classes.SQLiteAccessor.EntityConnectionString))
                 {
-                    v = context.TempExaminerQualificationListings.Where(t => t.ExaminerID == ExaminerId).FirstOrDefault();
+                    listing = context.TempExaminerQualificationListings.Where(t => t.ExaminerID == ExaminerId).FirstOrDefault();
                 }
                 // An examiner with no qualification row yields an empty string, not null; with
                 // several rows the first one the database returns is used, since no ordering is
                 // applied.
-                return (v != null) ? v.CourseID.ToString() : "" ;
+                return (listing != null) ? listing.CourseID.ToString() : "" ;
             }
             catch (Exception ex)
             { throw new Exception(ex.Message); }
