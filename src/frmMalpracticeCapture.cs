@@ -38,7 +38,6 @@ namespace OfflineCOMES
         /// </summary>
         void GetNoAvailableRecords(string strSearch)
         {
-            COMESDataContext db = new COMESDataContext();
             if (!string.IsNullOrEmpty(strSearch))
             {
                 dgDataExisting.DataSource = null;
@@ -47,7 +46,7 @@ namespace OfflineCOMES
             else
             {
 
-                dgDataExisting.DataSource = dgDataExisting.DataSource = ContextDataProvider.GetMalpracticeListing(strCentre);
+                dgDataExisting.DataSource = ContextDataProvider.GetMalpracticeListing(strCentre);
             }
             DisableGrid();
             HideColumns();
@@ -55,7 +54,6 @@ namespace OfflineCOMES
 
         void GetNoAvailableRecords(string centre, string paper)
         {
-            COMESDataContext db = new COMESDataContext();
             if ((!string.IsNullOrEmpty(centre)) && (!string.IsNullOrEmpty(paper)))
             {
                 dgDataExisting.DataSource = null;
@@ -73,7 +71,6 @@ namespace OfflineCOMES
 
         void GetNoAvailableRecords(string centre, string paper, string malp)
         {
-            COMESDataContext db = new COMESDataContext();
             // All three values must be non-empty to filter by paper and malpractice code;
             // otherwise the listing falls back to the whole centre.
             if ((!string.IsNullOrEmpty(centre)) && (!string.IsNullOrEmpty(paper)) && (!string.IsNullOrEmpty(malp)))
@@ -162,7 +159,7 @@ namespace OfflineCOMES
         }
 
 
-        vwMalpReference SearchMalpRefernce(string malpracticeCode)
+        vwMalpReference SearchMalpReference(string malpracticeCode)
         {
             // Returns the first reference entry for the code, or null when the type needs no
             // reference.
@@ -270,7 +267,7 @@ namespace OfflineCOMES
             // The record area takes the form height minus the header strip, the top group box and
             // a 50 pixel margin. The new and existing panels then split its width roughly in half.
             grpRecordHolder.Height = this.Height - (pictureBox2.Height + groupBox5.Height + 50);
-            grpNewItemHolder.Width = Convert.ToInt32(grpRecordHolder.Width / 2);
+            grpNewItemHolder.Width = grpRecordHolder.Width / 2;
             grpExistingItemHolder.Left = grpNewItemHolder.Width + 30;
             grpExistingItemHolder.Width = grpNewItemHolder.Width - 15;
             grpExistingItemHolder.Height = grpNewItemHolder.Height;
@@ -307,14 +304,14 @@ namespace OfflineCOMES
             // are not reused when this one is cancelled.
             ContextDataProvider.lstCandNos.Clear();
             ContextDataProvider.BatchMalpCode = "";
-            frmMalpracticeCaptureMany CO = new frmMalpracticeCaptureMany
+            frmMalpracticeCaptureMany captureMany = new frmMalpracticeCaptureMany
             {
                  selectedIndex = cboCandMalp.SelectedIndex
-            }; CO.ShowDialog();
+            }; captureMany.ShowDialog();
              
             // A reference is asked for only when the code picked in Add Many has a reference
             // entry; a cancelled Add Many leaves no code, so nothing is asked.
-            vwMalpReference batchMalpReference = SearchMalpRefernce(ContextDataProvider.BatchMalpCode);
+            vwMalpReference batchMalpReference = SearchMalpReference(ContextDataProvider.BatchMalpCode);
             if (batchMalpReference != null)
             {
                 if (string.IsNullOrEmpty(txtMalpReference.Text.Trim()))
@@ -427,15 +424,15 @@ namespace OfflineCOMES
                 // both ends. For example, lower 005 and upper 008 add 005, 006, 007 and 008.
                 if (Convert.ToInt32(cboCandUpper.Text) > Convert.ToInt32(cboCandLower.Text))
                 {
-                    int CandNoi = Convert.ToInt32(cboCandLower.Text);
-                    while (CandNoi <= Convert.ToInt32(cboCandUpper.Text))
+                    int candNumber = Convert.ToInt32(cboCandLower.Text);
+                    while (candNumber <= Convert.ToInt32(cboCandUpper.Text))
                     {
                         string candNo = "";
                         // Pads to three digits to match the "001" format of the lists. For
                         // example, 7 becomes "007" and 42 becomes "042".
-                        if (CandNoi.ToString().Length == 1) candNo = "00" + CandNoi.ToString();
-                        if (CandNoi.ToString().Length == 2) candNo = "0" + CandNoi.ToString();
-                        if(CandNoi.ToString().Length == 3) candNo = CandNoi.ToString();
+                        if (candNumber.ToString().Length == 1) candNo = "00" + candNumber.ToString();
+                        if (candNumber.ToString().Length == 2) candNo = "0" + candNumber.ToString();
+                        if(candNumber.ToString().Length == 3) candNo = candNumber.ToString();
 
                         AddRecords add = new AddRecords();
                         if (string.IsNullOrEmpty(cboCandUpper.Text)) cboCandUpper.Text = "000";
@@ -448,7 +445,7 @@ namespace OfflineCOMES
                         add.CandUpper = "   ";
                         add.MalpReference = txtMalpReference.Text;
                         AddToGrid(add);
-                        CandNoi++;
+                        candNumber++;
                     }
                 }
                 else
@@ -490,7 +487,7 @@ namespace OfflineCOMES
                 // A non-null reference shows the reference text box and its prompt. Null hides the
                 // box and clears the prompt, which also turns off the reference checks on add and
                 // batch add.
-                objMalpReference = SearchMalpRefernce(result.MalpracticeCode);
+                objMalpReference = SearchMalpReference(result.MalpracticeCode);
                 if (objMalpReference != null)
                 {
                     txtMalpReference.Visible = true;
@@ -525,7 +522,7 @@ namespace OfflineCOMES
             {
                 string centreNo = ""; string paperCode, malpCode, candLower, from, to, upper, malpReference;
                 // Formats MVCODE as two digits after "MV". For example, 3 becomes "MV03".
-                string V5 = string.Format("MV{0,2:00}", ContextDataProvider.MVCODE);
+                string sourceId = string.Format("MV{0,2:00}", ContextDataProvider.MVCODE);
                 
                 try
                 { 
@@ -545,7 +542,7 @@ namespace OfflineCOMES
                         // The reference prefix comes from the reference entry of the row's own
                         // malpractice code. When that code has no reference entry, the stored
                         // reference is empty.
-                        vwMalpReference rowMalpReference = SearchMalpRefernce(malpCode);
+                        vwMalpReference rowMalpReference = SearchMalpReference(malpCode);
                         malpReference = (rowMalpReference != null) ? (string.Format("{0}: {1}", rowMalpReference.description, dgData.Rows[i].Cells[7].Value.ToString().Trim())) : "";
 
                         if (!string.IsNullOrEmpty(centreNo))
@@ -571,7 +568,7 @@ namespace OfflineCOMES
                                     FormUsage = "".PadLeft(4),
                                     SourceCode = "M",
                                     UserId = "".PadLeft(2),
-                                    SourceId = V5,
+                                    SourceId = sourceId,
                                     Widespread = "".PadLeft(1),
                                     MalpReference = malpReference,
                                 };
@@ -714,14 +711,12 @@ namespace OfflineCOMES
 
         private void optSerarchByPaper_CheckedChanged(object sender, EventArgs e)
         {
-            string searchWord = txtSearch.Text.Trim();
             GetNoAvailableRecords(strCentre, strPaper); 
             DisableGrid();
         }
 
         private void optSerarchByPaperByMalpCode_CheckedChanged(object sender, EventArgs e)
         {
-            string searchWord = txtSearch.Text.Trim();
             GetNoAvailableRecords(strCentre, strPaper,strMalpCode);
             DisableGrid();
         }
