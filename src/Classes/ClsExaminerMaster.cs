@@ -73,25 +73,25 @@ namespace OfflineCOMES.Classes
                     recObj.Surname = rec.Surname;
                     recObj.FirstName = rec.FirstName;
                     recObj.OtherName = rec.OtherName;
-                    recObj.TitleId = rec.TitleId == null ? (long?)null : ((long)rec.TitleId);
-                    recObj.RankCode = rec.RankCode == null ? (long?)null : ((long)rec.RankCode);
+                    recObj.TitleId = rec.TitleId;
+                    recObj.RankCode = rec.RankCode;
                     recObj.ContactAddress = rec.ContactAddress;
-                    recObj.ContactState = rec.ContactState == null ? (long?)null : ((long)rec.ContactState);
+                    recObj.ContactState = rec.ContactState;
                     recObj.ContactTown = rec.ContactTown;
                     recObj.Telephone = rec.Telephone;
-                    recObj.QualCode = rec.QualCode == null ? (long?)null : ((long)rec.QualCode);
-                    recObj.JoinExamType = rec.JoinExamType == null ? (long?)null : ((long)rec.JoinExamType);
-                    recObj.JoinYear = rec.JoinYear == null ? (long?)null : ((long)rec.JoinYear);
-                    recObj.MVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
+                    recObj.QualCode = rec.QualCode;
+                    recObj.JoinExamType = rec.JoinExamType;
+                    recObj.JoinYear = rec.JoinYear;
+                    recObj.MVCode = rec.MVCode;
                     // acMVCode is filled from MVCode, so both columns hold the same venue after an
                     // insert.
-                    recObj.acMVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
+                    recObj.acMVCode = rec.MVCode;
                     recObj.PaperCode = rec.PaperCode;
                     recObj.EmailAddress = rec.EmailAddress;
                     // A missing or non-positive StatusId gives the gate status ID.
                     recObj.StatusId = static_gate_id > 0 ? static_gate_id : rec.StatusId;
-                    recObj.CourseID = rec.CourseID == null ? (long?)null : ((long)rec.CourseID);
-                    recObj.NoOfMarking = rec.NoOfMarking == null ? (long?)null : ((long)rec.NoOfMarking);
+                    recObj.CourseID = rec.CourseID;
+                    recObj.NoOfMarking = rec.NoOfMarking;
 
                     // A new examiner is inserted, audited as "Add" and then passed to the team
                     // data. An existing one is first logged to the changes table and then updated.
@@ -117,22 +117,22 @@ namespace OfflineCOMES.Classes
                         recObjchangeobj.Surname = rec.Surname;
                         recObjchangeobj.FirstName = rec.FirstName;
                         recObjchangeobj.OtherName = rec.OtherName;
-                        recObjchangeobj.TitleId = rec.TitleId == null ? (long?)null : ((long)rec.TitleId);
-                        recObjchangeobj.RankCode = rec.RankCode == null ? (long?)null : ((long)rec.RankCode);
+                        recObjchangeobj.TitleId = rec.TitleId;
+                        recObjchangeobj.RankCode = rec.RankCode;
                         recObjchangeobj.ContactAddress = rec.ContactAddress;
-                        recObjchangeobj.ContactState = rec.ContactState == null ? (long?)null : ((long)rec.ContactState);
+                        recObjchangeobj.ContactState = rec.ContactState;
                         recObjchangeobj.ContactTown = rec.ContactTown;
                         recObjchangeobj.Telephone = rec.Telephone;
-                        recObjchangeobj.QualCode = rec.QualCode == null ? (long?)null : ((long)rec.QualCode);
-                        recObjchangeobj.JoinExamType = rec.JoinExamType == null ? (long?)null : ((long)rec.JoinExamType);
-                        recObjchangeobj.JoinYear = rec.JoinYear == null ? (long?)null : ((long)rec.JoinYear);
-                        recObjchangeobj.MVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
-                        recObjchangeobj.acMVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
+                        recObjchangeobj.QualCode = rec.QualCode;
+                        recObjchangeobj.JoinExamType = rec.JoinExamType;
+                        recObjchangeobj.JoinYear = rec.JoinYear;
+                        recObjchangeobj.MVCode = rec.MVCode;
+                        recObjchangeobj.acMVCode = rec.MVCode;
                         recObjchangeobj.PaperCode = rec.PaperCode;
                         recObjchangeobj.EmailAddress = rec.EmailAddress;
-                        recObjchangeobj.StatusId = rec.StatusId == null ? (long?)null : ((long)rec.StatusId);
-                        recObjchangeobj.CourseID = rec.CourseID == null ? (long?)null : ((long)rec.CourseID);
-                        recObjchangeobj.NoOfMarking = rec.NoOfMarking == null ? (long?)null : ((long)rec.NoOfMarking);
+                        recObjchangeobj.StatusId = rec.StatusId;
+                        recObjchangeobj.CourseID = rec.CourseID;
+                        recObjchangeobj.NoOfMarking = rec.NoOfMarking;
                         recObjchangeobj.CurrentExaminerID = checkObj.ExaminerID ;
                         recObjchangeobj.ReplaceType = "Replaced";
 
@@ -306,9 +306,9 @@ namespace OfflineCOMES.Classes
                 objTean.EmailAddress = rec.EmailAddress;
                 objTean.ContactAddress = rec.ContactAddress;
                 objTean.Uniquecode = rec.Uniquecode;
-                objTean.NoOfMarking = rec.NoOfMarking == null ? (long?)null : ((long)rec.NoOfMarking);
+                objTean.NoOfMarking = rec.NoOfMarking;
                 objTean.Team = rec.iTeam;
-                objTean.ExaminerId = (long)rec.ExaminerID;
+                objTean.ExaminerId = rec.ExaminerID;
                 objTean.ExaminerCode = rec.ExaminerCode;
                 // The script count and the reallocation target go through Convert.ToInt32, so a
                 // null source becomes 0.
@@ -499,21 +499,21 @@ namespace OfflineCOMES.Classes
                         recObj.Surname = rec.Surname;
                         recObj.FirstName = rec.FirstName;
                         recObj.OtherName = rec.OtherName;
-                        recObj.TitleId = rec.TitleId == null ? (long?)null : ((long)rec.TitleId);
-                        recObj.RankCode = rec.RankCode == null ? (long?)null : ((long)rec.RankCode);
+                        recObj.TitleId = rec.TitleId;
+                        recObj.RankCode = rec.RankCode;
                         recObj.ContactAddress = rec.ContactAddress;
-                        recObj.ContactState = rec.ContactState == null ? (long?)null : ((long)rec.ContactState);
+                        recObj.ContactState = rec.ContactState;
                         recObj.ContactTown = rec.ContactTown;
                         recObj.Telephone = rec.Telephone;
-                        recObj.QualCode = rec.QualCode == null ? (long?)null : ((long)rec.QualCode);
-                        recObj.JoinExamType = rec.JoinExamType == null ? (long?)null : ((long)rec.JoinExamType);
-                        recObj.JoinYear = rec.JoinYear == null ? (long?)null : ((long)rec.JoinYear);
-                        recObj.MVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
-                        recObj.acMVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
+                        recObj.QualCode = rec.QualCode;
+                        recObj.JoinExamType = rec.JoinExamType;
+                        recObj.JoinYear = rec.JoinYear;
+                        recObj.MVCode = rec.MVCode;
+                        recObj.acMVCode = rec.MVCode;
                         recObj.PaperCode = rec.PaperCode;
                         recObj.EmailAddress = rec.EmailAddress;
                         recObj.ContactTown = rec.ContactTown;
-                        recObj.CourseID = rec.CourseID == null ? (long?)null : ((long)rec.CourseID);
+                        recObj.CourseID = rec.CourseID;
 
                         entities.SaveChanges();
                     }
