@@ -29,7 +29,7 @@ namespace OfflineCOMES.Classes
                 using (COMESEntities entities = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
 
-                    Status Statusid = entities.Status.Where(c => c.StatusName.Contains("Gate")).FirstOrDefault();
+                    Status gateStatus = entities.Status.Where(c => c.StatusName.Contains("Gate")).FirstOrDefault();
 
                     // The new examiner ID is one past the highest ID already stored. It is
                     // computed before we know whether the record is new, and it is used only when
@@ -42,7 +42,7 @@ namespace OfflineCOMES.Classes
                     // If no "Gate" status row exists, one named "Gate Crasher" is created. Its ID
                     // is one past the highest StatusId, and it is saved at once so the ID is fixed
                     // before any examiner record refers to it.
-                    if (Statusid == null)
+                    if (gateStatus == null)
                     {
 
                         GstatusId = Convert.ToInt32((entities.Status.Max(c => (long?)c.StatusId) ?? 0) + 1);
@@ -53,7 +53,7 @@ namespace OfflineCOMES.Classes
                         });
                         entities.SaveChanges();
                     }
-                    else GstatusId = (int)Statusid.StatusId;
+                    else GstatusId = (int)gateStatus.StatusId;
 
 
                     // static_gate_id stays 0 when the caller supplied a positive StatusId.
@@ -287,41 +287,41 @@ namespace OfflineCOMES.Classes
             try
             {
                 ContextDataProvider.examinerReporsitory.Add(rec);
-                vwTeamFinal objTean = new vwTeamFinal();
+                vwTeamFinal objTeam = new vwTeamFinal();
                 // The match compares the stored code after trimming with the incoming code as it
                 // is, so the incoming code must already be trimmed to match.
                 if(!isExaminerCodeEmpty)
-                    objTean = ContextDataProvider.examinerTeamReporsitory.Where(c => c.ExaminerCode.Trim()==rec.ExaminerCode).FirstOrDefault();
+                    objTeam = ContextDataProvider.examinerTeamReporsitory.Where(c => c.ExaminerCode.Trim()==rec.ExaminerCode).FirstOrDefault();
                 else
-                    objTean = ContextDataProvider.examinerTeamReporsitory.Where(c => c.ExaminerId==rec.ExaminerID
+                    objTeam = ContextDataProvider.examinerTeamReporsitory.Where(c => c.ExaminerId==rec.ExaminerID
                         && c.PaperCode==rec.PaperCode).FirstOrDefault();
-                if (objTean != null)
-                    ContextDataProvider.examinerTeamReporsitory.Remove(objTean);
+                if (objTeam != null)
+                    ContextDataProvider.examinerTeamReporsitory.Remove(objTeam);
                 else
-                   objTean = new vwTeamFinal();
-                objTean.Surname = rec.Surname;
-                objTean.FirstName = rec.FirstName;
-                objTean.OtherName = rec.OtherName;
-                objTean.Telephone = rec.Telephone;
-                objTean.EmailAddress = rec.EmailAddress;
-                objTean.ContactAddress = rec.ContactAddress;
-                objTean.Uniquecode = rec.Uniquecode;
-                objTean.NoOfMarking = rec.NoOfMarking;
-                objTean.Team = rec.iTeam;
-                objTean.ExaminerId = rec.ExaminerID;
-                objTean.ExaminerCode = rec.ExaminerCode;
+                   objTeam = new vwTeamFinal();
+                objTeam.Surname = rec.Surname;
+                objTeam.FirstName = rec.FirstName;
+                objTeam.OtherName = rec.OtherName;
+                objTeam.Telephone = rec.Telephone;
+                objTeam.EmailAddress = rec.EmailAddress;
+                objTeam.ContactAddress = rec.ContactAddress;
+                objTeam.Uniquecode = rec.Uniquecode;
+                objTeam.NoOfMarking = rec.NoOfMarking;
+                objTeam.Team = rec.iTeam;
+                objTeam.ExaminerId = rec.ExaminerID;
+                objTeam.ExaminerCode = rec.ExaminerCode;
                 // The script count and the reallocation target go through Convert.ToInt32, so a
                 // null source becomes 0.
-                objTean.NoOfScripts = Convert.ToInt32(rec.NoOfScripts);
-                objTean.ReallocatedToExaminerId = Convert.ToInt32(rec.ReallocatedToExaminerId);
-                objTean.isReallocated = rec.isReallocated;
+                objTeam.NoOfScripts = Convert.ToInt32(rec.NoOfScripts);
+                objTeam.ReallocatedToExaminerId = Convert.ToInt32(rec.ReallocatedToExaminerId);
+                objTeam.isReallocated = rec.isReallocated;
 
-                ContextDataProvider.examinerTeamReporsitory.Add(objTean);
+                ContextDataProvider.examinerTeamReporsitory.Add(objTeam);
                 // Only entries matched by ID and paper have their empty examiner code written
                 // back.
                 if (isExaminerCodeEmpty)
                 {
-                    ClsTeams.UpdateEmptyExaminerCode(objTean); 
+                    ClsTeams.UpdateEmptyExaminerCode(objTeam); 
                 }
             }
             catch (Exception ex)
@@ -430,9 +430,8 @@ namespace OfflineCOMES.Classes
         {
             using (var db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
             {
-                var obj = (from p in db.UploadPapers
-                           select p).ToList();
-                return obj;
+                return (from p in db.UploadPapers
+                        select p).ToList();
             }
         }
         /// <summary>
