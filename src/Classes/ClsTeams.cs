@@ -317,7 +317,6 @@ namespace OfflineCOMES.Classes
                             && d.CurrentExaminerCode.Contains("SB") && d.PaperCode == rec.PaperCode)
                             .FirstOrDefault();
                     }
-                    string msg = string.Format("Added Examiner Team for Examiner Code: {0}", rec.ExaminerCode);
                 }
 
             }
@@ -420,12 +419,12 @@ namespace OfflineCOMES.Classes
         public System.Data.DataTable GetVenueSubjectTeams(string PaperCode, int MvCode)
         {
 
-            SQLiteParameter[] pastParams = new SQLiteParameter[]{
+            SQLiteParameter[] parameters = new SQLiteParameter[]{
                     new SQLiteParameter("@PaperCode",PaperCode),
                     new SQLiteParameter("@acMVCode",MvCode)
             };
             strQuery = "Select DISTINCT Team from vwTeamFinal where PaperCode = @PaperCode AND acMVCode=@acMVCode";
-            return SQLiteAccessor.ExecuteDataTable(strQuery, pastParams);
+            return SQLiteAccessor.ExecuteDataTable(strQuery, parameters);
         }
 
         public void LoadTeamsTable()
@@ -439,13 +438,13 @@ namespace OfflineCOMES.Classes
 
         public void LoadTeamsTable(int mvCode)
         {
-            SQLiteParameter[] pastParams = new SQLiteParameter[]{
+            SQLiteParameter[] parameters = new SQLiteParameter[]{
                     new SQLiteParameter("@MVCode",mvCode)
             };
             // Deletes every Team row, all venues, but copies back only the given venue's staging
             // rows, so other venues' teams are left out of Team afterwards.
             strQuery = "DELETE FROM [Team]; insert into [Team] select TeamId, MVCode, PaperCode, ExaminerId, ExaminerCode, Team, RankCode, [Group], NoOfScripts, isReallocated, ReallocatedToExaminerId from [tempTeam] where MVCode = @MVCode;";
-            SQLiteAccessor.ExecuteNonQuery(strQuery, pastParams);
+            SQLiteAccessor.ExecuteNonQuery(strQuery, parameters);
         }
 
 
