@@ -74,8 +74,8 @@ namespace OfflineCOMES
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.textBox1 = new System.Windows.Forms.TextBox();
-            this.optSerarchByPaper = new System.Windows.Forms.RadioButton();
-            this.optSerarchByPaperByMalpCode = new System.Windows.Forms.RadioButton();
+            this.optSearchByPaper = new System.Windows.Forms.RadioButton();
+            this.optSearchByPaperByMalpCode = new System.Windows.Forms.RadioButton();
             this.chkDeleteAll = new System.Windows.Forms.CheckBox();
             this.grpRecordHolder.SuspendLayout();
             this.grpExistingItemHolder.SuspendLayout();
@@ -189,8 +189,8 @@ namespace OfflineCOMES
             // 
             // GroupBox7
             // 
-            this.GroupBox7.Controls.Add(this.optSerarchByPaperByMalpCode);
-            this.GroupBox7.Controls.Add(this.optSerarchByPaper);
+            this.GroupBox7.Controls.Add(this.optSearchByPaperByMalpCode);
+            this.GroupBox7.Controls.Add(this.optSearchByPaper);
             this.GroupBox7.Controls.Add(this.lblSelectedDetails);
             this.GroupBox7.Controls.Add(this.btnSearch);
             this.GroupBox7.Controls.Add(this.Label18);
@@ -685,29 +685,29 @@ namespace OfflineCOMES
             this.textBox1.TabIndex = 32;
             this.textBox1.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
             // 
-            // optSerarchByPaper
+            // optSearchByPaper
             // 
-            this.optSerarchByPaper.AutoSize = true;
-            this.optSerarchByPaper.Location = new System.Drawing.Point(433, 16);
-            this.optSerarchByPaper.Name = "optSerarchByPaper";
-            this.optSerarchByPaper.Size = new System.Drawing.Size(174, 21);
-            this.optSerarchByPaper.TabIndex = 18;
-            this.optSerarchByPaper.TabStop = true;
-            this.optSerarchByPaper.Text = "View Centre and Paper";
-            this.optSerarchByPaper.UseVisualStyleBackColor = true;
-            this.optSerarchByPaper.CheckedChanged += new System.EventHandler(this.optSerarchByPaper_CheckedChanged);
+            this.optSearchByPaper.AutoSize = true;
+            this.optSearchByPaper.Location = new System.Drawing.Point(433, 16);
+            this.optSearchByPaper.Name = "optSearchByPaper";
+            this.optSearchByPaper.Size = new System.Drawing.Size(174, 21);
+            this.optSearchByPaper.TabIndex = 18;
+            this.optSearchByPaper.TabStop = true;
+            this.optSearchByPaper.Text = "View Centre and Paper";
+            this.optSearchByPaper.UseVisualStyleBackColor = true;
+            this.optSearchByPaper.CheckedChanged += new System.EventHandler(this.optSearchByPaper_CheckedChanged);
             // 
-            // optSerarchByPaperByMalpCode
+            // optSearchByPaperByMalpCode
             // 
-            this.optSerarchByPaperByMalpCode.AutoSize = true;
-            this.optSerarchByPaperByMalpCode.Location = new System.Drawing.Point(433, 42);
-            this.optSerarchByPaperByMalpCode.Name = "optSerarchByPaperByMalpCode";
-            this.optSerarchByPaperByMalpCode.Size = new System.Drawing.Size(225, 21);
-            this.optSerarchByPaperByMalpCode.TabIndex = 19;
-            this.optSerarchByPaperByMalpCode.TabStop = true;
-            this.optSerarchByPaperByMalpCode.Text = "View Centre, Paper, Malp Code";
-            this.optSerarchByPaperByMalpCode.UseVisualStyleBackColor = true;
-            this.optSerarchByPaperByMalpCode.CheckedChanged += new System.EventHandler(this.optSerarchByPaperByMalpCode_CheckedChanged);
+            this.optSearchByPaperByMalpCode.AutoSize = true;
+            this.optSearchByPaperByMalpCode.Location = new System.Drawing.Point(433, 42);
+            this.optSearchByPaperByMalpCode.Name = "optSearchByPaperByMalpCode";
+            this.optSearchByPaperByMalpCode.Size = new System.Drawing.Size(225, 21);
+            this.optSearchByPaperByMalpCode.TabIndex = 19;
+            this.optSearchByPaperByMalpCode.TabStop = true;
+            this.optSearchByPaperByMalpCode.Text = "View Centre, Paper, Malp Code";
+            this.optSearchByPaperByMalpCode.UseVisualStyleBackColor = true;
+            this.optSearchByPaperByMalpCode.CheckedChanged += new System.EventHandler(this.optSearchByPaperByMalpCode_CheckedChanged);
             // 
             // chkDeleteAll
             // 
@@ -815,8 +815,8 @@ namespace OfflineCOMES
         private System.Windows.Forms.TextBox txtMalpReference;
         private System.Windows.Forms.Label lblDisplayText;
         internal System.Windows.Forms.TextBox textBox1;
-        private System.Windows.Forms.RadioButton optSerarchByPaperByMalpCode;
-        private System.Windows.Forms.RadioButton optSerarchByPaper;
+        private System.Windows.Forms.RadioButton optSearchByPaperByMalpCode;
+        private System.Windows.Forms.RadioButton optSearchByPaper;
         private System.Windows.Forms.CheckBox chkDeleteAll;
     }
 }

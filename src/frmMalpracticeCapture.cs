@@ -709,13 +709,13 @@ namespace OfflineCOMES
             }
         }
 
-        private void optSerarchByPaper_CheckedChanged(object sender, EventArgs e)
+        private void optSearchByPaper_CheckedChanged(object sender, EventArgs e)
         {
             GetNoAvailableRecords(strCentre, strPaper); 
             DisableGrid();
         }
 
-        private void optSerarchByPaperByMalpCode_CheckedChanged(object sender, EventArgs e)
+        private void optSearchByPaperByMalpCode_CheckedChanged(object sender, EventArgs e)
         {
             GetNoAvailableRecords(strCentre, strPaper,strMalpCode);
             DisableGrid();
