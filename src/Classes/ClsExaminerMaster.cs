@@ -29,7 +29,7 @@ namespace OfflineCOMES.Classes
                 using (COMESEntities entities = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
 
-                    Status Statusid = entities.Status.Where(c => c.StatusName.Contains("Gate")).FirstOrDefault();
+                    Status gateStatus = entities.Status.Where(c => c.StatusName.Contains("Gate")).FirstOrDefault();
 
                     // The new examiner ID is one past the highest ID already stored. It is
                     // computed before we know whether the record is new, and it is used only when
@@ -42,7 +42,7 @@ namespace OfflineCOMES.Classes
                     // If no "Gate" status row exists, one named "Gate Crasher" is created. Its ID
                     // is one past the highest StatusId, and it is saved at once so the ID is fixed
                     // before any examiner record refers to it.
-                    if (Statusid == null)
+                    if (gateStatus == null)
                     {
 
                         GstatusId = Convert.ToInt32((entities.Status.Max(c => (long?)c.StatusId) ?? 0) + 1);
@@ -53,7 +53,7 @@ namespace OfflineCOMES.Classes
                         });
                         entities.SaveChanges();
                     }
-                    else GstatusId = (int)Statusid.StatusId;
+                    else GstatusId = (int)gateStatus.StatusId;
 
 
                     // static_gate_id stays 0 when the caller supplied a positive StatusId.
@@ -73,25 +73,25 @@ namespace OfflineCOMES.Classes
                     recObj.Surname = rec.Surname;
                     recObj.FirstName = rec.FirstName;
                     recObj.OtherName = rec.OtherName;
-                    recObj.TitleId = rec.TitleId == null ? (long?)null : ((long)rec.TitleId);
-                    recObj.RankCode = rec.RankCode == null ? (long?)null : ((long)rec.RankCode);
+                    recObj.TitleId = rec.TitleId;
+                    recObj.RankCode = rec.RankCode;
                     recObj.ContactAddress = rec.ContactAddress;
-                    recObj.ContactState = rec.ContactState == null ? (long?)null : ((long)rec.ContactState);
+                    recObj.ContactState = rec.ContactState;
                     recObj.ContactTown = rec.ContactTown;
                     recObj.Telephone = rec.Telephone;
-                    recObj.QualCode = rec.QualCode == null ? (long?)null : ((long)rec.QualCode);
-                    recObj.JoinExamType = rec.JoinExamType == null ? (long?)null : ((long)rec.JoinExamType);
-                    recObj.JoinYear = rec.JoinYear == null ? (long?)null : ((long)rec.JoinYear);
-                    recObj.MVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
+                    recObj.QualCode = rec.QualCode;
+                    recObj.JoinExamType = rec.JoinExamType;
+                    recObj.JoinYear = rec.JoinYear;
+                    recObj.MVCode = rec.MVCode;
                     // acMVCode is filled from MVCode, so both columns hold the same venue after an
                     // insert.
-                    recObj.acMVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
+                    recObj.acMVCode = rec.MVCode;
                     recObj.PaperCode = rec.PaperCode;
                     recObj.EmailAddress = rec.EmailAddress;
                     // A missing or non-positive StatusId gives the gate status ID.
                     recObj.StatusId = static_gate_id > 0 ? static_gate_id : rec.StatusId;
-                    recObj.CourseID = rec.CourseID == null ? (long?)null : ((long)rec.CourseID);
-                    recObj.NoOfMarking = rec.NoOfMarking == null ? (long?)null : ((long)rec.NoOfMarking);
+                    recObj.CourseID = rec.CourseID;
+                    recObj.NoOfMarking = rec.NoOfMarking;
 
                     // A new examiner is inserted, audited as "Add" and then passed to the team
                     // data. An existing one is first logged to the changes table and then updated.
@@ -117,22 +117,22 @@ namespace OfflineCOMES.Classes
                         recObjchangeobj.Surname = rec.Surname;
                         recObjchangeobj.FirstName = rec.FirstName;
                         recObjchangeobj.OtherName = rec.OtherName;
-                        recObjchangeobj.TitleId = rec.TitleId == null ? (long?)null : ((long)rec.TitleId);
-                        recObjchangeobj.RankCode = rec.RankCode == null ? (long?)null : ((long)rec.RankCode);
+                        recObjchangeobj.TitleId = rec.TitleId;
+                        recObjchangeobj.RankCode = rec.RankCode;
                         recObjchangeobj.ContactAddress = rec.ContactAddress;
-                        recObjchangeobj.ContactState = rec.ContactState == null ? (long?)null : ((long)rec.ContactState);
+                        recObjchangeobj.ContactState = rec.ContactState;
                         recObjchangeobj.ContactTown = rec.ContactTown;
                         recObjchangeobj.Telephone = rec.Telephone;
-                        recObjchangeobj.QualCode = rec.QualCode == null ? (long?)null : ((long)rec.QualCode);
-                        recObjchangeobj.JoinExamType = rec.JoinExamType == null ? (long?)null : ((long)rec.JoinExamType);
-                        recObjchangeobj.JoinYear = rec.JoinYear == null ? (long?)null : ((long)rec.JoinYear);
-                        recObjchangeobj.MVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
-                        recObjchangeobj.acMVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
+                        recObjchangeobj.QualCode = rec.QualCode;
+                        recObjchangeobj.JoinExamType = rec.JoinExamType;
+                        recObjchangeobj.JoinYear = rec.JoinYear;
+                        recObjchangeobj.MVCode = rec.MVCode;
+                        recObjchangeobj.acMVCode = rec.MVCode;
                         recObjchangeobj.PaperCode = rec.PaperCode;
                         recObjchangeobj.EmailAddress = rec.EmailAddress;
-                        recObjchangeobj.StatusId = rec.StatusId == null ? (long?)null : ((long)rec.StatusId);
-                        recObjchangeobj.CourseID = rec.CourseID == null ? (long?)null : ((long)rec.CourseID);
-                        recObjchangeobj.NoOfMarking = rec.NoOfMarking == null ? (long?)null : ((long)rec.NoOfMarking);
+                        recObjchangeobj.StatusId = rec.StatusId;
+                        recObjchangeobj.CourseID = rec.CourseID;
+                        recObjchangeobj.NoOfMarking = rec.NoOfMarking;
                         recObjchangeobj.CurrentExaminerID = checkObj.ExaminerID ;
                         recObjchangeobj.ReplaceType = "Replaced";
 
@@ -287,41 +287,41 @@ namespace OfflineCOMES.Classes
             try
             {
                 ContextDataProvider.examinerReporsitory.Add(rec);
-                vwTeamFinal objTean = new vwTeamFinal();
+                vwTeamFinal objTeam = new vwTeamFinal();
                 // The match compares the stored code after trimming with the incoming code as it
                 // is, so the incoming code must already be trimmed to match.
                 if(!isExaminerCodeEmpty)
-                    objTean = ContextDataProvider.examinerTeamReporsitory.Where(c => c.ExaminerCode.Trim()==rec.ExaminerCode).FirstOrDefault();
+                    objTeam = ContextDataProvider.examinerTeamReporsitory.Where(c => c.ExaminerCode.Trim()==rec.ExaminerCode).FirstOrDefault();
                 else
-                    objTean = ContextDataProvider.examinerTeamReporsitory.Where(c => c.ExaminerId==rec.ExaminerID
+                    objTeam = ContextDataProvider.examinerTeamReporsitory.Where(c => c.ExaminerId==rec.ExaminerID
                         && c.PaperCode==rec.PaperCode).FirstOrDefault();
-                if (objTean != null)
-                    ContextDataProvider.examinerTeamReporsitory.Remove(objTean);
+                if (objTeam != null)
+                    ContextDataProvider.examinerTeamReporsitory.Remove(objTeam);
                 else
-                   objTean = new vwTeamFinal();
-                objTean.Surname = rec.Surname;
-                objTean.FirstName = rec.FirstName;
-                objTean.OtherName = rec.OtherName;
-                objTean.Telephone = rec.Telephone;
-                objTean.EmailAddress = rec.EmailAddress;
-                objTean.ContactAddress = rec.ContactAddress;
-                objTean.Uniquecode = rec.Uniquecode;
-                objTean.NoOfMarking = rec.NoOfMarking == null ? (long?)null : ((long)rec.NoOfMarking);
-                objTean.Team = rec.iTeam;
-                objTean.ExaminerId = (long)rec.ExaminerID;
-                objTean.ExaminerCode = rec.ExaminerCode;
+                   objTeam = new vwTeamFinal();
+                objTeam.Surname = rec.Surname;
+                objTeam.FirstName = rec.FirstName;
+                objTeam.OtherName = rec.OtherName;
+                objTeam.Telephone = rec.Telephone;
+                objTeam.EmailAddress = rec.EmailAddress;
+                objTeam.ContactAddress = rec.ContactAddress;
+                objTeam.Uniquecode = rec.Uniquecode;
+                objTeam.NoOfMarking = rec.NoOfMarking;
+                objTeam.Team = rec.iTeam;
+                objTeam.ExaminerId = rec.ExaminerID;
+                objTeam.ExaminerCode = rec.ExaminerCode;
                 // The script count and the reallocation target go through Convert.ToInt32, so a
                 // null source becomes 0.
-                objTean.NoOfScripts = Convert.ToInt32(rec.NoOfScripts);
-                objTean.ReallocatedToExaminerId = Convert.ToInt32(rec.ReallocatedToExaminerId);
-                objTean.isReallocated = rec.isReallocated;
+                objTeam.NoOfScripts = Convert.ToInt32(rec.NoOfScripts);
+                objTeam.ReallocatedToExaminerId = Convert.ToInt32(rec.ReallocatedToExaminerId);
+                objTeam.isReallocated = rec.isReallocated;
 
-                ContextDataProvider.examinerTeamReporsitory.Add(objTean);
+                ContextDataProvider.examinerTeamReporsitory.Add(objTeam);
                 // Only entries matched by ID and paper have their empty examiner code written
                 // back.
                 if (isExaminerCodeEmpty)
                 {
-                    ClsTeams.UpdateEmptyExaminerCode(objTean); 
+                    ClsTeams.UpdateEmptyExaminerCode(objTeam); 
                 }
             }
             catch (Exception ex)
@@ -430,9 +430,8 @@ namespace OfflineCOMES.Classes
         {
             using (var db = new COMESEntities(SQLiteAccessor.EntityConnectionString))
             {
-                var obj = (from p in db.UploadPapers
-                           select p).ToList();
-                return obj;
+                return (from p in db.UploadPapers
+                        select p).ToList();
             }
         }
         /// <summary>
@@ -499,21 +498,21 @@ namespace OfflineCOMES.Classes
                         recObj.Surname = rec.Surname;
                         recObj.FirstName = rec.FirstName;
                         recObj.OtherName = rec.OtherName;
-                        recObj.TitleId = rec.TitleId == null ? (long?)null : ((long)rec.TitleId);
-                        recObj.RankCode = rec.RankCode == null ? (long?)null : ((long)rec.RankCode);
+                        recObj.TitleId = rec.TitleId;
+                        recObj.RankCode = rec.RankCode;
                         recObj.ContactAddress = rec.ContactAddress;
-                        recObj.ContactState = rec.ContactState == null ? (long?)null : ((long)rec.ContactState);
+                        recObj.ContactState = rec.ContactState;
                         recObj.ContactTown = rec.ContactTown;
                         recObj.Telephone = rec.Telephone;
-                        recObj.QualCode = rec.QualCode == null ? (long?)null : ((long)rec.QualCode);
-                        recObj.JoinExamType = rec.JoinExamType == null ? (long?)null : ((long)rec.JoinExamType);
-                        recObj.JoinYear = rec.JoinYear == null ? (long?)null : ((long)rec.JoinYear);
-                        recObj.MVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
-                        recObj.acMVCode = rec.MVCode == null ? (long?)null : ((long)rec.MVCode);
+                        recObj.QualCode = rec.QualCode;
+                        recObj.JoinExamType = rec.JoinExamType;
+                        recObj.JoinYear = rec.JoinYear;
+                        recObj.MVCode = rec.MVCode;
+                        recObj.acMVCode = rec.MVCode;
                         recObj.PaperCode = rec.PaperCode;
                         recObj.EmailAddress = rec.EmailAddress;
                         recObj.ContactTown = rec.ContactTown;
-                        recObj.CourseID = rec.CourseID == null ? (long?)null : ((long)rec.CourseID);
+                        recObj.CourseID = rec.CourseID;
 
                         entities.SaveChanges();
                     }
