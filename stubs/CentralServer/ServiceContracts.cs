@@ -1,5 +1,5 @@
 // Stand-in for the central examiners' server: the two service contracts as the program's clients
-// (src/IUserService.cs, src/localhost/dotnet2.cs) call them on the wire, with the same names,
+// (src/localhost/examinersvc/IUserService.cs, src/localhost/DataServiceClient.cs) call them on the wire, with the same names,
 // namespaces and actions, served synchronously.
 using System.ServiceModel;
 using localhost;
