@@ -32,7 +32,6 @@ namespace OfflineCOMES
         public void ImportData()
         {
 
-            COMESDataContext db = new COMESDataContext();
 
             // This resets the total so a failed or early return leaves no count from a previous
             // run. FileImportProcess then sets it to the real row total.
@@ -45,7 +44,6 @@ namespace OfflineCOMES
             try
             {
 
-                bool isImported = false;
 
                 if (System.IO.Directory.Exists(ContextDataProvider.folderToImport) == false)
 
@@ -104,7 +102,7 @@ namespace OfflineCOMES
 
 
 
-                string str3 = "User Action(s) Performed:";
+                string actionsPerformed = "User Action(s) Performed:";
 
 
 
@@ -141,7 +139,7 @@ namespace OfflineCOMES
                 {
                     // The table 0 enumerator is handed back through ie so it is disposed even if
                     // the import throws partway.
-                    FileImportProcess(ref tempReadCount, ref eachTempCount, ref recordCount, set, ref str3, ref ie);
+                    FileImportProcess(ref tempReadCount, ref eachTempCount, ref recordCount, set, ref actionsPerformed, ref ie);
                 }
                 finally
                 {
@@ -152,10 +150,9 @@ namespace OfflineCOMES
 
 
                 // This also appears when FileImportProcess returned early on the table-name check.
-                // In that case str3 still holds only its heading.
-                MessageBox.Show(str3 + "\r\n", "-::Action Completed::-", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                // In that case actionsPerformed still holds only its heading.
+                MessageBox.Show(actionsPerformed + "\r\n", "-::Action Completed::-", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                isImported = true;
 
             }
 
@@ -182,7 +179,7 @@ namespace OfflineCOMES
 
 
 
-        private void FileImportProcess(ref long tempReadCount, ref long eachTempCount, ref long recordCount, DataSet set, ref string str2, ref System.Collections.IEnumerator enumerator)
+        private void FileImportProcess(ref long tempReadCount, ref long eachTempCount, ref long recordCount, DataSet set, ref string actionsPerformed, ref System.Collections.IEnumerator enumerator)
 
         {
 
@@ -278,7 +275,7 @@ namespace OfflineCOMES
                             // last row gives exactly 100. The total can't be zero here, because
                             // ImportData and ImportDataFromFile both return early when table 9 is
                             // empty.
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             // This field is written on the worker thread and read in
                             // ProgressChanged on the UI thread.
@@ -286,7 +283,7 @@ namespace OfflineCOMES
 
                             // The percentage must stay between 0 and 100, because ProgressChanged
                             // assigns it directly to the progress bar.
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
 
 
@@ -331,7 +328,7 @@ namespace OfflineCOMES
                     // later tables.
                     TitleLst = new List<Title>();
 
-                    str2 = str2 + "\r\n1. Title listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n1. Title listing restored";
 
 
 
@@ -402,11 +399,11 @@ namespace OfflineCOMES
 
                             RankLst.Add(rank);
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             strProgressReport = string.Format("Ranks: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
 
 
@@ -446,7 +443,7 @@ namespace OfflineCOMES
 
                     RankLst = new List<Rank>();
 
-                    str2 = str2 + "\r\n2. Ranks listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n2. Ranks listing restored";
 
 
 
@@ -504,11 +501,11 @@ namespace OfflineCOMES
 
                             StateLst.Add(state);
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             strProgressReport = string.Format("State of Origin: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
 
 
@@ -548,7 +545,7 @@ namespace OfflineCOMES
 
                     StateLst = new List<State>();
 
-                    str2 = str2 + "\r\n3. States of origin listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n3. States of origin listing restored";
 
 
 
@@ -601,11 +598,11 @@ namespace OfflineCOMES
 
                             QualLst.Add(qualification);
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             strProgressReport = string.Format("Qualifications: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
 
 
@@ -647,7 +644,7 @@ namespace OfflineCOMES
 
                     QualLst = new List<Qualification>();
 
-                    str2 = str2 + "\r\n4. Qualifications listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n4. Qualifications listing restored";
 
 
 
@@ -702,11 +699,11 @@ namespace OfflineCOMES
 
                             ExamTypeList.Add(examType);
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             strProgressReport = string.Format("Exam Types: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
 
 
@@ -748,7 +745,7 @@ namespace OfflineCOMES
 
                     ExamTypeList = new List<ExamType>();
 
-                    str2 = str2 + "\r\n5. Exam Types listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n5. Exam Types listing restored";
 
 
 
@@ -815,11 +812,11 @@ namespace OfflineCOMES
 
                             PaperLst.Add(paper);
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             strProgressReport = string.Format("Paper Listing: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
                         }
 
@@ -858,7 +855,7 @@ namespace OfflineCOMES
 
 
                     PaperLst = new List<Paper>();
-                    str2 = str2 + "\r\n6. Papers listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n6. Papers listing restored";
                     // This runs after the Paper rows are written and after the block's own bulk
                     // copy has closed. It runs only when table 5 had rows.
                     ClsPapers.AddDefault();
@@ -919,11 +916,11 @@ namespace OfflineCOMES
 
                             MarkingVenueLst.Add(markingVenue);
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             strProgressReport = string.Format("Marking Venue Listing: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
                         }
 
@@ -960,7 +957,7 @@ namespace OfflineCOMES
                     }
 
                     MarkingVenueLst = new List<MarkingVenue>();
-                    str2 = str2 + "\r\n7. Marking Venues listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n7. Marking Venues listing restored";
 
 
 
@@ -1013,11 +1010,11 @@ namespace OfflineCOMES
 
                             StatusLst.Add(status);
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             strProgressReport = string.Format("Status Listing: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
                         }
 
@@ -1057,7 +1054,7 @@ namespace OfflineCOMES
 
 
 
-                    str2 = str2 + "\r\n8. Status listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n8. Status listing restored";
 
                 }
 
@@ -1111,11 +1108,11 @@ namespace OfflineCOMES
 
                             CurrentExamLst.Add(currentExam);
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             strProgressReport = string.Format("Current Exam Listing: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
                         }
 
@@ -1155,7 +1152,7 @@ namespace OfflineCOMES
 
 
 
-                    str2 = str2 + "\r\n9. Current Exam listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n9. Current Exam listing restored";
 
                 }
 
@@ -1255,11 +1252,11 @@ namespace OfflineCOMES
 
                             ExaminerMasterLst.Add(examinerMaster);
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             strProgressReport = string.Format("Examiner Master Listing: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
                         }
 
@@ -1299,7 +1296,7 @@ namespace OfflineCOMES
 
 
 
-                    str2 = str2 + "\r\n10. Examiner Master listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n10. Examiner Master listing restored";
 
                 }
 
@@ -1362,13 +1359,13 @@ namespace OfflineCOMES
 
 
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
 
 
                             strProgressReport = string.Format("Teams Listing: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
                         }
 
@@ -1414,7 +1411,7 @@ namespace OfflineCOMES
                     // restored rows for the current venue.
                     obj.LoadTeamsTable(ContextDataProvider.MVCODE);
 
-                    str2 = str2 + "\r\n11. Teams listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n11. Teams listing restored";
 
                 }
 
@@ -1486,11 +1483,11 @@ namespace OfflineCOMES
 
 
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             strProgressReport = string.Format("Quality Control Sample Listing: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
                         }
 
@@ -1530,7 +1527,7 @@ namespace OfflineCOMES
 
                     SampleLst = new List<QualityControlSample>();
 
-                    str2 = str2 + "\r\n12. Quality Control Sample listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n12. Quality Control Sample listing restored";
 
                 }
 
@@ -1580,11 +1577,11 @@ namespace OfflineCOMES
 
                             CentreLst.Add(cb);
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             strProgressReport = string.Format("Centre Listing: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
 
                         }
 
@@ -1622,7 +1619,7 @@ namespace OfflineCOMES
 
                     CentreLst = new List<Centre>();
 
-                    str2 = str2 + "\r\n13. Centres listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n13. Centres listing restored";
 
                 }
 
@@ -1680,11 +1677,11 @@ namespace OfflineCOMES
 
                             MalpraticeLst.Add(md);
 
-                            int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                            int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                             strProgressReport = string.Format("Malpractice Code Listing: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                            bgWorker.ReportProgress(num1);
+                            bgWorker.ReportProgress(percent);
                         }
                     }
 
@@ -1720,7 +1717,7 @@ namespace OfflineCOMES
 
                     MalpraticeLst = new List<MalpracticeCode>();
 
-                    str2 = str2 + "\r\n14. Malpractice Code listing restored";
+                    actionsPerformed = actionsPerformed + "\r\n14. Malpractice Code listing restored";
 
                 }
 
@@ -1776,11 +1773,11 @@ namespace OfflineCOMES
 
                                 CentresForScrutinyCategoryLst.Add(md);
 
-                                int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                                int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                                 strProgressReport = string.Format("Centres For Scrutiny Category Listing: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                                bgWorker.ReportProgress(num1);
+                                bgWorker.ReportProgress(percent);
                             }
                         }
 
@@ -1816,7 +1813,7 @@ namespace OfflineCOMES
 
                         CentresForScrutinyCategoryLst = new List<CentresForScrutinyCategory>();
 
-                        str2 = str2 + "\r\n15. Centres For Scrutiny Category listing restored";
+                        actionsPerformed = actionsPerformed + "\r\n15. Centres For Scrutiny Category listing restored";
 
                     }
 
@@ -1875,11 +1872,11 @@ namespace OfflineCOMES
                                     SPLst.Add(SP);
 
 
-                                int num1 = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
+                                int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
                                 strProgressReport = string.Format("Centres For Scrutiny Listing: - " + eachTempCount + " record(s) of " + recordCount + " processed");
 
-                                bgWorker.ReportProgress(num1);
+                                bgWorker.ReportProgress(percent);
 
                                 // Identify advances for every source row, kept or skipped, so
                                 // stored IDs can have gaps. Example: if rows 1 and 2 are
@@ -1920,7 +1917,7 @@ namespace OfflineCOMES
 
                         SPLst = new List<CentresForScrutiny>();
 
-                        str2 = str2 + "\r\n16. Centres For Scrutiny listing restored";
+                        actionsPerformed = actionsPerformed + "\r\n16. Centres For Scrutiny listing restored";
 
                     }
                 }
@@ -1948,7 +1945,6 @@ namespace OfflineCOMES
 
             {
 
-                bool isImported = false;
 
                 if (System.IO.File.Exists(ContextDataProvider.fileToImport) == false)
 
@@ -2004,7 +2000,7 @@ namespace OfflineCOMES
 
 
 
-                string str3 = "User Action(s) Performed:";
+                string actionsPerformed = "User Action(s) Performed:";
 
 
 
@@ -2036,7 +2032,7 @@ namespace OfflineCOMES
 
                 try
                 {
-                    FileImportProcess(ref tempReadCount, ref eachTempCount, ref recordCount, set, ref str3, ref ie);
+                    FileImportProcess(ref tempReadCount, ref eachTempCount, ref recordCount, set, ref actionsPerformed, ref ie);
                 }
                 finally
                 {
@@ -2044,9 +2040,8 @@ namespace OfflineCOMES
                         ((IDisposable)ie).Dispose();
                 }
 
-                MessageBox.Show(str3 + "\r\n", "-::Action Completed::-", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(actionsPerformed + "\r\n", "-::Action Completed::-", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                isImported = true;
 
             }
 
