@@ -1563,7 +1563,7 @@ namespace OfflineCOMES
 
                             DataRow row = (DataRow)enumerator1.Current;
 
-                            Centre cb = new Centre
+                            Centre centre = new Centre
 
                             {
 
@@ -1575,7 +1575,7 @@ namespace OfflineCOMES
 
 
 
-                            CentreLst.Add(cb);
+                            CentreLst.Add(centre);
 
                             int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
@@ -1759,7 +1759,7 @@ namespace OfflineCOMES
 
                                 DataRow row = (DataRow)enumerator1.Current;
 
-                                CentresForScrutinyCategory md = new CentresForScrutinyCategory
+                                CentresForScrutinyCategory category = new CentresForScrutinyCategory
 
                                 {
 
@@ -1771,7 +1771,7 @@ namespace OfflineCOMES
 
 
 
-                                CentresForScrutinyCategoryLst.Add(md);
+                                CentresForScrutinyCategoryLst.Add(category);
 
                                 int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
 
@@ -1831,7 +1831,7 @@ namespace OfflineCOMES
 
                         eachTempCount = 0;
 
-                        List<CentresForScrutiny> SPLst = new List<CentresForScrutiny>();
+                        List<CentresForScrutiny> ScrutinyLst = new List<CentresForScrutiny>();
 
                         try
 
@@ -1839,7 +1839,7 @@ namespace OfflineCOMES
                             enumerator1 = set.Tables[15].Rows.GetEnumerator();
                             // This counts source rows, not kept rows, and starts at 1 for each
                             // import.
-                            long Identify = 1;
+                            long scrutinyId = 1;
                             while (enumerator1.MoveNext())
                             {
                                
@@ -1849,11 +1849,11 @@ namespace OfflineCOMES
 
                                 DataRow row = (DataRow)enumerator1.Current;
 
-                                CentresForScrutiny SP = new CentresForScrutiny
+                                CentresForScrutiny scrutiny = new CentresForScrutiny
 
                                 {
 
-                                    ID = Identify,
+                                    ID = scrutinyId,
 
                                     MVCode = (long?)(int)row[1],
 
@@ -1868,8 +1868,8 @@ namespace OfflineCOMES
                                 // A row is skipped when another row already has the same paper,
                                 // centre, category and venue. Only the first of such duplicates is
                                 // written.
-                                if(SPLst.Count(c => c.PaperCode == SP.PaperCode && c.CentreNo == SP.CentreNo && c.CentresForScrutinyCatID == SP.CentresForScrutinyCatID && c.MVCode == SP.MVCode) <= 0)
-                                    SPLst.Add(SP);
+                                if(ScrutinyLst.Count(c => c.PaperCode == scrutiny.PaperCode && c.CentreNo == scrutiny.CentreNo && c.CentresForScrutinyCatID == scrutiny.CentresForScrutinyCatID && c.MVCode == scrutiny.MVCode) <= 0)
+                                    ScrutinyLst.Add(scrutiny);
 
 
                                 int percent = Convert.ToInt32(tempReadCount * 100 / ContextDataProvider.TotalUploaded);
@@ -1878,10 +1878,10 @@ namespace OfflineCOMES
 
                                 bgWorker.ReportProgress(percent);
 
-                                // Identify advances for every source row, kept or skipped, so
+                                // scrutinyId advances for every source row, kept or skipped, so
                                 // stored IDs can have gaps. Example: if rows 1 and 2 are
                                 // duplicates and row 3 is new, the kept IDs are 1 and 3.
-                                Identify++;
+                                scrutinyId++;
                             }
                         }
 
@@ -1897,11 +1897,11 @@ namespace OfflineCOMES
 
 
 
-                        if (SPLst.Count > 0)
+                        if (ScrutinyLst.Count > 0)
 
                         {
 
-                            var reader = new EnumerableDataReader(SPLst);
+                            var reader = new EnumerableDataReader(ScrutinyLst);
 
                             using (var sqlBulk = new SqliteBulkCopy(new SQLiteConnection(SQLiteAccessor.SQLiteConString)))
 
@@ -1915,7 +1915,7 @@ namespace OfflineCOMES
 
                         }
 
-                        SPLst = new List<CentresForScrutiny>();
+                        ScrutinyLst = new List<CentresForScrutiny>();
 
                         actionsPerformed = actionsPerformed + "\r\n16. Centres For Scrutiny listing restored";
 
