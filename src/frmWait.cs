@@ -42,13 +42,13 @@ namespace OfflineCOMES
         /// </summary>
         public void ImportData()
         {
-            using (DataContext Dr = new DataContext(SQLiteAccessor.OpenConnection()))
+            using (DataContext dataContext = new DataContext(SQLiteAccessor.OpenConnection()))
             {
                 ContextDataProvider.TotalUploaded = 0;
-                long RCount = 0;
+                long pageLineCount = 0;
                 int PageCount = 0;
 
-                StreamReader FILE = new StreamReader(ContextDataProvider.fileToImport);
+                StreamReader reader = new StreamReader(ContextDataProvider.fileToImport);
                 try
                 {
                     PageCount = 1;
@@ -58,15 +58,15 @@ namespace OfflineCOMES
                     clsCentre.DeleteAllCentre();
                     List<Centre> lstCentres = new List<Centre>(); ;
                     // A Cancel ends the reading before the next line.
-                    while (FILE.Peek() >= 0 && !bgWorker.CancellationPending)
+                    while (reader.Peek() >= 0 && !bgWorker.CancellationPending)
                     {
-                        string iLine = FILE.ReadLine().Trim();
-                        if (!string.IsNullOrEmpty(iLine))
+                        string line = reader.ReadLine().Trim();
+                        if (!string.IsNullOrEmpty(line))
                         {
                             // Both counters skip blank lines. TotalUploaded counts the lines of
-                            // the file, while RCount counts lines in the current page.
+                            // the file, while pageLineCount counts lines in the current page.
                             ContextDataProvider.TotalUploaded++;
-                            RCount++;
+                            pageLineCount++;
 
                             // Each line is trimmed first, so its columns are counted after the
                             // trim. Characters 0 to 1 are skipped, 2 to 8 form the centre number,
@@ -74,18 +74,18 @@ namespace OfflineCOMES
                             // which ends the import.
                             Centre centre = new Centre
                             {
-                                CentreNo = iLine.Substring(2, 7),
-                                CentreName = iLine.Substring(9, iLine.Length - 9).Trim()
+                                CentreNo = line.Substring(2, 7),
+                                CentreName = line.Substring(9, line.Length - 9).Trim()
                             };
                             lstCentres.Add(centre);
 
                             // Progress is shown as a percentage of one page. For example, 2500
                             // lines gives 25, and 10000 gives 100.
-                            int value = Convert.ToInt32((RCount * 100) / 10000);
-                            strProgressReport = String.Format((ContextDataProvider.TotalUploaded.ToString() + " - ") + RCount.ToString() + " record(s) processed");
+                            int value = Convert.ToInt32((pageLineCount * 100) / 10000);
+                            strProgressReport = String.Format((ContextDataProvider.TotalUploaded.ToString() + " - ") + pageLineCount.ToString() + " record(s) processed");
                             bgWorker.ReportProgress(value, strProgressReport);
 
-                            if (RCount == 10000)
+                            if (pageLineCount == 10000)
                             {
                                 strProgressReport = "Transfering record(s) to Database";
                                 // Keeps the bar where it is while only the message changes.
@@ -93,10 +93,10 @@ namespace OfflineCOMES
                                 PageCount++;
 
                                 //Transfer this page of the file to the database
-                                DataTableHelper.BulkCopyToDatabase<Centre>(lstCentres, "Centre", Dr);
+                                DataTableHelper.BulkCopyToDatabase<Centre>(lstCentres, "Centre", dataContext);
 
                                 lstCentres = new List<Centre>();
-                                RCount = 0;
+                                pageLineCount = 0;
                                 // An empty message makes ProgressChanged reset the bar to 0
                                 // without touching the label.
                                 strProgressReport = "";
@@ -112,9 +112,9 @@ namespace OfflineCOMES
                         bgWorker.ReportProgress(pgBar.Value, strProgressReport);
 
                         //Transfer this page of the file to the database
-                        DataTableHelper.BulkCopyToDatabase<Centre>(lstCentres, "Centre", Dr);
+                        DataTableHelper.BulkCopyToDatabase<Centre>(lstCentres, "Centre", dataContext);
                         lstCentres = new List<Centre>();
-                        RCount = 0;
+                        pageLineCount = 0;
                         strProgressReport = "";
                         bgWorker.ReportProgress(0, strProgressReport);
                     }
@@ -125,14 +125,14 @@ namespace OfflineCOMES
                     // The lines of the page not copied are taken off the total. The message is
                     // shown on the form's thread, and the exception goes on to RunWorkerCompleted
                     // as its Error.
-                    ContextDataProvider.TotalUploaded -= RCount;
+                    ContextDataProvider.TotalUploaded -= pageLineCount;
                     Invoke((MethodInvoker)(() => MessageBox.Show(this, "Error: " + ex.Message, "::Error::", MessageBoxButtons.OK, MessageBoxIcon.Exclamation)));
                     throw;
                 }
                 finally
                 {
-                    FILE.Close();
-                    FILE.Dispose();
+                    reader.Close();
+                    reader.Dispose();
                 }
             }
         }
@@ -176,10 +176,10 @@ namespace OfflineCOMES
 
         private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            BackgroundWorker argWorker = (BackgroundWorker)sender;
+            BackgroundWorker worker = (BackgroundWorker)sender;
             ImportData();
 
-            if ((argWorker.CancellationPending == true))
+            if ((worker.CancellationPending == true))
             {
                 e.Cancel = true;
             }
