@@ -563,10 +563,10 @@ namespace OfflineCOMES.Classes
                                 var targetWithSN = lstMasters.Where(c => c.Surname == examiner.Surname).FirstOrDefault();
 
                                 var target = entity.TempExaminerMasters.Where(c => c.Telephone == examiner.Telephone && c.Surname == examiner.Surname).FirstOrDefault();
-                                var targetWithPhone = lstTempMasters.Where(c => c.ExaminerID == examiner.ExaminerID).FirstOrDefault();
+                                var targetWithId = lstTempMasters.Where(c => c.ExaminerID == examiner.ExaminerID).FirstOrDefault();
 
                                 //Do you have Examiner with Same ExaminerID with surname in my MarkingRoom
-                                if (targetWithPhone != null && target != null)
+                                if (targetWithId != null && target != null)
                                 {
                                     updateImportedExaminer(examiner, target);
                                     Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
@@ -575,7 +575,7 @@ namespace OfflineCOMES.Classes
                                         team.ExaminerId = examiner.ExaminerID; ClsTeams.AddUpdateTeam(team);
                                     }
                                 }
-                                else if(targetWithPhone != null && target == null && masterTarget != null && targetWithSN == null)
+                                else if(targetWithId != null && target == null && masterTarget != null && targetWithSN == null)
                                 {
                                     Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     examiner.ExaminerID = max++;
@@ -585,7 +585,7 @@ namespace OfflineCOMES.Classes
                                         team.ExaminerId = examiner.ExaminerID; ClsTeams.AddUpdateTeam(team);
                                     }
                                 }
-                                else if (targetWithPhone == null && target != null && targetWithSN != null)
+                                else if (targetWithId == null && target != null && targetWithSN != null)
                                 {
                                     Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     examiner.ExaminerID = targetWithSN.ExaminerID;
@@ -597,7 +597,7 @@ namespace OfflineCOMES.Classes
                                         team.ExaminerId = examiner.ExaminerID; ClsTeams.AddUpdateTeam(team);
                                     }
                                 }
-                                else if (targetWithPhone == null && target == null && targetWithSN != null)
+                                else if (targetWithId == null && target == null && targetWithSN != null)
                                 {
                                     Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     examiner.ExaminerID = targetWithSN.ExaminerID;
@@ -624,7 +624,7 @@ namespace OfflineCOMES.Classes
                         {
                             foreach (DataRow drRol in myData.Tables[7].Rows)
                             {
-                                var attendance = new StaffProfile
+                                var staff = new StaffProfile
                                 {
                                     StaffId = Convert.ToInt32(drRol[0]),
                                     FullName = drRol[1].ToString(),
@@ -641,10 +641,10 @@ namespace OfflineCOMES.Classes
                                     LPNo = drRol[12].ToString()
                                 };
 
-                                int rowCount = entity.StaffProfiles.Where(c => c.EmailAddress == attendance.EmailAddress || c.Username == attendance.Username).Count();
+                                int rowCount = entity.StaffProfiles.Where(c => c.EmailAddress == staff.EmailAddress || c.Username == staff.Username).Count();
                                 if (rowCount <= 0)
                                 {
-                                    entity.StaffProfiles.AddObject(attendance);
+                                    entity.StaffProfiles.AddObject(staff);
                                 }
                             }
                             entity.SaveChanges();
@@ -779,7 +779,7 @@ namespace OfflineCOMES.Classes
 
                 if (File.Exists(fileToUpload) && ContextDataProvider.isHeadofvenue)
                 {
-                    var act = new DataServiceClient();
+                    var client = new DataServiceClient();
                     var uploadUserData = new FileUploadMessage();
                     var uploadMetadata = new localhost.examinersvc.FileMetaData();
                     var uploadResult = new FileUploadReturnMessage();
@@ -794,7 +794,7 @@ namespace OfflineCOMES.Classes
                         uploadUserData.FileByteStream = inStream;
                         try
                         {
-                            uploadResult.ResponseMessage = act.UploadFile(uploadMetadata, inStream);
+                            uploadResult.ResponseMessage = client.UploadFile(uploadMetadata, inStream);
                         }
                         catch (Exception exc)
                         {
@@ -803,7 +803,7 @@ namespace OfflineCOMES.Classes
                         }
 
                         ContextDataProvider.displayMessage = uploadResult.ResponseMessage;
-                        act.Close();
+                        client.Close();
                     }
                 }
                 else
@@ -826,7 +826,7 @@ namespace OfflineCOMES.Classes
 
                 if (File.Exists(fileName))
                 {
-					var act = new DataServiceClient();
+					var client = new DataServiceClient();
 					var uploadUserData = new FileUploadMessage();
 					var uploadMetadata = new localhost.examinersvc.FileMetaData();
 					var uploadResult = new FileUploadReturnMessage();
@@ -841,7 +841,7 @@ namespace OfflineCOMES.Classes
 						uploadUserData.FileByteStream = inStream;
 						try
 						{
-							uploadResult.ResponseMessage = act.UploadFile(uploadMetadata, inStream);
+							uploadResult.ResponseMessage = client.UploadFile(uploadMetadata, inStream);
 						}
 						catch (Exception exc)
 						{
@@ -850,7 +850,7 @@ namespace OfflineCOMES.Classes
 						}
 
                         ContextDataProvider.displayMessage = uploadResult.ResponseMessage;
-						act.Close();
+						client.Close();
 					}
                 }
                 else
@@ -875,7 +875,7 @@ namespace OfflineCOMES.Classes
 
 				if (File.Exists(fileName))
 				{
-					var act = new DataServiceClient();
+					var client = new DataServiceClient();
 					var uploadUserData = new FileUploadMessage();
 					var uploadMetadata = new localhost.examinersvc.FileMetaData();
 					var uploadResult = new FileUploadReturnMessage();
@@ -890,7 +890,7 @@ namespace OfflineCOMES.Classes
 						uploadUserData.FileByteStream = inStream;
 						try
 						{
-							uploadResult.ResponseMessage = act.UploadQCSFile(uploadMetadata, inStream);
+							uploadResult.ResponseMessage = client.UploadQCSFile(uploadMetadata, inStream);
 						}
 						catch (Exception exc)
 						{
@@ -899,7 +899,7 @@ namespace OfflineCOMES.Classes
 						}
 
 						ContextDataProvider.displayMessage = uploadResult.ResponseMessage;
-						act.Close();
+						client.Close();
 					}
 				}
 				else
@@ -913,14 +913,14 @@ namespace OfflineCOMES.Classes
 
         public static void RestoreExportedData()
         {
-            string strFileName = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");
-            if (!Directory.Exists(strFileName))
+            string folderName = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");
+            if (!Directory.Exists(folderName))
             {
                 MessageBox.Show("Previous Data does not exist\r\nRestore Process could not continue...", "Restore Stopped", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-			DirectoryInfo myFolder = new DirectoryInfo(strFileName);
+			DirectoryInfo myFolder = new DirectoryInfo(folderName);
 			if (myFolder.GetFiles("ExaminersData.emn", SearchOption.TopDirectoryOnly).Length == 0)
 			{
 				MessageBox.Show("No Match File(ExaminersData.emn) is Found For Restore", "Data Restore...", MessageBoxButtons.OK, MessageBoxIcon.Error); 
@@ -1073,14 +1073,14 @@ namespace OfflineCOMES.Classes
         public static bool RestoreDataFromExaminerSubsystem() 
         {
             bool success = false;
-            string strFileName = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");
-            if (!Directory.Exists(strFileName))
+            string folderName = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");
+            if (!Directory.Exists(folderName))
             {
                 MessageBox.Show("Previous Data does not exist\r\nRestore Process could not continue...", "Restore Stopped", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return success;
             }
 
-			DirectoryInfo myFolder = new DirectoryInfo(strFileName);
+			DirectoryInfo myFolder = new DirectoryInfo(folderName);
             if (myFolder.GetFiles("ExaminerMasterData.emn", SearchOption.TopDirectoryOnly).Length == 0)
 			{
 				MessageBox.Show("No Match File(*.emn) is Found For Restore", "Data Restore...", MessageBoxButtons.OK, MessageBoxIcon.Error); 
@@ -1166,14 +1166,14 @@ namespace OfflineCOMES.Classes
                     var state = new List<State>();
                     foreach (DataRow drRol in myData.Tables[2].Rows)
                     {
-                        var StaffProfile = new State
+                        var stateOfOrigin = new State
                         {
                             Statecode = (int)drRol[1],
                             StateName = drRol[2].ToString(),
                             GeoPolZone = 0,
                             SOLSATECZoneCode=0
                         };
-                        state.Add(StaffProfile);
+                        state.Add(stateOfOrigin);
 					}
                     DataTableHelper.BulkCopyToDatabase<State>(state, "State", dc);
                     state = new List<State>();
@@ -1184,12 +1184,12 @@ namespace OfflineCOMES.Classes
                     var qualData = new List<Qualification>();
                     foreach (DataRow drRol in myData.Tables[3].Rows)
                     {
-                        var rankExam = new Qualification
+                        var qualification = new Qualification
                         {
                             QualCode = (int)drRol[1],
                             QualName = drRol[2].ToString()
                         };
-                        qualData.Add(rankExam);
+                        qualData.Add(qualification);
 					}
                     DataTableHelper.BulkCopyToDatabase<Qualification>(qualData, "Qualification", dc);
                     qualData = new List<Qualification>();
@@ -1289,7 +1289,7 @@ namespace OfflineCOMES.Classes
                     var examinerData = new List<ExaminerMaster>();
                     foreach (DataRow drRol in myData.Tables[9].Rows)
                     {
-                        var appData = new ExaminerMaster
+                        var examiner = new ExaminerMaster
                         {
                             ExaminerID = (int)drRol[0],
                             Uniquecode = drRol[1].ToString(),
@@ -1316,7 +1316,7 @@ namespace OfflineCOMES.Classes
                             ContactTown = drRol[22].ToString(),
                             StatusId = (int)drRol[23]
                         };
-                        examinerData.Add(appData);
+                        examinerData.Add(examiner);
 					}
                     DataTableHelper.BulkCopyToDatabase<ExaminerMaster>(examinerData, "ExaminerMaster", dc);
                     examinerData = new List<ExaminerMaster>();
@@ -1356,29 +1356,29 @@ namespace OfflineCOMES.Classes
 
         public static void RestoreMVDocuments()
         {
-			FolderBrowserDialog FBD = new FolderBrowserDialog();
-            string strFileName = "";
+			FolderBrowserDialog folderDialog = new FolderBrowserDialog();
+            string folderName = "";
 
-			if (FBD.ShowDialog() == DialogResult.OK)
-				strFileName = FBD.SelectedPath.ToString();
+			if (folderDialog.ShowDialog() == DialogResult.OK)
+				folderName = folderDialog.SelectedPath.ToString();
 			else
 			{
 				MessageBox.Show("No folder selected");
 				return;
 			}
-            if (COMESClasses.isCDDrive(strFileName))
+            if (COMESClasses.isCDDrive(folderName))
             {
                 MessageBox.Show("You Cannot Use CDRom Drive For Backup\nBackUp to your system and copy to the CD ROM", "Export/Backup...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
 
-            if (!Directory.Exists(strFileName))
+            if (!Directory.Exists(folderName))
             {
                 MessageBox.Show("Previous Data does not exist\r\nRestore Process could not continue...", "Restore Stopped", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            DirectoryInfo myFolder = new DirectoryInfo(strFileName);
+            DirectoryInfo myFolder = new DirectoryInfo(folderName);
             if (myFolder.GetFiles("*.emn", SearchOption.TopDirectoryOnly).Length == 0)
             {
                 MessageBox.Show("No Match File(*.emn) is Found For Restore", "Data Restore...", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -1432,12 +1432,12 @@ namespace OfflineCOMES.Classes
                     {
                         foreach (DataRow dr in myData.Tables[0].Rows)
                         {
-                            var post = new UploadGroup
+                            var uploadGroup = new UploadGroup
                             {
                                 UploadGroupID =(int)dr[0],
                                 UploadGroups = dr[1].ToString(),
                             };
-                            entity.UploadGroups.AddObject(post);
+                            entity.UploadGroups.AddObject(uploadGroup);
                         }
                         entity.SaveChanges();
                     }
@@ -1445,13 +1445,13 @@ namespace OfflineCOMES.Classes
                     {
                         foreach (DataRow dr in myData.Tables[1].Rows)
                         {
-                            var teamPaper = new UploadDocumentType
+                            var documentType = new UploadDocumentType
                             {
                                 UploadDocTypeID = (int)dr[0],
                                 UploadDocumentTypes = dr[1].ToString(),
                                 UploadGroupID = (int)dr[2]
                             };
-                            entity.UploadDocumentTypes.AddObject(teamPaper);
+                            entity.UploadDocumentTypes.AddObject(documentType);
                         }
                         entity.SaveChanges();
                         strMsg += "\r\n1. Teams listing restored";
@@ -1502,8 +1502,8 @@ namespace OfflineCOMES.Classes
                     ContextDataProvider.RestoreProvisionalList(cmdC, parameters);
 
                     SQLiteAccessor.TransferMasterToTempMaster(ContextDataProvider.MVCODE, data.PaperCode, ContextDataProvider.login_staffid);
-                    var parent = entity.tempTeams.Where(c => (c.PaperCode == data.PaperCode) && (c.MVCode == ContextDataProvider.MVCODE)).ToList();
-                    foreach (var drResult in parent)
+                    var tempTeamRows = entity.tempTeams.Where(c => (c.PaperCode == data.PaperCode) && (c.MVCode == ContextDataProvider.MVCODE)).ToList();
+                    foreach (var drResult in tempTeamRows)
                     {
                         var team = new Team
                         {
@@ -1554,8 +1554,8 @@ namespace OfflineCOMES.Classes
                     ContextDataProvider.RestoreProvisionalList(cmdC, parameters);
 
                     SQLiteAccessor.TransferMasterToTempMaster(ContextDataProvider.MVCODE, data.PaperCode, data.myteam, ContextDataProvider.login_staffid);
-                    var parent = entity.tempTeams.Where(c => c.PaperCode == data.PaperCode && c.MVCode == ContextDataProvider.MVCODE && c.Team == data.myteam).ToList();
-                    foreach (var drResult in parent)
+                    var tempTeamRows = entity.tempTeams.Where(c => c.PaperCode == data.PaperCode && c.MVCode == ContextDataProvider.MVCODE && c.Team == data.myteam).ToList();
+                    foreach (var drResult in tempTeamRows)
                     {
                         var team = new Team
                         {
