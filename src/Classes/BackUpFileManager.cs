@@ -108,7 +108,6 @@ namespace OfflineCOMES.Classes
 
                 //Compress and encrypt
                 COMESClasses.CompressBackupFile(folderName, ".emn");
-                var currentAttributes = File.GetAttributes(fullFileName);
                 File.SetAttributes(fullFileName, FileAttributes.ReadOnly);
 
                 ContextDataProvider.UpdateBackupCreated(ContextDataProvider.MVCODE);
@@ -201,7 +200,6 @@ namespace OfflineCOMES.Classes
 
                 //Compress and encrypt
                 COMESClasses.CompressBackupFile(folderName, ".emn");
-                var currentAttributes = File.GetAttributes(fullFileName);
                 File.SetAttributes(fullFileName, FileAttributes.ReadOnly);
 
                 ContextDataProvider.UpdateBackupCreated(ContextDataProvider.MVCODE);
@@ -292,7 +290,6 @@ namespace OfflineCOMES.Classes
 
                 //Compress and encrypt
                 COMESClasses.CompressBackupFile(folderName, ".emn");
-                var currentAttributes = File.GetAttributes(fullFileName);
                 File.SetAttributes(fullFileName, FileAttributes.ReadOnly);
 
                 ContextDataProvider.UpdateBackupCreated(ContextDataProvider.MVCODE);
@@ -380,7 +377,6 @@ namespace OfflineCOMES.Classes
 
                 //Compress and encrypt
                 COMESClasses.CompressBackupFile(folderName, ".emn");
-                var currentAttributes = File.GetAttributes(fullFileName);
                 File.SetAttributes(fullFileName, FileAttributes.ReadOnly);
 
                 MessageBox.Show("Your List of Objects were successfully Exported and encrypted into " + folderName, "Export...", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -481,7 +477,7 @@ namespace OfflineCOMES.Classes
                             TempExaminer.OtherName = dre[4].ToString();
                             TempExaminer.TitleId = Convert.ToInt32(dre[5] is DBNull ? 0 : dre[5]);
                             TempExaminer.RankCode = Convert.ToInt32(dre[6]);
-                            TempExaminer.DOB = Convert.ToDateTime(System.DateTime.Now);
+                            TempExaminer.DOB = System.DateTime.Now;
                             TempExaminer.ContactState = Convert.ToInt32(dre[8] is DBNull ? 0 : dre[8]);
                             TempExaminer.ContactAddress = dre[9].ToString();
                             TempExaminer.Telephone = dre[10].ToString();
@@ -525,10 +521,8 @@ namespace OfflineCOMES.Classes
 							teamsData.Add(teamDB);
 						}
                     }
-                    bool importImages = false;
                     if (myData.Tables[2].Rows.Count > 0)
                     {
-                        importImages = true;
                         foreach (DataRow dri in myData.Tables[2].Rows)
                         {
                             var TempUpload = new UploadedImage();
@@ -705,7 +699,7 @@ namespace OfflineCOMES.Classes
                                     temp.OtherName = drRol[4].ToString();
                                     temp.TitleId = Convert.ToInt32(drRol[5] is DBNull ? 0 : drRol[5]);
                                     temp.RankCode = Convert.ToInt32(drRol[6]);
-                                    temp.DOB = Convert.ToDateTime(System.DateTime.Now);
+                                    temp.DOB = System.DateTime.Now;
                                     temp.ContactState = Convert.ToInt32(drRol[8] is DBNull ? 0 : drRol[8]);
                                     temp.ContactAddress = drRol[9].ToString();
                                     temp.Telephone = drRol[10].ToString();
@@ -773,14 +767,12 @@ namespace OfflineCOMES.Classes
             {
                 fileName = ContextDataProvider.fileNameToUpload;
                 fileToUpload = Path.Combine(DBFolder, fileName);
-                string strDate = DateTime.Now.Year + "" + DateTime.Now.Month + "" + DateTime.Now.Day;
                 string strTokenValue = ContextDataProvider.MVCODE + DateTime.Now.Year.ToString() +
                     ContextDataProvider.userToUpload[0].StaffId;
 
                 if (File.Exists(fileToUpload) && ContextDataProvider.isHeadofvenue)
                 {
                     var client = new DataServiceClient();
-                    var uploadUserData = new FileUploadMessage();
                     var uploadMetadata = new localhost.examinersvc.FileMetaData();
                     var uploadResult = new FileUploadReturnMessage();
 
@@ -790,16 +782,13 @@ namespace OfflineCOMES.Classes
                         uploadMetadata.localFilename = fileName;
                         uploadMetadata.MVCode = ContextDataProvider.MVCODE;
                         uploadMetadata.UserId = Convert.ToInt32(ContextDataProvider.uploadUserID <= 0 ? ContextDataProvider.userToUpload[0].StaffId : ContextDataProvider.uploadUserID);
-                        uploadUserData.Metadata = uploadMetadata;
-                        uploadUserData.FileByteStream = inStream;
                         try
                         {
                             uploadResult.ResponseMessage = client.UploadFile(uploadMetadata, inStream);
                         }
                         catch (Exception exc)
                         {
-                            string msg = exc.Message;
-                            uploadResult.ResponseMessage = uploadResult.ResponseMessage + "\n\n" + msg;
+                            uploadResult.ResponseMessage = uploadResult.ResponseMessage + "\n\n" + exc.Message;
                         }
 
                         ContextDataProvider.displayMessage = uploadResult.ResponseMessage;
@@ -820,14 +809,12 @@ namespace OfflineCOMES.Classes
             {
                 fileName = string.IsNullOrEmpty(fileToUpload) ? ContextDataProvider.fileToUpload : Path.Combine(DBFolder, fileToUpload);
                 fileToUpload = string.IsNullOrEmpty(fileToUpload) ? "ExaminersData.emn" : Path.GetFileName(fileToUpload);
-                string strDate = DateTime.Now.Year + "" + DateTime.Now.Month + "" + DateTime.Now.Day;
                 string strTokenValue = ContextDataProvider.userToUpload[0].EmailAddress.Split('@')[0].ToUpper() + "_" +
                     ContextDataProvider.MVCODE + DateTime.Now.Year + ContextDataProvider.userToUpload[0].StaffId;
 
                 if (File.Exists(fileName))
                 {
 					var client = new DataServiceClient();
-					var uploadUserData = new FileUploadMessage();
 					var uploadMetadata = new localhost.examinersvc.FileMetaData();
 					var uploadResult = new FileUploadReturnMessage();
 
@@ -837,8 +824,6 @@ namespace OfflineCOMES.Classes
                         uploadMetadata.localFilename = fileToUpload;
 						uploadMetadata.MVCode = ContextDataProvider.MVCODE;
 						uploadMetadata.UserId = Convert.ToInt32(ContextDataProvider.uploadUserID <= 0 ? ContextDataProvider.userToUpload[0].StaffId : ContextDataProvider.uploadUserID);
-						uploadUserData.Metadata = uploadMetadata;
-						uploadUserData.FileByteStream = inStream;
 						try
 						{
 							uploadResult.ResponseMessage = client.UploadFile(uploadMetadata, inStream);
@@ -869,14 +854,12 @@ namespace OfflineCOMES.Classes
 				fileToUpload = string.IsNullOrEmpty(fileToUpload) ? "ExaminersDataQC.emn" : fileToUpload;
 				fileName = fileToUpload;
 
-				string strDate = DateTime.Now.Year + "" + DateTime.Now.Month + "" + DateTime.Now.Day;
 				string strTokenValue = ContextDataProvider.MVCODE + DateTime.Now.Year.ToString() +
 					ContextDataProvider.login_staffid;
 
 				if (File.Exists(fileName))
 				{
 					var client = new DataServiceClient();
-					var uploadUserData = new FileUploadMessage();
 					var uploadMetadata = new localhost.examinersvc.FileMetaData();
 					var uploadResult = new FileUploadReturnMessage();
 
@@ -886,8 +869,6 @@ namespace OfflineCOMES.Classes
 						uploadMetadata.localFilename = Path.GetFileName(fileToUpload);
 						uploadMetadata.MVCode = ContextDataProvider.MVCODE;
 						uploadMetadata.UserId = ContextDataProvider.login_staffid;
-						uploadUserData.Metadata = uploadMetadata;
-						uploadUserData.FileByteStream = inStream;
 						try
 						{
 							uploadResult.ResponseMessage = client.UploadQCSFile(uploadMetadata, inStream);
@@ -1043,11 +1024,9 @@ namespace OfflineCOMES.Classes
                         strMsg += "\r\n1. Teams listing restored"; 
                     }
 
-                    bool importImages = false;
                     if (myData.Tables[2].Rows.Count > 0)
                     {
                         var UploadImages = new List<UploadedImage>();
-                        importImages = true;
                         foreach (DataRow drewe in myData.Tables[2].Rows)
                         {
                             var TempUpload = new UploadedImage();
@@ -1360,7 +1339,7 @@ namespace OfflineCOMES.Classes
             string folderName = "";
 
 			if (folderDialog.ShowDialog() == DialogResult.OK)
-				folderName = folderDialog.SelectedPath.ToString();
+				folderName = folderDialog.SelectedPath;
 			else
 			{
 				MessageBox.Show("No folder selected");
@@ -1456,10 +1435,8 @@ namespace OfflineCOMES.Classes
                         entity.SaveChanges();
                         strMsg += "\r\n1. Teams listing restored";
                     }
-                    bool importImages = false;
                     if (myData.Tables[2].Rows.Count > 0)
                     {
-                        importImages = true;
                         foreach (DataRow dr in myData.Tables[2].Rows)
                         {
                             var upload = new AvailableDocument
@@ -1495,8 +1472,6 @@ namespace OfflineCOMES.Classes
             {
                 using (var entity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
-                    var teams = new List<Team>();
-
                     ContextDataProvider.RestoreProvisionalList(cmd, parameters);
 
                     ContextDataProvider.RestoreProvisionalList(cmdC, parameters);
@@ -1547,8 +1522,6 @@ namespace OfflineCOMES.Classes
             {
                 using (var entity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
-                    var teams = new List<Team>();
-
                     ContextDataProvider.RestoreProvisionalList(cmd, parameters);
 
                     ContextDataProvider.RestoreProvisionalList(cmdC, parameters);
