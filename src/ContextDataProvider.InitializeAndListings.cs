@@ -14,7 +14,7 @@ namespace OfflineCOMES
     {
         public static List<SubjectListing> GetVenueSubjectPapersInTemp(string Subj)
         {
-            List<SubjectListing> cqsList = new List<SubjectListing>();
+            List<SubjectListing> subjectList = new List<SubjectListing>();
             try
             {
                 using (COMESEntities context = new COMESEntities(SQLiteAccessor.EntityConnectionString))
@@ -22,14 +22,14 @@ namespace OfflineCOMES
                     // The filter keeps a single paper code, so the list holds that paper's rows
                     // only. The display name is code, dash, then the name in upper case; for
                     // example, 101 and Maths give "101-MATHS".
-                    cqsList = context.vwVenueSubjectsInTemps.Where(ex => ex.PaperCode == Subj).OrderBy(ex => ex.PaperCode).Select(ex => new SubjectListing()
+                    subjectList = context.vwVenueSubjectsInTemps.Where(ex => ex.PaperCode == Subj).OrderBy(ex => ex.PaperCode).Select(ex => new SubjectListing()
                     {
                         SubjectCode = ex.PaperCode,
                         SubjectName = ex.PaperCode + "-" + ex.PaperName.ToUpper(),
                     }).ToList();
                 }
 
-                return cqsList;
+                return subjectList;
             }
             catch (Exception ex)
             {
@@ -37,7 +37,7 @@ namespace OfflineCOMES
             }
         }
 
-        public static void DeletetVenueSubject(string SubjectCode)
+        public static void DeleteVenueSubject(string SubjectCode)
         {
             try
             {
@@ -58,7 +58,7 @@ namespace OfflineCOMES
                 throw;
             }
         }
-        public static void DeletetAllVenueSubjects()
+        public static void DeleteAllVenueSubjects()
         {
             try
             {
@@ -178,7 +178,6 @@ namespace OfflineCOMES
 
         public static DataSet GetUploadImagePic(string storedProcedure, int ExaminerId)
         {
-            DataSet ds = new DataSet();
             // Only rows with QualCode 0 for this examiner are read.
             strQuery = "SELECT * FROM [UploadedImages] Where [QualCode]=0 and [ExaminerId]= @ExaminerId";
             SQLiteParameter[] parameters = { new SQLiteParameter("@ExaminerId", ExaminerId) };
@@ -539,13 +538,13 @@ namespace OfflineCOMES
                     List<vwCentre> cenList = new List<vwCentre>();
                     // CentreName is rewritten as number, dash, name; for example, 1001 and Hill
                     // School give "1001-Hill School".
-                    var ttList = context.vwCentres.OrderBy(ex => ex.CentreNo).ToList();
-                    foreach (vwCentre ttl in ttList)
+                    var centreRows = context.vwCentres.OrderBy(ex => ex.CentreNo).ToList();
+                    foreach (vwCentre centre in centreRows)
                     {
                         cenList.Add(new vwCentre
                         {
-                            CentreNo = ttl.CentreNo,
-                            CentreName = ttl.CentreNo + "-" + ttl.CentreName
+                            CentreNo = centre.CentreNo,
+                            CentreName = centre.CentreNo + "-" + centre.CentreName
                         });
                     }
 
@@ -564,20 +563,20 @@ namespace OfflineCOMES
             {
                 using (COMESEntities context = new COMESEntities(OfflineCOMES.Classes.SQLiteAccessor.EntityConnectionString))
                 {
-                    List<vwPaper> cenList = new List<vwPaper>();
+                    List<vwPaper> paperList = new List<vwPaper>();
                     // PaperName is rewritten as code, dash, name, in the same way as the centre
                     // list.
-                    var ttList = context.vwPapers.OrderBy(ex => ex.PaperCode).ToList();
-                    foreach (vwPaper ttl in ttList)
+                    var paperRows = context.vwPapers.OrderBy(ex => ex.PaperCode).ToList();
+                    foreach (vwPaper paper in paperRows)
                     {
-                        cenList.Add(new vwPaper
+                        paperList.Add(new vwPaper
                         {
-                            PaperCode = ttl.PaperCode,
-                            PaperName = ttl.PaperCode + "-" + ttl.PaperName
+                            PaperCode = paper.PaperCode,
+                            PaperName = paper.PaperCode + "-" + paper.PaperName
                         });
                     }
 
-                    return cenList;
+                    return paperList;
                 }
             }
             catch (Exception ex)

@@ -66,7 +66,7 @@ namespace OfflineCOMES
         {
             try
             {
-                ContextDataProvider.DeletetAllVenueSubjects();
+                ContextDataProvider.DeleteAllVenueSubjects();
                 ContextDataProvider.SubmitAllVenueSubjects(lstVenue.Items.Cast<SubjectListing>().Select(s => new VenueSubject { SubjectCode = s.SubjectCode }).ToList());
                 LoadSubjects();
                 MessageBox.Show("Venue subjects saved.", "Venue Subjects", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -224,7 +224,7 @@ namespace OfflineCOMES.Tests
                 db.Papers.Single(p => p.PaperCode == PaperCode).SubjectCode = "VS61";
                 db.SaveChanges();
             }
-            ContextDataProvider.DeletetAllVenueSubjects();
+            ContextDataProvider.DeleteAllVenueSubjects();
             var frm = new frmVenueSubjectsSetup();
             frm.Show();
             frm.lstAvailable.SelectedItem = frm.lstAvailable.Items.Cast<SubjectListing>().Single(s => s.SubjectCode == "VS61");
