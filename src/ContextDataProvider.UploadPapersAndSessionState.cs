@@ -19,14 +19,14 @@ namespace OfflineCOMES
             {
                 // ToList runs the query before the context is disposed, so the returned list does
                 // not depend on the open connection.
-                using (COMESEntities cone = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
+                using (COMESEntities context = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
                 {
                     List<vwCandidateMalpractice> lst = new List<vwCandidateMalpractice>();
                     if (searchActivated)
                     {
                         // Sorted by centre, paper, misconduct code, then candidate, so records for
                         // one paper and code stay grouped.
-                        lst = cone.vwCandidateMalpractices.Where(ex => ex.CentreNumber == centreNo && (ex.PaperCode == search || ex.CandidateLower == search))
+                        lst = context.vwCandidateMalpractices.Where(ex => ex.CentreNumber == centreNo && (ex.PaperCode == search || ex.CandidateLower == search))
                             .OrderBy(ex => ex.CentreNumber)
                             .ThenBy(ex => ex.PaperCode)
                             .ThenBy(ex => ex.CandidateMalpracticeCode)
@@ -35,7 +35,7 @@ namespace OfflineCOMES
                     }
                     else
                     {
-                        lst = cone.vwCandidateMalpractices.Where(ex => ex.CentreNumber == centreNo && ex.PaperCode == search)
+                        lst = context.vwCandidateMalpractices.Where(ex => ex.CentreNumber == centreNo && ex.PaperCode == search)
                             .OrderBy(ex => ex.CentreNumber)
                             .ThenBy(ex => ex.PaperCode)
                             .ThenBy(ex => ex.CandidateMalpracticeCode)
@@ -61,12 +61,12 @@ namespace OfflineCOMES
         {
             try
             {
-                using (COMESEntities cone = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
+                using (COMESEntities context = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
                 {
                     List<vwCandidateMalpractice> lst = new List<vwCandidateMalpractice>();
                     if (searchActivated)
                     {
-                        lst = cone.vwCandidateMalpractices.Where(ex => ex.CentreNumber == centreNo && (ex.PaperCode == search
+                        lst = context.vwCandidateMalpractices.Where(ex => ex.CentreNumber == centreNo && (ex.PaperCode == search
                             || ex.CandidateLower == search) && ex.CandidateMalpracticeCode == malpcode)
                             .OrderBy(ex => ex.CentreNumber)
                             .ThenBy(ex => ex.PaperCode)
@@ -76,7 +76,7 @@ namespace OfflineCOMES
                     }
                     else
                     {
-                        lst = cone.vwCandidateMalpractices.Where(ex => ex.CentreNumber == centreNo && ex.PaperCode == search
+                        lst = context.vwCandidateMalpractices.Where(ex => ex.CentreNumber == centreNo && ex.PaperCode == search
                             && ex.CandidateMalpracticeCode == malpcode)
                             .OrderBy(ex => ex.CentreNumber)
                             .ThenBy(ex => ex.PaperCode)
@@ -100,7 +100,7 @@ namespace OfflineCOMES
         /// </summary>
         public static bool ValidateUploadPapers(List<string> lstUploadPapers)
         {
-            using (COMESEntities coneTemp = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
+            using (COMESEntities context = new COMESEntities(Classes.SQLiteAccessor.EntityConnectionString))
             {
                 string message = "";
                 try
@@ -108,10 +108,10 @@ namespace OfflineCOMES
                     foreach (var strPaper in lstUploadPapers)
                     {
                         //check if paper is already uploaded
-                        var status = coneTemp.UploadPapers.Where(u => u.PaperCode == strPaper).FirstOrDefault();
+                        var status = context.UploadPapers.Where(u => u.PaperCode == strPaper).FirstOrDefault();
 
                         //check if staff subject is already uploaded
-                        var subjectStatus = coneTemp.StaffSubjects.Where(u => u.PaperCode == strPaper).FirstOrDefault();
+                        var subjectStatus = context.StaffSubjects.Where(u => u.PaperCode == strPaper).FirstOrDefault();
 
                         if (status == null)
                         {
@@ -119,7 +119,7 @@ namespace OfflineCOMES
                                 PaperCode = strPaper
                             };
 
-                            coneTemp.UploadPapers.AddObject(uploadPaper);
+                            context.UploadPapers.AddObject(uploadPaper);
                         }
 
                         if (subjectStatus == null)
@@ -131,13 +131,13 @@ namespace OfflineCOMES
                                 MarkingYear = MARKINGYEAR.ToString()
                             };
 
-                            coneTemp.StaffSubjects.AddObject(staffSubject);
+                            context.StaffSubjects.AddObject(staffSubject);
                         }
                     }
 
                     // A single SaveChanges writes every added row together. If it fails, the
                     // exception is caught below and the method returns false.
-                    coneTemp.SaveChanges();
+                    context.SaveChanges();
 
                     // An empty list still opens the context and saves, but returns false, the same
                     // result as a failure.
