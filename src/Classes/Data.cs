@@ -149,7 +149,7 @@ namespace OfflineCOMES.Classes
         {
             try
             {
-                List<UploadedImage> _UploadedImages = new List<UploadedImage>();
+                List<UploadedImage> uploadedImages = new List<UploadedImage>();
                 DataTable _dt = new DataTable();
                 using (COMESEntities context = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
@@ -158,7 +158,7 @@ namespace OfflineCOMES.Classes
 
                     foreach (var r in result)
                     {
-                        _UploadedImages.Add(new UploadedImage()
+                        uploadedImages.Add(new UploadedImage()
                         {
                             ID = r.ID,
                             ExaminerID = r.ExaminerID,
@@ -168,7 +168,7 @@ namespace OfflineCOMES.Classes
                     }
 
                     SQLiteAccessor dba = new SQLiteAccessor();
-                    _dt = dba.ToDataTable<UploadedImage>(_UploadedImages, 4);
+                    _dt = dba.ToDataTable<UploadedImage>(uploadedImages, 4);
 
                 }
 
@@ -756,7 +756,7 @@ namespace OfflineCOMES.Classes
         {
             try
             {
-                List<TempExaminerMasterChange> TempExaminerMasterChange = new List<TempExaminerMasterChange>();
+                List<TempExaminerMasterChange> tempExaminerMasterChange = new List<TempExaminerMasterChange>();
                 DataTable _dt = new DataTable();
                 using (COMESEntities context = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
@@ -770,7 +770,7 @@ namespace OfflineCOMES.Classes
                         // This copies the same 26 fields as the final list, plus
                         // CurrentExaminerID, ReplaceType and ID, which are copied without null
                         // substitution.
-                        TempExaminerMasterChange.Add(new TempExaminerMasterChange()
+                        tempExaminerMasterChange.Add(new TempExaminerMasterChange()
                         {
                             ExaminerID = r.ExaminerID,
                             Uniquecode = r.Uniquecode,
@@ -807,7 +807,7 @@ namespace OfflineCOMES.Classes
 
                     SQLiteAccessor dba = new SQLiteAccessor();
                     // The value 29 equals the number of fields copied into each row above.
-                    _dt = dba.ToDataTable<TempExaminerMasterChange>(TempExaminerMasterChange, 29);
+                    _dt = dba.ToDataTable<TempExaminerMasterChange>(tempExaminerMasterChange, 29);
 
                 }
                 return _dt;

@@ -23,7 +23,7 @@ namespace OfflineCOMES.Classes
         /// <summary>
         /// Null means case sensitivity is not known; true and false are set only when it is.
         /// </summary>
-        public bool? IsCaseSensitivite = null;
+        public bool? IsCaseSensitive = null;
         public string DefaultValue;
         public bool IsIdentity;
     }
