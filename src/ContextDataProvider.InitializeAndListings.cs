@@ -463,8 +463,7 @@ namespace OfflineCOMES
             {
                 // This throws if no document type is marked default. If several are, the first one
                 // returned is used. Only that row's ID is returned.
-                var passportIdFound = (int)context.DocumentTypes.Where(c => c.isDefault == true).ToList().First().ID;  
-                return passportIdFound;
+                return (int)context.DocumentTypes.Where(c => c.isDefault == true).ToList().First().ID;
             }
         }
         #endregion

@@ -1458,11 +1458,9 @@ namespace OfflineCOMES.Classes
 
         public static void RestoreProvisionalList(string PaperCode)
         {
-            var data = new { PaperCode = PaperCode };
-
             SQLiteParameter[] parameters =
             {
-			    new SQLiteParameter("@PaperCode", data.PaperCode),
+			    new SQLiteParameter("@PaperCode", PaperCode),
 			    new SQLiteParameter("@MvCode", ContextDataProvider.MVCODE)
             };
 
@@ -1476,8 +1474,8 @@ namespace OfflineCOMES.Classes
 
                     ContextDataProvider.RestoreProvisionalList(cmdC, parameters);
 
-                    SQLiteAccessor.TransferMasterToTempMaster(ContextDataProvider.MVCODE, data.PaperCode, ContextDataProvider.login_staffid);
-                    var tempTeamRows = entity.tempTeams.Where(c => (c.PaperCode == data.PaperCode) && (c.MVCode == ContextDataProvider.MVCODE)).ToList();
+                    SQLiteAccessor.TransferMasterToTempMaster(ContextDataProvider.MVCODE, PaperCode, ContextDataProvider.login_staffid);
+                    var tempTeamRows = entity.tempTeams.Where(c => (c.PaperCode == PaperCode) && (c.MVCode == ContextDataProvider.MVCODE)).ToList();
                     foreach (var drResult in tempTeamRows)
                     {
                         var team = new Team
@@ -1507,13 +1505,11 @@ namespace OfflineCOMES.Classes
 
         public static void RestoreProvisionalList(string PaperCode, string myteam)
         {
-            var data = new { PaperCode = PaperCode, myteam = myteam };
-
             SQLiteParameter[] parameters =
             {
-			    new SQLiteParameter("@PaperCode", data.PaperCode),
+			    new SQLiteParameter("@PaperCode", PaperCode),
 			    new SQLiteParameter("@MvCode", ContextDataProvider.MVCODE),
-			    new SQLiteParameter("@Team", data.myteam)
+			    new SQLiteParameter("@Team", myteam)
             };
 
             string cmd = "DELETE FROM Team where PaperCode =@PaperCode and MVCode = @MvCode and Team = @Team";
@@ -1526,8 +1522,8 @@ namespace OfflineCOMES.Classes
 
                     ContextDataProvider.RestoreProvisionalList(cmdC, parameters);
 
-                    SQLiteAccessor.TransferMasterToTempMaster(ContextDataProvider.MVCODE, data.PaperCode, data.myteam, ContextDataProvider.login_staffid);
-                    var tempTeamRows = entity.tempTeams.Where(c => c.PaperCode == data.PaperCode && c.MVCode == ContextDataProvider.MVCODE && c.Team == data.myteam).ToList();
+                    SQLiteAccessor.TransferMasterToTempMaster(ContextDataProvider.MVCODE, PaperCode, myteam, ContextDataProvider.login_staffid);
+                    var tempTeamRows = entity.tempTeams.Where(c => c.PaperCode == PaperCode && c.MVCode == ContextDataProvider.MVCODE && c.Team == myteam).ToList();
                     foreach (var drResult in tempTeamRows)
                     {
                         var team = new Team
