@@ -537,7 +537,7 @@ namespace OfflineCOMES.Classes
 
 					List<ExaminerMaster> lstMasters = entity.ExaminerMasters.ToList();
 					List<TempExaminerMaster> lstTempMasters = entity.TempExaminerMasters.Where(c => c.acMVCode == ContextDataProvider.MVCODE).ToList();
-					var max = lstTempMasters.Count() > 0 ? lstTempMasters.Max(c => c.ExaminerID) + 1 : lstMasters.Max(c => c.ExaminerID) + 1;
+					var nextExaminerId = lstTempMasters.Count() > 0 ? lstTempMasters.Max(c => c.ExaminerID) + 1 : lstMasters.Max(c => c.ExaminerID) + 1;
                     List<long> lstExaminerPresented = new List<long>();
                     foreach (var examiner in examiners)
 					{
@@ -572,7 +572,7 @@ namespace OfflineCOMES.Classes
                                 else if(targetWithId != null && target == null && masterTarget != null && targetWithSN == null)
                                 {
                                     Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
-                                    examiner.ExaminerID = max++;
+                                    examiner.ExaminerID = nextExaminerId++;
                                     entity.TempExaminerMasters.AddObject(examiner);
                                     if (team != null)
                                     {
@@ -1465,14 +1465,14 @@ namespace OfflineCOMES.Classes
             };
 
             string cmd = "DELETE FROM Team where PaperCode =@PaperCode and MVCode = @MvCode";
-            string cmdC = "DELETE FROM TempExaminerMaster Where PaperCode = @PaperCode and MVCode = @MvCode";
+            string cmdExaminers = "DELETE FROM TempExaminerMaster Where PaperCode = @PaperCode and MVCode = @MvCode";
             try
             {
                 using (var entity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                     ContextDataProvider.RestoreProvisionalList(cmd, parameters);
 
-                    ContextDataProvider.RestoreProvisionalList(cmdC, parameters);
+                    ContextDataProvider.RestoreProvisionalList(cmdExaminers, parameters);
 
                     SQLiteAccessor.TransferMasterToTempMaster(ContextDataProvider.MVCODE, PaperCode, ContextDataProvider.login_staffid);
                     var tempTeamRows = entity.tempTeams.Where(c => (c.PaperCode == PaperCode) && (c.MVCode == ContextDataProvider.MVCODE)).ToList();
@@ -1513,14 +1513,14 @@ namespace OfflineCOMES.Classes
             };
 
             string cmd = "DELETE FROM Team where PaperCode =@PaperCode and MVCode = @MvCode and Team = @Team";
-            string cmdC = "DELETE FROM TempExaminerMaster Where PaperCode = @PaperCode and MVCode = @MvCode AND ExaminerID NOT IN (Select ExaminerId FROM Team where PaperCode = @PaperCode and MVCode = @MvCode);";
+            string cmdExaminers = "DELETE FROM TempExaminerMaster Where PaperCode = @PaperCode and MVCode = @MvCode AND ExaminerID NOT IN (Select ExaminerId FROM Team where PaperCode = @PaperCode and MVCode = @MvCode);";
             try
             {
                 using (var entity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
                     ContextDataProvider.RestoreProvisionalList(cmd, parameters);
 
-                    ContextDataProvider.RestoreProvisionalList(cmdC, parameters);
+                    ContextDataProvider.RestoreProvisionalList(cmdExaminers, parameters);
 
                     SQLiteAccessor.TransferMasterToTempMaster(ContextDataProvider.MVCODE, PaperCode, myteam, ContextDataProvider.login_staffid);
                     var tempTeamRows = entity.tempTeams.Where(c => c.PaperCode == PaperCode && c.MVCode == ContextDataProvider.MVCODE && c.Team == myteam).ToList();
