@@ -46,12 +46,10 @@ namespace OfflineCOMES
             {
                 ContextDataProvider.TotalUploaded = 0;
                 long pageLineCount = 0;
-                int PageCount = 0;
 
                 StreamReader reader = new StreamReader(ContextDataProvider.fileToImport);
                 try
                 {
-                    PageCount = 1;
                     ClsCentre clsCentre = new ClsCentre();
                     // Existing centres are deleted before any line is read. If the import stops
                     // partway, only the pages already copied remain.
@@ -90,7 +88,6 @@ namespace OfflineCOMES
                                 strProgressReport = "Transfering record(s) to Database";
                                 // Keeps the bar where it is while only the message changes.
                                 bgWorker.ReportProgress(pgBar.Value, strProgressReport);
-                                PageCount++;
 
                                 //Transfer this page of the file to the database
                                 DataTableHelper.BulkCopyToDatabase<Centre>(lstCentres, "Centre", dataContext);
