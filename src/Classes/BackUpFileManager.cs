@@ -440,7 +440,7 @@ namespace OfflineCOMES.Classes
 				MessageBox.Show("No Item is Found In the Backup", "Data Restore...", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
-			foreach (DataRow drwe in myData.Tables[0].Rows)
+			foreach (DataRow examinerRow in myData.Tables[0].Rows)
 			{
 				if (!myData.Tables[0].TableName.Contains("vwFinalListForE"))
 				{
@@ -466,56 +466,56 @@ namespace OfflineCOMES.Classes
 					}
 					if (myData.Tables[0].Rows.Count > 0)
 					{
-						foreach (DataRow dre in myData.Tables[0].Rows)
+						foreach (DataRow examinerRow in myData.Tables[0].Rows)
 						{
 							var TempExaminer = new TempExaminerMaster();
 
-                            TempExaminer.ExaminerID = Convert.ToInt32(dre[0]);
-                            TempExaminer.Uniquecode = dre[1].ToString();
-                            TempExaminer.Surname = dre[2].ToString();
-                            TempExaminer.FirstName = dre[3].ToString();
-                            TempExaminer.OtherName = dre[4].ToString();
-                            TempExaminer.TitleId = Convert.ToInt32(dre[5] is DBNull ? 0 : dre[5]);
-                            TempExaminer.RankCode = Convert.ToInt32(dre[6]);
+                            TempExaminer.ExaminerID = Convert.ToInt32(examinerRow[0]);
+                            TempExaminer.Uniquecode = examinerRow[1].ToString();
+                            TempExaminer.Surname = examinerRow[2].ToString();
+                            TempExaminer.FirstName = examinerRow[3].ToString();
+                            TempExaminer.OtherName = examinerRow[4].ToString();
+                            TempExaminer.TitleId = Convert.ToInt32(examinerRow[5] is DBNull ? 0 : examinerRow[5]);
+                            TempExaminer.RankCode = Convert.ToInt32(examinerRow[6]);
                             TempExaminer.DOB = System.DateTime.Now;
-                            TempExaminer.ContactState = Convert.ToInt32(dre[8] is DBNull ? 0 : dre[8]);
-                            TempExaminer.ContactAddress = dre[9].ToString();
-                            TempExaminer.Telephone = dre[10].ToString();
-                            TempExaminer.QualCode = Convert.ToInt32(dre[11] is DBNull ? 0 : dre[11]);
-                            TempExaminer.JoinExamType = Convert.ToInt32(dre[12] is DBNull ? 0 : dre[12]);
-                            TempExaminer.JoinYear = Convert.ToInt32(dre[13] is DBNull ? 0 : dre[13]);
-                            TempExaminer.NoOfMarking = Convert.ToInt32(dre[14] is DBNull ? 0 : dre[14]);
-                            TempExaminer.MVCode = Convert.ToInt32(dre[15] is DBNull ? 0 : dre[15]);
-                            TempExaminer.PaperCode = dre[17].ToString();
-                            TempExaminer.FirstPromoExamType = Convert.ToInt32(dre[18] is DBNull ? 0 : dre[18]);
-                            TempExaminer.FirstPromoYear = Convert.ToInt32(dre[19] is DBNull ? 0 : dre[19]);
-                            TempExaminer.AllocateSW = Convert.ToBoolean(dre[20] is DBNull ? 0 : dre[20]);
-                            TempExaminer.MarkedPrevious = Convert.ToBoolean(dre[21] is DBNull ? 0 : dre[21]);
-                            TempExaminer.EmailAddress = dre[22].ToString();
-                            TempExaminer.ContactTown = dre[23].ToString();
-                            TempExaminer.StatusId = Convert.ToInt32(dre[24]);
-							TempExaminer.acMVCode = Convert.ToInt32(dre[16]);
-                            TempExaminer.CourseID = Convert.ToInt32(dre[25] is DBNull ? 0 : dre[25]);
+                            TempExaminer.ContactState = Convert.ToInt32(examinerRow[8] is DBNull ? 0 : examinerRow[8]);
+                            TempExaminer.ContactAddress = examinerRow[9].ToString();
+                            TempExaminer.Telephone = examinerRow[10].ToString();
+                            TempExaminer.QualCode = Convert.ToInt32(examinerRow[11] is DBNull ? 0 : examinerRow[11]);
+                            TempExaminer.JoinExamType = Convert.ToInt32(examinerRow[12] is DBNull ? 0 : examinerRow[12]);
+                            TempExaminer.JoinYear = Convert.ToInt32(examinerRow[13] is DBNull ? 0 : examinerRow[13]);
+                            TempExaminer.NoOfMarking = Convert.ToInt32(examinerRow[14] is DBNull ? 0 : examinerRow[14]);
+                            TempExaminer.MVCode = Convert.ToInt32(examinerRow[15] is DBNull ? 0 : examinerRow[15]);
+                            TempExaminer.PaperCode = examinerRow[17].ToString();
+                            TempExaminer.FirstPromoExamType = Convert.ToInt32(examinerRow[18] is DBNull ? 0 : examinerRow[18]);
+                            TempExaminer.FirstPromoYear = Convert.ToInt32(examinerRow[19] is DBNull ? 0 : examinerRow[19]);
+                            TempExaminer.AllocateSW = Convert.ToBoolean(examinerRow[20] is DBNull ? 0 : examinerRow[20]);
+                            TempExaminer.MarkedPrevious = Convert.ToBoolean(examinerRow[21] is DBNull ? 0 : examinerRow[21]);
+                            TempExaminer.EmailAddress = examinerRow[22].ToString();
+                            TempExaminer.ContactTown = examinerRow[23].ToString();
+                            TempExaminer.StatusId = Convert.ToInt32(examinerRow[24]);
+							TempExaminer.acMVCode = Convert.ToInt32(examinerRow[16]);
+                            TempExaminer.CourseID = Convert.ToInt32(examinerRow[25] is DBNull ? 0 : examinerRow[25]);
 							examiners.Add(TempExaminer);
 						}
 					}
 					if (myData.Tables[1].Rows.Count > 0)
 					{
-						foreach (DataRow drt in myData.Tables[1].Rows)
+						foreach (DataRow teamRow in myData.Tables[1].Rows)
 						{
 							var teamDB = new Team
 							{
-                                TeamId = Convert.ToInt32(drt[0]),
-                                MVCode = Convert.ToInt32(drt[1]),
-                                PaperCode = drt[2].ToString(),
-                                ExaminerId = Convert.ToInt32(drt[3]),
-                                ExaminerCode = drt[4].ToString(),
-                                Team1 = drt[5].ToString(),
-				                RankCode = Convert.ToInt32(drt[6]),
-                                Group = Convert.ToInt32(drt[7]),
-                                NoOfScripts = Convert.ToInt32(drt[8]),
-                                isReallocated = Convert.ToBoolean(drt[9]),
-                                ReallocatedToExaminerId = Convert.ToInt32(drt[10])
+                                TeamId = Convert.ToInt32(teamRow[0]),
+                                MVCode = Convert.ToInt32(teamRow[1]),
+                                PaperCode = teamRow[2].ToString(),
+                                ExaminerId = Convert.ToInt32(teamRow[3]),
+                                ExaminerCode = teamRow[4].ToString(),
+                                Team1 = teamRow[5].ToString(),
+				                RankCode = Convert.ToInt32(teamRow[6]),
+                                Group = Convert.ToInt32(teamRow[7]),
+                                NoOfScripts = Convert.ToInt32(teamRow[8]),
+                                isReallocated = Convert.ToBoolean(teamRow[9]),
+                                ReallocatedToExaminerId = Convert.ToInt32(teamRow[10])
 				            };
 
 							teamsData.Add(teamDB);
@@ -523,13 +523,13 @@ namespace OfflineCOMES.Classes
                     }
                     if (myData.Tables[2].Rows.Count > 0)
                     {
-                        foreach (DataRow dri in myData.Tables[2].Rows)
+                        foreach (DataRow imageRow in myData.Tables[2].Rows)
                         {
                             var TempUpload = new UploadedImage();
 
-                            TempUpload.ExaminerID = (long)dri[1];
-                            TempUpload.QualCode = (long)dri[2];
-                            TempUpload.UploadedImage1 = (byte[])dri[3];
+                            TempUpload.ExaminerID = (long)imageRow[1];
+                            TempUpload.QualCode = (long)imageRow[2];
+                            TempUpload.UploadedImage1 = (byte[])imageRow[3];
                             uploads.Add(TempUpload);
                         }
                     }
@@ -934,7 +934,7 @@ namespace OfflineCOMES.Classes
 				MessageBox.Show("No Item is Found In the Backup", "Data Restore...", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
-			foreach (DataRow drwe in myData.Tables[0].Rows)
+			foreach (DataRow examinerRow in myData.Tables[0].Rows)
 			{
 				if (!myData.Tables[0].TableName.Contains("vwFinalListForE"))
 				{
@@ -962,35 +962,35 @@ namespace OfflineCOMES.Classes
                     if (myData.Tables[0].Rows.Count > 0)
                     {
                         var TempList = new List<TempExaminerMaster>();
-                        foreach (DataRow drwe in myData.Tables[0].Rows)
+                        foreach (DataRow examinerRow in myData.Tables[0].Rows)
                         {
                             var TempExaminer = new TempExaminerMaster();
 
-                            TempExaminer.ExaminerID = (long)drwe[0];
-                            TempExaminer.Uniquecode = drwe[1].ToString();
-                            TempExaminer.Surname = drwe[2].ToString();
-                            TempExaminer.FirstName = drwe[3].ToString();
-                            TempExaminer.OtherName = drwe[4].ToString();
-                            TempExaminer.TitleId = (long)drwe[5];
-                            TempExaminer.RankCode = (long)drwe[6];
-                            TempExaminer.DOB = (DateTime)drwe[7];
-                            TempExaminer.ContactState = (long)drwe[8];
-                            TempExaminer.ContactAddress = drwe[9].ToString();
-                            TempExaminer.Telephone = drwe[10].ToString();
-                            TempExaminer.QualCode = (long)drwe[11];
-                            TempExaminer.JoinExamType = (long)drwe[12];
-                            TempExaminer.JoinYear = (long)drwe[13];
-                            TempExaminer.NoOfMarking = (long)drwe[14];
-                            TempExaminer.MVCode = (long)drwe[15];
-                            TempExaminer.acMVCode = (long)drwe[16];
-                            TempExaminer.PaperCode = drwe[17].ToString();
-                            TempExaminer.FirstPromoExamType = (long)drwe[18];
-                            TempExaminer.FirstPromoYear = (long)drwe[19];
-                            TempExaminer.AllocateSW = (bool)drwe[20];
-                            TempExaminer.MarkedPrevious = (bool)drwe[21];
-                            TempExaminer.EmailAddress = drwe[22].ToString();
-                            TempExaminer.ContactTown = drwe[23].ToString();
-                            TempExaminer.StatusId = (long)drwe[24];
+                            TempExaminer.ExaminerID = (long)examinerRow[0];
+                            TempExaminer.Uniquecode = examinerRow[1].ToString();
+                            TempExaminer.Surname = examinerRow[2].ToString();
+                            TempExaminer.FirstName = examinerRow[3].ToString();
+                            TempExaminer.OtherName = examinerRow[4].ToString();
+                            TempExaminer.TitleId = (long)examinerRow[5];
+                            TempExaminer.RankCode = (long)examinerRow[6];
+                            TempExaminer.DOB = (DateTime)examinerRow[7];
+                            TempExaminer.ContactState = (long)examinerRow[8];
+                            TempExaminer.ContactAddress = examinerRow[9].ToString();
+                            TempExaminer.Telephone = examinerRow[10].ToString();
+                            TempExaminer.QualCode = (long)examinerRow[11];
+                            TempExaminer.JoinExamType = (long)examinerRow[12];
+                            TempExaminer.JoinYear = (long)examinerRow[13];
+                            TempExaminer.NoOfMarking = (long)examinerRow[14];
+                            TempExaminer.MVCode = (long)examinerRow[15];
+                            TempExaminer.acMVCode = (long)examinerRow[16];
+                            TempExaminer.PaperCode = examinerRow[17].ToString();
+                            TempExaminer.FirstPromoExamType = (long)examinerRow[18];
+                            TempExaminer.FirstPromoYear = (long)examinerRow[19];
+                            TempExaminer.AllocateSW = (bool)examinerRow[20];
+                            TempExaminer.MarkedPrevious = (bool)examinerRow[21];
+                            TempExaminer.EmailAddress = examinerRow[22].ToString();
+                            TempExaminer.ContactTown = examinerRow[23].ToString();
+                            TempExaminer.StatusId = (long)examinerRow[24];
                             TempList.Add(TempExaminer);
                         }
                         DataTableHelper.BulkCopyToDatabase<TempExaminerMaster>(TempList, "TempExaminerMaster", dc);
@@ -1027,14 +1027,14 @@ namespace OfflineCOMES.Classes
                     if (myData.Tables[2].Rows.Count > 0)
                     {
                         var UploadImages = new List<UploadedImage>();
-                        foreach (DataRow drewe in myData.Tables[2].Rows)
+                        foreach (DataRow imageRow in myData.Tables[2].Rows)
                         {
                             var TempUpload = new UploadedImage();
 
-                            TempUpload.ID = (long)drewe[0];
-                            TempUpload.ExaminerID = (long)drewe[1];
-                            TempUpload.QualCode = (long)drewe[2];
-                            TempUpload.UploadedImage1 = (byte[])drewe[3];
+                            TempUpload.ID = (long)imageRow[0];
+                            TempUpload.ExaminerID = (long)imageRow[1];
+                            TempUpload.QualCode = (long)imageRow[2];
+                            TempUpload.UploadedImage1 = (byte[])imageRow[3];
                             UploadImages.Add(TempUpload);
                         }
                         DataTableHelper.BulkCopyToDatabase<UploadedImage>(UploadImages, "UploadedImages", dc);
