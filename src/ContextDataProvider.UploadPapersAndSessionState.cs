@@ -108,12 +108,12 @@ namespace OfflineCOMES
                     foreach (var strPaper in lstUploadPapers)
                     {
                         //check if paper is already uploaded
-                        var status = context.UploadPapers.Where(u => u.PaperCode == strPaper).FirstOrDefault();
+                        var existingPaper = context.UploadPapers.Where(u => u.PaperCode == strPaper).FirstOrDefault();
 
                         //check if staff subject is already uploaded
-                        var subjectStatus = context.StaffSubjects.Where(u => u.PaperCode == strPaper).FirstOrDefault();
+                        var existingSubject = context.StaffSubjects.Where(u => u.PaperCode == strPaper).FirstOrDefault();
 
-                        if (status == null)
+                        if (existingPaper == null)
                         {
                             var uploadPaper = new UploadPaper {
                                 PaperCode = strPaper
@@ -122,7 +122,7 @@ namespace OfflineCOMES
                             context.UploadPapers.AddObject(uploadPaper);
                         }
 
-                        if (subjectStatus == null)
+                        if (existingSubject == null)
                         {
                             var staffSubject = new StaffSubject
                             {
