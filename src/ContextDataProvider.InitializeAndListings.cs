@@ -482,7 +482,7 @@ namespace OfflineCOMES
                     foreach (vwMalpracticeCode mpc in mpListing)
                     {
                         // Only codes whose SourceCode starts with M are listed.
-                        if (mpc.SourceCode.ToString().StartsWith("M"))
+                        if (mpc.SourceCode.StartsWith("M"))
                         {
                             // A new object is built so the display text is not stored on the row
                             // read from the context. For example, code 12 with description Copying
