@@ -31,8 +31,8 @@ namespace OfflineCOMES.Classes
                 }
 
                 DataSet data;
-                Data exam = new Data();
-                data = exam.ExportData();
+                Data exporter = new Data();
+                data = exporter.ExportData();
                 data.DataSetName = "COMES";
                 data.Tables[0].TableName = "vwFinalListForExport";
                 long examinerCount = data.Tables[0].Rows.Count;
@@ -135,8 +135,8 @@ namespace OfflineCOMES.Classes
             try
             {
                 DataSet data;
-                Data exam = new Data();
-                data = exam.ExportDataMalpractice();
+                Data exporter = new Data();
+                data = exporter.ExportDataMalpractice();
                 data.DataSetName = "COMESMalpData";
                 data.Tables[0].TableName = "SourceUsed";
                 data.Tables[1].TableName = "ReportSource";
@@ -227,8 +227,8 @@ namespace OfflineCOMES.Classes
             try
             {
                 DataSet data;
-                Data exam = new Data();
-                data = exam.ExportQualityControlData();
+                Data exporter = new Data();
+                data = exporter.ExportQualityControlData();
                 data.DataSetName = "COMESQC";
                 data.Tables[0].TableName = "StaffProfile";
                 data.Tables[1].TableName = "Setup";
