@@ -31,8 +31,8 @@ namespace OfflineCOMES.Classes
                 }
 
                 DataSet data;
-                Data exam = new Data();
-                data = exam.ExportData();
+                Data exporter = new Data();
+                data = exporter.ExportData();
                 data.DataSetName = "COMES";
                 data.Tables[0].TableName = "vwFinalListForExport";
                 long examinerCount = data.Tables[0].Rows.Count;
@@ -108,7 +108,6 @@ namespace OfflineCOMES.Classes
 
                 //Compress and encrypt
                 COMESClasses.CompressBackupFile(folderName, ".emn");
-                var currentAttributes = File.GetAttributes(fullFileName);
                 File.SetAttributes(fullFileName, FileAttributes.ReadOnly);
 
                 ContextDataProvider.UpdateBackupCreated(ContextDataProvider.MVCODE);
@@ -136,8 +135,8 @@ namespace OfflineCOMES.Classes
             try
             {
                 DataSet data;
-                Data exam = new Data();
-                data = exam.ExportDataMalpractice();
+                Data exporter = new Data();
+                data = exporter.ExportDataMalpractice();
                 data.DataSetName = "COMESMalpData";
                 data.Tables[0].TableName = "SourceUsed";
                 data.Tables[1].TableName = "ReportSource";
@@ -201,7 +200,6 @@ namespace OfflineCOMES.Classes
 
                 //Compress and encrypt
                 COMESClasses.CompressBackupFile(folderName, ".emn");
-                var currentAttributes = File.GetAttributes(fullFileName);
                 File.SetAttributes(fullFileName, FileAttributes.ReadOnly);
 
                 ContextDataProvider.UpdateBackupCreated(ContextDataProvider.MVCODE);
@@ -229,8 +227,8 @@ namespace OfflineCOMES.Classes
             try
             {
                 DataSet data;
-                Data exam = new Data();
-                data = exam.ExportQualityControlData();
+                Data exporter = new Data();
+                data = exporter.ExportQualityControlData();
                 data.DataSetName = "COMESQC";
                 data.Tables[0].TableName = "StaffProfile";
                 data.Tables[1].TableName = "Setup";
@@ -292,7 +290,6 @@ namespace OfflineCOMES.Classes
 
                 //Compress and encrypt
                 COMESClasses.CompressBackupFile(folderName, ".emn");
-                var currentAttributes = File.GetAttributes(fullFileName);
                 File.SetAttributes(fullFileName, FileAttributes.ReadOnly);
 
                 ContextDataProvider.UpdateBackupCreated(ContextDataProvider.MVCODE);
@@ -380,7 +377,6 @@ namespace OfflineCOMES.Classes
 
                 //Compress and encrypt
                 COMESClasses.CompressBackupFile(folderName, ".emn");
-                var currentAttributes = File.GetAttributes(fullFileName);
                 File.SetAttributes(fullFileName, FileAttributes.ReadOnly);
 
                 MessageBox.Show("Your List of Objects were successfully Exported and encrypted into " + folderName, "Export...", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -444,7 +440,7 @@ namespace OfflineCOMES.Classes
 				MessageBox.Show("No Item is Found In the Backup", "Data Restore...", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
-			foreach (DataRow drwe in myData.Tables[0].Rows)
+			foreach (DataRow examinerRow in myData.Tables[0].Rows)
 			{
 				if (!myData.Tables[0].TableName.Contains("vwFinalListForE"))
 				{
@@ -470,72 +466,70 @@ namespace OfflineCOMES.Classes
 					}
 					if (myData.Tables[0].Rows.Count > 0)
 					{
-						foreach (DataRow dre in myData.Tables[0].Rows)
+						foreach (DataRow examinerRow in myData.Tables[0].Rows)
 						{
 							var TempExaminer = new TempExaminerMaster();
 
-                            TempExaminer.ExaminerID = Convert.ToInt32(dre[0]);
-                            TempExaminer.Uniquecode = dre[1].ToString();
-                            TempExaminer.Surname = dre[2].ToString();
-                            TempExaminer.FirstName = dre[3].ToString();
-                            TempExaminer.OtherName = dre[4].ToString();
-                            TempExaminer.TitleId = Convert.ToInt32(dre[5] is DBNull ? 0 : dre[5]);
-                            TempExaminer.RankCode = Convert.ToInt32(dre[6]);
-                            TempExaminer.DOB = Convert.ToDateTime(System.DateTime.Now);
-                            TempExaminer.ContactState = Convert.ToInt32(dre[8] is DBNull ? 0 : dre[8]);
-                            TempExaminer.ContactAddress = dre[9].ToString();
-                            TempExaminer.Telephone = dre[10].ToString();
-                            TempExaminer.QualCode = Convert.ToInt32(dre[11] is DBNull ? 0 : dre[11]);
-                            TempExaminer.JoinExamType = Convert.ToInt32(dre[12] is DBNull ? 0 : dre[12]);
-                            TempExaminer.JoinYear = Convert.ToInt32(dre[13] is DBNull ? 0 : dre[13]);
-                            TempExaminer.NoOfMarking = Convert.ToInt32(dre[14] is DBNull ? 0 : dre[14]);
-                            TempExaminer.MVCode = Convert.ToInt32(dre[15] is DBNull ? 0 : dre[15]);
-                            TempExaminer.PaperCode = dre[17].ToString();
-                            TempExaminer.FirstPromoExamType = Convert.ToInt32(dre[18] is DBNull ? 0 : dre[18]);
-                            TempExaminer.FirstPromoYear = Convert.ToInt32(dre[19] is DBNull ? 0 : dre[19]);
-                            TempExaminer.AllocateSW = Convert.ToBoolean(dre[20] is DBNull ? 0 : dre[20]);
-                            TempExaminer.MarkedPrevious = Convert.ToBoolean(dre[21] is DBNull ? 0 : dre[21]);
-                            TempExaminer.EmailAddress = dre[22].ToString();
-                            TempExaminer.ContactTown = dre[23].ToString();
-                            TempExaminer.StatusId = Convert.ToInt32(dre[24]);
-							TempExaminer.acMVCode = Convert.ToInt32(dre[16]);
-                            TempExaminer.CourseID = Convert.ToInt32(dre[25] is DBNull ? 0 : dre[25]);
+                            TempExaminer.ExaminerID = Convert.ToInt32(examinerRow[0]);
+                            TempExaminer.Uniquecode = examinerRow[1].ToString();
+                            TempExaminer.Surname = examinerRow[2].ToString();
+                            TempExaminer.FirstName = examinerRow[3].ToString();
+                            TempExaminer.OtherName = examinerRow[4].ToString();
+                            TempExaminer.TitleId = Convert.ToInt32(examinerRow[5] is DBNull ? 0 : examinerRow[5]);
+                            TempExaminer.RankCode = Convert.ToInt32(examinerRow[6]);
+                            TempExaminer.DOB = System.DateTime.Now;
+                            TempExaminer.ContactState = Convert.ToInt32(examinerRow[8] is DBNull ? 0 : examinerRow[8]);
+                            TempExaminer.ContactAddress = examinerRow[9].ToString();
+                            TempExaminer.Telephone = examinerRow[10].ToString();
+                            TempExaminer.QualCode = Convert.ToInt32(examinerRow[11] is DBNull ? 0 : examinerRow[11]);
+                            TempExaminer.JoinExamType = Convert.ToInt32(examinerRow[12] is DBNull ? 0 : examinerRow[12]);
+                            TempExaminer.JoinYear = Convert.ToInt32(examinerRow[13] is DBNull ? 0 : examinerRow[13]);
+                            TempExaminer.NoOfMarking = Convert.ToInt32(examinerRow[14] is DBNull ? 0 : examinerRow[14]);
+                            TempExaminer.MVCode = Convert.ToInt32(examinerRow[15] is DBNull ? 0 : examinerRow[15]);
+                            TempExaminer.PaperCode = examinerRow[17].ToString();
+                            TempExaminer.FirstPromoExamType = Convert.ToInt32(examinerRow[18] is DBNull ? 0 : examinerRow[18]);
+                            TempExaminer.FirstPromoYear = Convert.ToInt32(examinerRow[19] is DBNull ? 0 : examinerRow[19]);
+                            TempExaminer.AllocateSW = Convert.ToBoolean(examinerRow[20] is DBNull ? 0 : examinerRow[20]);
+                            TempExaminer.MarkedPrevious = Convert.ToBoolean(examinerRow[21] is DBNull ? 0 : examinerRow[21]);
+                            TempExaminer.EmailAddress = examinerRow[22].ToString();
+                            TempExaminer.ContactTown = examinerRow[23].ToString();
+                            TempExaminer.StatusId = Convert.ToInt32(examinerRow[24]);
+							TempExaminer.acMVCode = Convert.ToInt32(examinerRow[16]);
+                            TempExaminer.CourseID = Convert.ToInt32(examinerRow[25] is DBNull ? 0 : examinerRow[25]);
 							examiners.Add(TempExaminer);
 						}
 					}
 					if (myData.Tables[1].Rows.Count > 0)
 					{
-						foreach (DataRow drt in myData.Tables[1].Rows)
+						foreach (DataRow teamRow in myData.Tables[1].Rows)
 						{
 							var teamDB = new Team
 							{
-                                TeamId = Convert.ToInt32(drt[0]),
-                                MVCode = Convert.ToInt32(drt[1]),
-                                PaperCode = drt[2].ToString(),
-                                ExaminerId = Convert.ToInt32(drt[3]),
-                                ExaminerCode = drt[4].ToString(),
-                                Team1 = drt[5].ToString(),
-				                RankCode = Convert.ToInt32(drt[6]),
-                                Group = Convert.ToInt32(drt[7]),
-                                NoOfScripts = Convert.ToInt32(drt[8]),
-                                isReallocated = Convert.ToBoolean(drt[9]),
-                                ReallocatedToExaminerId = Convert.ToInt32(drt[10])
+                                TeamId = Convert.ToInt32(teamRow[0]),
+                                MVCode = Convert.ToInt32(teamRow[1]),
+                                PaperCode = teamRow[2].ToString(),
+                                ExaminerId = Convert.ToInt32(teamRow[3]),
+                                ExaminerCode = teamRow[4].ToString(),
+                                Team1 = teamRow[5].ToString(),
+				                RankCode = Convert.ToInt32(teamRow[6]),
+                                Group = Convert.ToInt32(teamRow[7]),
+                                NoOfScripts = Convert.ToInt32(teamRow[8]),
+                                isReallocated = Convert.ToBoolean(teamRow[9]),
+                                ReallocatedToExaminerId = Convert.ToInt32(teamRow[10])
 				            };
 
 							teamsData.Add(teamDB);
 						}
                     }
-                    bool importImages = false;
                     if (myData.Tables[2].Rows.Count > 0)
                     {
-                        importImages = true;
-                        foreach (DataRow dri in myData.Tables[2].Rows)
+                        foreach (DataRow imageRow in myData.Tables[2].Rows)
                         {
                             var TempUpload = new UploadedImage();
 
-                            TempUpload.ExaminerID = (long)dri[1];
-                            TempUpload.QualCode = (long)dri[2];
-                            TempUpload.UploadedImage1 = (byte[])dri[3];
+                            TempUpload.ExaminerID = (long)imageRow[1];
+                            TempUpload.QualCode = (long)imageRow[2];
+                            TempUpload.UploadedImage1 = (byte[])imageRow[3];
                             uploads.Add(TempUpload);
                         }
                     }
@@ -543,7 +537,7 @@ namespace OfflineCOMES.Classes
 
 					List<ExaminerMaster> lstMasters = entity.ExaminerMasters.ToList();
 					List<TempExaminerMaster> lstTempMasters = entity.TempExaminerMasters.Where(c => c.acMVCode == ContextDataProvider.MVCODE).ToList();
-					var max = lstTempMasters.Count() > 0 ? lstTempMasters.Max(c => c.ExaminerID) + 1 : lstMasters.Max(c => c.ExaminerID) + 1;
+					var nextExaminerId = lstTempMasters.Count() > 0 ? lstTempMasters.Max(c => c.ExaminerID) + 1 : lstMasters.Max(c => c.ExaminerID) + 1;
                     List<long> lstExaminerPresented = new List<long>();
                     foreach (var examiner in examiners)
 					{
@@ -563,10 +557,10 @@ namespace OfflineCOMES.Classes
                                 var targetWithSN = lstMasters.Where(c => c.Surname == examiner.Surname).FirstOrDefault();
 
                                 var target = entity.TempExaminerMasters.Where(c => c.Telephone == examiner.Telephone && c.Surname == examiner.Surname).FirstOrDefault();
-                                var targetWithPhone = lstTempMasters.Where(c => c.ExaminerID == examiner.ExaminerID).FirstOrDefault();
+                                var targetWithId = lstTempMasters.Where(c => c.ExaminerID == examiner.ExaminerID).FirstOrDefault();
 
                                 //Do you have Examiner with Same ExaminerID with surname in my MarkingRoom
-                                if (targetWithPhone != null && target != null)
+                                if (targetWithId != null && target != null)
                                 {
                                     updateImportedExaminer(examiner, target);
                                     Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
@@ -575,17 +569,17 @@ namespace OfflineCOMES.Classes
                                         team.ExaminerId = examiner.ExaminerID; ClsTeams.AddUpdateTeam(team);
                                     }
                                 }
-                                else if(targetWithPhone != null && target == null && masterTarget != null && targetWithSN == null)
+                                else if(targetWithId != null && target == null && masterTarget != null && targetWithSN == null)
                                 {
                                     Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
-                                    examiner.ExaminerID = max++;
+                                    examiner.ExaminerID = nextExaminerId++;
                                     entity.TempExaminerMasters.AddObject(examiner);
                                     if (team != null)
                                     {
                                         team.ExaminerId = examiner.ExaminerID; ClsTeams.AddUpdateTeam(team);
                                     }
                                 }
-                                else if (targetWithPhone == null && target != null && targetWithSN != null)
+                                else if (targetWithId == null && target != null && targetWithSN != null)
                                 {
                                     Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     examiner.ExaminerID = targetWithSN.ExaminerID;
@@ -597,7 +591,7 @@ namespace OfflineCOMES.Classes
                                         team.ExaminerId = examiner.ExaminerID; ClsTeams.AddUpdateTeam(team);
                                     }
                                 }
-                                else if (targetWithPhone == null && target == null && targetWithSN != null)
+                                else if (targetWithId == null && target == null && targetWithSN != null)
                                 {
                                     Team team = teamsData.Where(c => c.ExaminerId == examiner.ExaminerID).FirstOrDefault();
                                     examiner.ExaminerID = targetWithSN.ExaminerID;
@@ -624,7 +618,7 @@ namespace OfflineCOMES.Classes
                         {
                             foreach (DataRow drRol in myData.Tables[7].Rows)
                             {
-                                var attendance = new StaffProfile
+                                var staff = new StaffProfile
                                 {
                                     StaffId = Convert.ToInt32(drRol[0]),
                                     FullName = drRol[1].ToString(),
@@ -641,10 +635,10 @@ namespace OfflineCOMES.Classes
                                     LPNo = drRol[12].ToString()
                                 };
 
-                                int rowCount = entity.StaffProfiles.Where(c => c.EmailAddress == attendance.EmailAddress || c.Username == attendance.Username).Count();
+                                int rowCount = entity.StaffProfiles.Where(c => c.EmailAddress == staff.EmailAddress || c.Username == staff.Username).Count();
                                 if (rowCount <= 0)
                                 {
-                                    entity.StaffProfiles.AddObject(attendance);
+                                    entity.StaffProfiles.AddObject(staff);
                                 }
                             }
                             entity.SaveChanges();
@@ -705,7 +699,7 @@ namespace OfflineCOMES.Classes
                                     temp.OtherName = drRol[4].ToString();
                                     temp.TitleId = Convert.ToInt32(drRol[5] is DBNull ? 0 : drRol[5]);
                                     temp.RankCode = Convert.ToInt32(drRol[6]);
-                                    temp.DOB = Convert.ToDateTime(System.DateTime.Now);
+                                    temp.DOB = System.DateTime.Now;
                                     temp.ContactState = Convert.ToInt32(drRol[8] is DBNull ? 0 : drRol[8]);
                                     temp.ContactAddress = drRol[9].ToString();
                                     temp.Telephone = drRol[10].ToString();
@@ -773,14 +767,12 @@ namespace OfflineCOMES.Classes
             {
                 fileName = ContextDataProvider.fileNameToUpload;
                 fileToUpload = Path.Combine(DBFolder, fileName);
-                string strDate = DateTime.Now.Year + "" + DateTime.Now.Month + "" + DateTime.Now.Day;
                 string strTokenValue = ContextDataProvider.MVCODE + DateTime.Now.Year.ToString() +
                     ContextDataProvider.userToUpload[0].StaffId;
 
                 if (File.Exists(fileToUpload) && ContextDataProvider.isHeadofvenue)
                 {
-                    var act = new DataServiceClient();
-                    var uploadUserData = new FileUploadMessage();
+                    var client = new DataServiceClient();
                     var uploadMetadata = new localhost.examinersvc.FileMetaData();
                     var uploadResult = new FileUploadReturnMessage();
 
@@ -790,20 +782,17 @@ namespace OfflineCOMES.Classes
                         uploadMetadata.localFilename = fileName;
                         uploadMetadata.MVCode = ContextDataProvider.MVCODE;
                         uploadMetadata.UserId = Convert.ToInt32(ContextDataProvider.uploadUserID <= 0 ? ContextDataProvider.userToUpload[0].StaffId : ContextDataProvider.uploadUserID);
-                        uploadUserData.Metadata = uploadMetadata;
-                        uploadUserData.FileByteStream = inStream;
                         try
                         {
-                            uploadResult.ResponseMessage = act.UploadFile(uploadMetadata, inStream);
+                            uploadResult.ResponseMessage = client.UploadFile(uploadMetadata, inStream);
                         }
                         catch (Exception exc)
                         {
-                            string msg = exc.Message;
-                            uploadResult.ResponseMessage = uploadResult.ResponseMessage + "\n\n" + msg;
+                            uploadResult.ResponseMessage = uploadResult.ResponseMessage + "\n\n" + exc.Message;
                         }
 
                         ContextDataProvider.displayMessage = uploadResult.ResponseMessage;
-                        act.Close();
+                        client.Close();
                     }
                 }
                 else
@@ -820,14 +809,12 @@ namespace OfflineCOMES.Classes
             {
                 fileName = string.IsNullOrEmpty(fileToUpload) ? ContextDataProvider.fileToUpload : Path.Combine(DBFolder, fileToUpload);
                 fileToUpload = string.IsNullOrEmpty(fileToUpload) ? "ExaminersData.emn" : Path.GetFileName(fileToUpload);
-                string strDate = DateTime.Now.Year + "" + DateTime.Now.Month + "" + DateTime.Now.Day;
                 string strTokenValue = ContextDataProvider.userToUpload[0].EmailAddress.Split('@')[0].ToUpper() + "_" +
                     ContextDataProvider.MVCODE + DateTime.Now.Year + ContextDataProvider.userToUpload[0].StaffId;
 
                 if (File.Exists(fileName))
                 {
-					var act = new DataServiceClient();
-					var uploadUserData = new FileUploadMessage();
+					var client = new DataServiceClient();
 					var uploadMetadata = new localhost.examinersvc.FileMetaData();
 					var uploadResult = new FileUploadReturnMessage();
 
@@ -837,11 +824,9 @@ namespace OfflineCOMES.Classes
                         uploadMetadata.localFilename = fileToUpload;
 						uploadMetadata.MVCode = ContextDataProvider.MVCODE;
 						uploadMetadata.UserId = Convert.ToInt32(ContextDataProvider.uploadUserID <= 0 ? ContextDataProvider.userToUpload[0].StaffId : ContextDataProvider.uploadUserID);
-						uploadUserData.Metadata = uploadMetadata;
-						uploadUserData.FileByteStream = inStream;
 						try
 						{
-							uploadResult.ResponseMessage = act.UploadFile(uploadMetadata, inStream);
+							uploadResult.ResponseMessage = client.UploadFile(uploadMetadata, inStream);
 						}
 						catch (Exception exc)
 						{
@@ -850,7 +835,7 @@ namespace OfflineCOMES.Classes
 						}
 
                         ContextDataProvider.displayMessage = uploadResult.ResponseMessage;
-						act.Close();
+						client.Close();
 					}
                 }
                 else
@@ -869,14 +854,12 @@ namespace OfflineCOMES.Classes
 				fileToUpload = string.IsNullOrEmpty(fileToUpload) ? "ExaminersDataQC.emn" : fileToUpload;
 				fileName = fileToUpload;
 
-				string strDate = DateTime.Now.Year + "" + DateTime.Now.Month + "" + DateTime.Now.Day;
 				string strTokenValue = ContextDataProvider.MVCODE + DateTime.Now.Year.ToString() +
 					ContextDataProvider.login_staffid;
 
 				if (File.Exists(fileName))
 				{
-					var act = new DataServiceClient();
-					var uploadUserData = new FileUploadMessage();
+					var client = new DataServiceClient();
 					var uploadMetadata = new localhost.examinersvc.FileMetaData();
 					var uploadResult = new FileUploadReturnMessage();
 
@@ -886,11 +869,9 @@ namespace OfflineCOMES.Classes
 						uploadMetadata.localFilename = Path.GetFileName(fileToUpload);
 						uploadMetadata.MVCode = ContextDataProvider.MVCODE;
 						uploadMetadata.UserId = ContextDataProvider.login_staffid;
-						uploadUserData.Metadata = uploadMetadata;
-						uploadUserData.FileByteStream = inStream;
 						try
 						{
-							uploadResult.ResponseMessage = act.UploadQCSFile(uploadMetadata, inStream);
+							uploadResult.ResponseMessage = client.UploadQCSFile(uploadMetadata, inStream);
 						}
 						catch (Exception exc)
 						{
@@ -899,7 +880,7 @@ namespace OfflineCOMES.Classes
 						}
 
 						ContextDataProvider.displayMessage = uploadResult.ResponseMessage;
-						act.Close();
+						client.Close();
 					}
 				}
 				else
@@ -913,14 +894,14 @@ namespace OfflineCOMES.Classes
 
         public static void RestoreExportedData()
         {
-            string strFileName = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");
-            if (!Directory.Exists(strFileName))
+            string folderName = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");
+            if (!Directory.Exists(folderName))
             {
                 MessageBox.Show("Previous Data does not exist\r\nRestore Process could not continue...", "Restore Stopped", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-			DirectoryInfo myFolder = new DirectoryInfo(strFileName);
+			DirectoryInfo myFolder = new DirectoryInfo(folderName);
 			if (myFolder.GetFiles("ExaminersData.emn", SearchOption.TopDirectoryOnly).Length == 0)
 			{
 				MessageBox.Show("No Match File(ExaminersData.emn) is Found For Restore", "Data Restore...", MessageBoxButtons.OK, MessageBoxIcon.Error); 
@@ -953,7 +934,7 @@ namespace OfflineCOMES.Classes
 				MessageBox.Show("No Item is Found In the Backup", "Data Restore...", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
-			foreach (DataRow drwe in myData.Tables[0].Rows)
+			foreach (DataRow examinerRow in myData.Tables[0].Rows)
 			{
 				if (!myData.Tables[0].TableName.Contains("vwFinalListForE"))
 				{
@@ -981,35 +962,35 @@ namespace OfflineCOMES.Classes
                     if (myData.Tables[0].Rows.Count > 0)
                     {
                         var TempList = new List<TempExaminerMaster>();
-                        foreach (DataRow drwe in myData.Tables[0].Rows)
+                        foreach (DataRow examinerRow in myData.Tables[0].Rows)
                         {
                             var TempExaminer = new TempExaminerMaster();
 
-                            TempExaminer.ExaminerID = (long)drwe[0];
-                            TempExaminer.Uniquecode = drwe[1].ToString();
-                            TempExaminer.Surname = drwe[2].ToString();
-                            TempExaminer.FirstName = drwe[3].ToString();
-                            TempExaminer.OtherName = drwe[4].ToString();
-                            TempExaminer.TitleId = (long)drwe[5];
-                            TempExaminer.RankCode = (long)drwe[6];
-                            TempExaminer.DOB = (DateTime)drwe[7];
-                            TempExaminer.ContactState = (long)drwe[8];
-                            TempExaminer.ContactAddress = drwe[9].ToString();
-                            TempExaminer.Telephone = drwe[10].ToString();
-                            TempExaminer.QualCode = (long)drwe[11];
-                            TempExaminer.JoinExamType = (long)drwe[12];
-                            TempExaminer.JoinYear = (long)drwe[13];
-                            TempExaminer.NoOfMarking = (long)drwe[14];
-                            TempExaminer.MVCode = (long)drwe[15];
-                            TempExaminer.acMVCode = (long)drwe[16];
-                            TempExaminer.PaperCode = drwe[17].ToString();
-                            TempExaminer.FirstPromoExamType = (long)drwe[18];
-                            TempExaminer.FirstPromoYear = (long)drwe[19];
-                            TempExaminer.AllocateSW = (bool)drwe[20];
-                            TempExaminer.MarkedPrevious = (bool)drwe[21];
-                            TempExaminer.EmailAddress = drwe[22].ToString();
-                            TempExaminer.ContactTown = drwe[23].ToString();
-                            TempExaminer.StatusId = (long)drwe[24];
+                            TempExaminer.ExaminerID = (long)examinerRow[0];
+                            TempExaminer.Uniquecode = examinerRow[1].ToString();
+                            TempExaminer.Surname = examinerRow[2].ToString();
+                            TempExaminer.FirstName = examinerRow[3].ToString();
+                            TempExaminer.OtherName = examinerRow[4].ToString();
+                            TempExaminer.TitleId = (long)examinerRow[5];
+                            TempExaminer.RankCode = (long)examinerRow[6];
+                            TempExaminer.DOB = (DateTime)examinerRow[7];
+                            TempExaminer.ContactState = (long)examinerRow[8];
+                            TempExaminer.ContactAddress = examinerRow[9].ToString();
+                            TempExaminer.Telephone = examinerRow[10].ToString();
+                            TempExaminer.QualCode = (long)examinerRow[11];
+                            TempExaminer.JoinExamType = (long)examinerRow[12];
+                            TempExaminer.JoinYear = (long)examinerRow[13];
+                            TempExaminer.NoOfMarking = (long)examinerRow[14];
+                            TempExaminer.MVCode = (long)examinerRow[15];
+                            TempExaminer.acMVCode = (long)examinerRow[16];
+                            TempExaminer.PaperCode = examinerRow[17].ToString();
+                            TempExaminer.FirstPromoExamType = (long)examinerRow[18];
+                            TempExaminer.FirstPromoYear = (long)examinerRow[19];
+                            TempExaminer.AllocateSW = (bool)examinerRow[20];
+                            TempExaminer.MarkedPrevious = (bool)examinerRow[21];
+                            TempExaminer.EmailAddress = examinerRow[22].ToString();
+                            TempExaminer.ContactTown = examinerRow[23].ToString();
+                            TempExaminer.StatusId = (long)examinerRow[24];
                             TempList.Add(TempExaminer);
                         }
                         DataTableHelper.BulkCopyToDatabase<TempExaminerMaster>(TempList, "TempExaminerMaster", dc);
@@ -1043,19 +1024,17 @@ namespace OfflineCOMES.Classes
                         strMsg += "\r\n1. Teams listing restored"; 
                     }
 
-                    bool importImages = false;
                     if (myData.Tables[2].Rows.Count > 0)
                     {
                         var UploadImages = new List<UploadedImage>();
-                        importImages = true;
-                        foreach (DataRow drewe in myData.Tables[2].Rows)
+                        foreach (DataRow imageRow in myData.Tables[2].Rows)
                         {
                             var TempUpload = new UploadedImage();
 
-                            TempUpload.ID = (long)drewe[0];
-                            TempUpload.ExaminerID = (long)drewe[1];
-                            TempUpload.QualCode = (long)drewe[2];
-                            TempUpload.UploadedImage1 = (byte[])drewe[3];
+                            TempUpload.ID = (long)imageRow[0];
+                            TempUpload.ExaminerID = (long)imageRow[1];
+                            TempUpload.QualCode = (long)imageRow[2];
+                            TempUpload.UploadedImage1 = (byte[])imageRow[3];
                             UploadImages.Add(TempUpload);
                         }
                         DataTableHelper.BulkCopyToDatabase<UploadedImage>(UploadImages, "UploadedImages", dc);
@@ -1073,14 +1052,14 @@ namespace OfflineCOMES.Classes
         public static bool RestoreDataFromExaminerSubsystem() 
         {
             bool success = false;
-            string strFileName = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");
-            if (!Directory.Exists(strFileName))
+            string folderName = Path.Combine(COMESClasses.GetApplicationFolder(), "DataFolder");
+            if (!Directory.Exists(folderName))
             {
                 MessageBox.Show("Previous Data does not exist\r\nRestore Process could not continue...", "Restore Stopped", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return success;
             }
 
-			DirectoryInfo myFolder = new DirectoryInfo(strFileName);
+			DirectoryInfo myFolder = new DirectoryInfo(folderName);
             if (myFolder.GetFiles("ExaminerMasterData.emn", SearchOption.TopDirectoryOnly).Length == 0)
 			{
 				MessageBox.Show("No Match File(*.emn) is Found For Restore", "Data Restore...", MessageBoxButtons.OK, MessageBoxIcon.Error); 
@@ -1166,14 +1145,14 @@ namespace OfflineCOMES.Classes
                     var state = new List<State>();
                     foreach (DataRow drRol in myData.Tables[2].Rows)
                     {
-                        var StaffProfile = new State
+                        var stateOfOrigin = new State
                         {
                             Statecode = (int)drRol[1],
                             StateName = drRol[2].ToString(),
                             GeoPolZone = 0,
                             SOLSATECZoneCode=0
                         };
-                        state.Add(StaffProfile);
+                        state.Add(stateOfOrigin);
 					}
                     DataTableHelper.BulkCopyToDatabase<State>(state, "State", dc);
                     state = new List<State>();
@@ -1184,12 +1163,12 @@ namespace OfflineCOMES.Classes
                     var qualData = new List<Qualification>();
                     foreach (DataRow drRol in myData.Tables[3].Rows)
                     {
-                        var rankExam = new Qualification
+                        var qualification = new Qualification
                         {
                             QualCode = (int)drRol[1],
                             QualName = drRol[2].ToString()
                         };
-                        qualData.Add(rankExam);
+                        qualData.Add(qualification);
 					}
                     DataTableHelper.BulkCopyToDatabase<Qualification>(qualData, "Qualification", dc);
                     qualData = new List<Qualification>();
@@ -1289,7 +1268,7 @@ namespace OfflineCOMES.Classes
                     var examinerData = new List<ExaminerMaster>();
                     foreach (DataRow drRol in myData.Tables[9].Rows)
                     {
-                        var appData = new ExaminerMaster
+                        var examiner = new ExaminerMaster
                         {
                             ExaminerID = (int)drRol[0],
                             Uniquecode = drRol[1].ToString(),
@@ -1316,7 +1295,7 @@ namespace OfflineCOMES.Classes
                             ContactTown = drRol[22].ToString(),
                             StatusId = (int)drRol[23]
                         };
-                        examinerData.Add(appData);
+                        examinerData.Add(examiner);
 					}
                     DataTableHelper.BulkCopyToDatabase<ExaminerMaster>(examinerData, "ExaminerMaster", dc);
                     examinerData = new List<ExaminerMaster>();
@@ -1356,29 +1335,29 @@ namespace OfflineCOMES.Classes
 
         public static void RestoreMVDocuments()
         {
-			FolderBrowserDialog FBD = new FolderBrowserDialog();
-            string strFileName = "";
+			FolderBrowserDialog folderDialog = new FolderBrowserDialog();
+            string folderName = "";
 
-			if (FBD.ShowDialog() == DialogResult.OK)
-				strFileName = FBD.SelectedPath.ToString();
+			if (folderDialog.ShowDialog() == DialogResult.OK)
+				folderName = folderDialog.SelectedPath;
 			else
 			{
 				MessageBox.Show("No folder selected");
 				return;
 			}
-            if (COMESClasses.isCDDrive(strFileName))
+            if (COMESClasses.isCDDrive(folderName))
             {
                 MessageBox.Show("You Cannot Use CDRom Drive For Backup\nBackUp to your system and copy to the CD ROM", "Export/Backup...", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
 
-            if (!Directory.Exists(strFileName))
+            if (!Directory.Exists(folderName))
             {
                 MessageBox.Show("Previous Data does not exist\r\nRestore Process could not continue...", "Restore Stopped", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            DirectoryInfo myFolder = new DirectoryInfo(strFileName);
+            DirectoryInfo myFolder = new DirectoryInfo(folderName);
             if (myFolder.GetFiles("*.emn", SearchOption.TopDirectoryOnly).Length == 0)
             {
                 MessageBox.Show("No Match File(*.emn) is Found For Restore", "Data Restore...", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -1432,12 +1411,12 @@ namespace OfflineCOMES.Classes
                     {
                         foreach (DataRow dr in myData.Tables[0].Rows)
                         {
-                            var post = new UploadGroup
+                            var uploadGroup = new UploadGroup
                             {
                                 UploadGroupID =(int)dr[0],
                                 UploadGroups = dr[1].ToString(),
                             };
-                            entity.UploadGroups.AddObject(post);
+                            entity.UploadGroups.AddObject(uploadGroup);
                         }
                         entity.SaveChanges();
                     }
@@ -1445,21 +1424,19 @@ namespace OfflineCOMES.Classes
                     {
                         foreach (DataRow dr in myData.Tables[1].Rows)
                         {
-                            var teamPaper = new UploadDocumentType
+                            var documentType = new UploadDocumentType
                             {
                                 UploadDocTypeID = (int)dr[0],
                                 UploadDocumentTypes = dr[1].ToString(),
                                 UploadGroupID = (int)dr[2]
                             };
-                            entity.UploadDocumentTypes.AddObject(teamPaper);
+                            entity.UploadDocumentTypes.AddObject(documentType);
                         }
                         entity.SaveChanges();
                         strMsg += "\r\n1. Teams listing restored";
                     }
-                    bool importImages = false;
                     if (myData.Tables[2].Rows.Count > 0)
                     {
-                        importImages = true;
                         foreach (DataRow dr in myData.Tables[2].Rows)
                         {
                             var upload = new AvailableDocument
@@ -1481,29 +1458,25 @@ namespace OfflineCOMES.Classes
 
         public static void RestoreProvisionalList(string PaperCode)
         {
-            var data = new { PaperCode = PaperCode };
-
             SQLiteParameter[] parameters =
             {
-			    new SQLiteParameter("@PaperCode", data.PaperCode),
+			    new SQLiteParameter("@PaperCode", PaperCode),
 			    new SQLiteParameter("@MvCode", ContextDataProvider.MVCODE)
             };
 
             string cmd = "DELETE FROM Team where PaperCode =@PaperCode and MVCode = @MvCode";
-            string cmdC = "DELETE FROM TempExaminerMaster Where PaperCode = @PaperCode and MVCode = @MvCode";
+            string cmdExaminers = "DELETE FROM TempExaminerMaster Where PaperCode = @PaperCode and MVCode = @MvCode";
             try
             {
                 using (var entity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
-                    var teams = new List<Team>();
-
                     ContextDataProvider.RestoreProvisionalList(cmd, parameters);
 
-                    ContextDataProvider.RestoreProvisionalList(cmdC, parameters);
+                    ContextDataProvider.RestoreProvisionalList(cmdExaminers, parameters);
 
-                    SQLiteAccessor.TransferMasterToTempMaster(ContextDataProvider.MVCODE, data.PaperCode, ContextDataProvider.login_staffid);
-                    var parent = entity.tempTeams.Where(c => (c.PaperCode == data.PaperCode) && (c.MVCode == ContextDataProvider.MVCODE)).ToList();
-                    foreach (var drResult in parent)
+                    SQLiteAccessor.TransferMasterToTempMaster(ContextDataProvider.MVCODE, PaperCode, ContextDataProvider.login_staffid);
+                    var tempTeamRows = entity.tempTeams.Where(c => (c.PaperCode == PaperCode) && (c.MVCode == ContextDataProvider.MVCODE)).ToList();
+                    foreach (var drResult in tempTeamRows)
                     {
                         var team = new Team
                         {
@@ -1532,30 +1505,26 @@ namespace OfflineCOMES.Classes
 
         public static void RestoreProvisionalList(string PaperCode, string myteam)
         {
-            var data = new { PaperCode = PaperCode, myteam = myteam };
-
             SQLiteParameter[] parameters =
             {
-			    new SQLiteParameter("@PaperCode", data.PaperCode),
+			    new SQLiteParameter("@PaperCode", PaperCode),
 			    new SQLiteParameter("@MvCode", ContextDataProvider.MVCODE),
-			    new SQLiteParameter("@Team", data.myteam)
+			    new SQLiteParameter("@Team", myteam)
             };
 
             string cmd = "DELETE FROM Team where PaperCode =@PaperCode and MVCode = @MvCode and Team = @Team";
-            string cmdC = "DELETE FROM TempExaminerMaster Where PaperCode = @PaperCode and MVCode = @MvCode AND ExaminerID NOT IN (Select ExaminerId FROM Team where PaperCode = @PaperCode and MVCode = @MvCode);";
+            string cmdExaminers = "DELETE FROM TempExaminerMaster Where PaperCode = @PaperCode and MVCode = @MvCode AND ExaminerID NOT IN (Select ExaminerId FROM Team where PaperCode = @PaperCode and MVCode = @MvCode);";
             try
             {
                 using (var entity = new COMESEntities(SQLiteAccessor.EntityConnectionString))
                 {
-                    var teams = new List<Team>();
-
                     ContextDataProvider.RestoreProvisionalList(cmd, parameters);
 
-                    ContextDataProvider.RestoreProvisionalList(cmdC, parameters);
+                    ContextDataProvider.RestoreProvisionalList(cmdExaminers, parameters);
 
-                    SQLiteAccessor.TransferMasterToTempMaster(ContextDataProvider.MVCODE, data.PaperCode, data.myteam, ContextDataProvider.login_staffid);
-                    var parent = entity.tempTeams.Where(c => c.PaperCode == data.PaperCode && c.MVCode == ContextDataProvider.MVCODE && c.Team == data.myteam).ToList();
-                    foreach (var drResult in parent)
+                    SQLiteAccessor.TransferMasterToTempMaster(ContextDataProvider.MVCODE, PaperCode, myteam, ContextDataProvider.login_staffid);
+                    var tempTeamRows = entity.tempTeams.Where(c => c.PaperCode == PaperCode && c.MVCode == ContextDataProvider.MVCODE && c.Team == myteam).ToList();
+                    foreach (var drResult in tempTeamRows)
                     {
                         var team = new Team
                         {
